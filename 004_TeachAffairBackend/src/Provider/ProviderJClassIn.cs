@@ -1,0 +1,21 @@
+using System.Data;
+using System.Web;
+
+
+using ApplicationComponent.DataProvider;
+
+namespace TeachAffairBackend.Provider
+{
+    /// <summary>
+    /// Data source over the J_ClassIn table, each instance with its own typed dataset.
+    /// </summary>
+    public class ProviderJClassIn: SQLDataProvider
+    {
+        public ProviderJClassIn(string connectionString, string selectSql)
+            : base(connectionString, selectSql)
+        {
+            base.DataSet = new DataSetTeachAffair();
+            base.TableName = "J_ClassIn";
+        }
+    }
+}

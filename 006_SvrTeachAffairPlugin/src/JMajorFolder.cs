@@ -1,0 +1,49 @@
+using ApplicationComponent.DataProvider;
+using ApplicationComponentUI.ApplicationFolder;
+using System;
+using TeachAffairBackend.Provider;
+using DataComponent;
+
+namespace SvrTeachAffairPlugin
+{
+    /// <summary>
+    /// 专业目录
+    /// </summary>
+    public class JMajorFolder : ApplicationFolder
+    {
+        public JMajorFolder()
+        {
+            this.SupportedFeature = FolderFeatures.Grid;
+            // BoardDictionary opens this folder by this exact name. Keep it equal to
+            // Const.__JMajor.
+            this.FolderName = "专业管理";
+            this.Description = "专业管理";
+            this.AddToNavigate = false;
+        }
+
+        /// <summary>
+        /// 返回视图对象的类型
+        /// </summary>
+        protected override Type GetTypeOfView(ContentViewType viewType)
+        {
+            switch (viewType)
+            {
+                case ContentViewType.Grid:
+                    return typeof(ViewCtrl.ViewJMajor);
+            }
+            return base.GetTypeOfView(viewType);
+        }
+
+        /// <summary>
+        /// 创建在视图中显示的数据集合
+        /// </summary>
+        protected override DataProvider CreateDataProvider()
+        {
+            // Fixed table name with no user input. It must match the member the major view binds
+            // to.
+            string sql = string.Format("SELECT * FROM {0}", "J_Major");
+            //数据集合类型可扩展,通用时不需修改 GenericProvider, 其它情况指定一个特定的集合类
+            return new ProviderJMajor(TeachAffariFolder.AppContext.ConnectionString(DatabaseName.MainDB), sql);
+        }
+    }
+}

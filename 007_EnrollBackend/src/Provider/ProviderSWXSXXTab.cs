@@ -1,0 +1,25 @@
+using System.Data;
+using System.Data.SqlClient;
+using ApplicationComponent.DataProvider;
+using ApplicationComponent.ORMapping;
+using PersistenceLayer;
+
+namespace EnrollBackend.Provider
+{
+	/// <summary>
+	/// Define a provider class for the queries.
+	/// </summary>
+	public class ProviderSWXSXXTab : SQLDataProvider
+	{
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		public ProviderSWXSXXTab(string connectionString, string selectSql) : base(connectionString,selectSql)
+		{
+			// Each instance gets a new EnrollDataSet of its own rather than sharing one with other
+			// providers.
+			DataSet = new EnrollDataSet();
+			TableName = "SW_XSXXTab";
+		}
+	}
+}

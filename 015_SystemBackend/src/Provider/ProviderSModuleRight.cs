@@ -1,0 +1,21 @@
+using System.Data;
+
+using PersistenceLayer;
+using ApplicationComponent.DataProvider;
+
+namespace SystemBackend.Provider
+{
+    public class ProviderSModuleRight : SQLDataProvider
+    {
+        public ProviderSModuleRight(string connectionString, string selectSql) : base(connectionString, selectSql)
+		{
+            // Replaces the base DataSet with a new SystemDataSet; the table literal below matches
+            // SModuleRight.__TableName but is not tied to it.
+            SystemBackend.Provider.SystemDataSet systemDataSet = new SystemBackend.Provider.SystemDataSet();
+            base.DataSet = systemDataSet;
+
+            base.TableName = "S_ModuleRight";
+        }
+       
+    }
+}

@@ -1,0 +1,21 @@
+using System.Data;
+
+using PersistenceLayer;
+using ApplicationComponent.DataProvider;
+
+namespace SystemBackend.Provider
+{
+    public class ProviderVStaffRight : SQLDataProvider
+    {
+        public ProviderVStaffRight(string connectionString, string selectSql) : base(connectionString, selectSql)
+		{
+            // The base-built DataSet is replaced with a new SystemDataSet, and TableName is set to
+            // V_StaffRight.
+            SystemBackend.Provider.SystemDataSet systemDataSet = new SystemBackend.Provider.SystemDataSet();
+            base.DataSet = systemDataSet;
+
+            base.TableName = "V_StaffRight";
+        }
+       
+    }
+}
