@@ -32,6 +32,7 @@ namespace DataComponent
         private readonly string _connStuReg;
         private readonly string _connSwGtSystem;
         private readonly string _connOralRegist;
+        private readonly string _connYXGLXT;
         private readonly SysParam _sysParams = new SysParam();
         #endregion fields
 
@@ -48,6 +49,7 @@ namespace DataComponent
             _connStuReg = ApplicationComponent.Component.DesSecurity.DecryptDES(configur.GetConnectionString(DatabaseName.SW_StuReg.ToString()), __SECURITYKEY);
             _connSwGtSystem = ApplicationComponent.Component.DesSecurity.DecryptDES(configur.GetConnectionString(DatabaseName.SW_GtSystem.ToString()), __SECURITYKEY);
             _connOralRegist = ApplicationComponent.Component.DesSecurity.DecryptDES(configur.GetConnectionString(DatabaseName.OralRegist.ToString()), __SECURITYKEY);
+            _connYXGLXT = ApplicationComponent.Component.DesSecurity.DecryptDES(configur.GetConnectionString(DatabaseName.YXGLXT.ToString()), __SECURITYKEY);
         }
         #endregion Constructor
 
@@ -100,6 +102,8 @@ namespace DataComponent
                     return _connSwGtSystem;
                 case DatabaseName.OralRegist:
                     return _connOralRegist;
+                case DatabaseName.YXGLXT:
+                    return _connYXGLXT;
                 default:
                     return string.Empty;
             }
@@ -112,7 +116,7 @@ namespace DataComponent
             // If no staff record matches, the name keeps its previous value (null on first login),
             // but roles are still loaded for the id.
             PStaff login = ActionPStaff.RetrieveAPStaff(_loginId);
-            if (login.IsPersistent)
+            if (!object.Equals(login, null))
             {
                 _loginName = login.StaffName;
             }

@@ -14,6 +14,9 @@ namespace DataComponent
 		SW_StuReg,//2
 		SW_GtSystem,//3
 		OralRegist,//4
+		YXGLXT,//5 迎新系统 (Oracle)
+		Teach,//6 PersistenceLayer database name
+		EnrollDEFAULT,//7 PersistenceLayer database name
 	}
 
 	/// <summary>

@@ -10,7 +10,6 @@ using StatisticsBackend.Provider;
 using TeachAffairBackend.Action;
 
 using ApplicationComponent;
-using ApplicationComponent.Action;
 using ApplicationComponent.DataProvider;
 
 using ApplicationComponentUI;
@@ -80,7 +79,7 @@ namespace SvrEnrollPlugin
 						"DepNo", strDeps);
 				}
 			}
-			return new ProviderVEnrollExaminee(EnrollFolder.AppContext.ConnectionString(DatabaseName.EnrollDB), strSelect);
+			return new ProviderVEnrollExaminee(EnrollFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), strSelect);
 		}
 
 
@@ -113,7 +112,7 @@ namespace SvrEnrollPlugin
 			string strSelect = string.Format
 				("SELECT * FROM {0} WHERE {1}={2}", "V_EnrollExaminee", "EnrollYear", 
 				EnrollFolder.AppContext.Params.EnrollYear);
-			return new ProviderVEnrollExaminee(EnrollFolder.AppContext.ConnectionString(DatabaseName.EnrollDB), strSelect);
+			return new ProviderVEnrollExaminee(EnrollFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), strSelect);
 		}
 
 		protected override Type GetTypeOfView(ContentViewType viewType) {
@@ -164,7 +163,7 @@ namespace SvrEnrollPlugin
 				}
 			}
 			// Arrival data is read from the statistics database, not EnrollDB.
-			return new ProviderVYXBDQK(EnrollFolder.AppContext.ConnectionString(DatabaseName.StatDB), strSelect);
+			return new ProviderVYXBDQK(EnrollFolder.AppContext.ConnectionString(DatabaseName.YXGLXT), strSelect);
 		}
 
 		protected override Type GetTypeOfView(ContentViewType viewType) {
@@ -191,7 +190,7 @@ namespace SvrEnrollPlugin
 
 		protected override DataProvider CreateDataProvider() {
 			// No year filter applies, so every V_RegistStudent row is loaded.
-			return new ProviderVRegistStudent(EnrollFolder.AppContext.ConnectionString(DatabaseName.EnrollDB), "SELECT * FROM V_RegistStudent");
+			return new ProviderVRegistStudent(EnrollFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), "SELECT * FROM V_RegistStudent");
 		}
 
 		protected override Type GetTypeOfView(ContentViewType viewType) {

@@ -34,7 +34,7 @@ namespace SvrEnrollPlugin
         protected override object[] GetProviderParams()
         {
             object[] paramValues = new object[2];
-            paramValues[0] = EnrollFolder.AppContext.ConnectionString(DatabaseName.Enroll);
+            paramValues[0] = EnrollFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm);
             paramValues[1] = false;
             return paramValues;
         }

@@ -34,7 +34,7 @@ namespace SvrEnrollPlugin
 		protected override object[] GetProviderParams()
 		{
 			object[] objParams = new object[2];
-			objParams[0] = AppContext.ConnectionString(DatabaseName.EnrollManage);
+			objParams[0] = AppContext.ConnectionString(DatabaseName.StudentPlatForm);
 			objParams[1] = false;
 
 			return objParams;

@@ -42,7 +42,7 @@ namespace SvrTeachAffairPlugin
             // Must match "J_Class", the member ViewJClass binds in OnFolderViewChanged.
             string sql = string.Format("SELECT * FROM {0}", "J_Class");
             //数据集合类型可扩展,通用时不需修改 GenericProvider, 其它情况指定一个特定的集合类
-            return new ProviderJClass(TeachAffariFolder.AppContext.ConnectionString(DatabaseName.MainDB), sql);
+            return new ProviderJClass(TeachAffariFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), sql);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace SvrTeachAffairPlugin
             // to.
             string sql = string.Format("SELECT * FROM {0}", "J_Major");
             //数据集合类型可扩展,通用时不需修改 GenericProvider, 其它情况指定一个特定的集合类
-            return new ProviderJMajor(TeachAffariFolder.AppContext.ConnectionString(DatabaseName.MainDB), sql);
+            return new ProviderJMajor(TeachAffariFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), sql);
         }
     }
 }

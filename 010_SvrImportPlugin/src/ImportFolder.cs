@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using ApplicationComponent;
-using ApplicationComponent.BusinessObject;
 using ApplicationComponent.DataProvider;
 using ApplicationComponentUI;
 using DataComponent;
@@ -159,7 +158,7 @@ namespace SvrImportPlugin
             // year.
             string selectQuery = string.Format("SELECT * FROM {0} WHERE {1}={2}", 
                 "ImpManage", "EnrollYear", ImportFolder.AppContext.Params.EnrollYear);
-            return new ProviderImpManage(ImportFolder.AppContext.ConnectionString(DatabaseName.Enroll), selectQuery);
+            return new ProviderImpManage(ImportFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), selectQuery);
         }
     }
 
@@ -191,7 +190,7 @@ namespace SvrImportPlugin
             string selectQuery = string.Format("SELECT * FROM {0} WHERE {1}={2} and {3}={4}",
                                                "V_SiteExaminee", "MajorNo", ImportFolder.AppContext.Params.MajorEnrollErr,
                                                "EnrollYear", ImportFolder.AppContext.Params.EnrollYear);
-            return new ProviderVSiteExaminee(ImportFolder.AppContext.ConnectionString(DatabaseName.Enroll), selectQuery);
+            return new ProviderVSiteExaminee(ImportFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), selectQuery);
         }
     }
     /// <summary>
@@ -223,7 +222,7 @@ namespace SvrImportPlugin
             // view.
             string selectQuery = string.Format("SELECT * FROM {0} WHERE {1}={2}",
                 "V_ReturnExaminee", "EnrollYear", ImportFolder.AppContext.Params.EnrollYear);
-            return new ProviderVReturnExaminee(ImportFolder.AppContext.ConnectionString(DatabaseName.Enroll), selectQuery);
+            return new ProviderVReturnExaminee(ImportFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), selectQuery);
         }
     }
 
@@ -253,7 +252,7 @@ namespace SvrImportPlugin
             // of the enrollment year is listed for campus assignment.
             string selectQuery = string.Format("SELECT * FROM {0} WHERE {1}={2}",
                 "V_SiteExaminee", "EnrollYear", ImportFolder.AppContext.Params.EnrollYear);
-            return new ProviderVSiteExaminee(ImportFolder.AppContext.ConnectionString(DatabaseName.Enroll), selectQuery);
+            return new ProviderVSiteExaminee(ImportFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), selectQuery);
         }
     }
 

@@ -117,7 +117,7 @@ namespace ServerFramework
 				listView.HideSelection = false;
 				listView.Location = new System.Drawing.Point(0, 0);
 				listView.Name = DynamicViewName(dynamicControlName);
-				listView.LargeImageList = plugIn.ImageList;
+				listView.LargeImageList = plugIn.ImageList as System.Windows.Forms.ImageList;
 				listView.View = System.Windows.Forms.View.LargeIcon;
 				listView.Alignment = System.Windows.Forms.ListViewAlignment.Top;
 				listView.ArrangeIcons(System.Windows.Forms.ListViewAlignment.Top);
@@ -137,7 +137,7 @@ namespace ServerFramework
 				treeView.FullRowSelect = true;
 				treeView.HideSelection = false;
 				treeView.ImageIndex = 6;
-				treeView.ImageList = plugIn.ImageList;
+				treeView.ImageList = plugIn.ImageList as System.Windows.Forms.ImageList;
 				treeView.Location = new System.Drawing.Point(0, 0);
 				treeView.Name = DynamicViewName(dynamicControlName);
 				treeView.ShowLines = false;
@@ -677,6 +677,7 @@ namespace ServerFramework
             // Only name changes (create, delete, rename) are watched. Overwriting an existing file
             // raises nothing.
             _watcher.NotifyFilter = System.IO.NotifyFilters.FileName;
+            _watcher.SynchronizingObject = this;
 
             _watcher.Created += new System.IO.FileSystemEventHandler(_watcher_Changed);
             _watcher.Deleted += new System.IO.FileSystemEventHandler(_watcher_Changed);
@@ -713,7 +714,7 @@ namespace ServerFramework
                         ServerFramework.Plugin.ServerApplicationContext pluginContext = new ServerFramework.Plugin.ServerApplicationContext(ServerFramework.Plugin.ApplicationContextBase.PluginPath());
                         pluginContext.PluginFix = _pluginFix;
                         pluginContext.IfRecordLog = _recordLog;
-                        ServerPluginContract.IPlugIn plugin = pluginContext.InstancePlugin(fileName);
+                        ServerPluginContract.IPlugIn plugin = pluginContext.InstancePlugin(e.FullPath);
 
                         pluginInfo.ApplicationName = plugin.ApplicationName;
                         pluginInfo.Description = plugin.Description;

@@ -43,7 +43,7 @@ namespace SvrSystemPlugin
         protected override DataProvider CreateDataProvider()
         {
             string selectPPositionIn = string.Format("SELECT * FROM {0}", DataSetPPositionIn.TableName);
-            return new ProviderPPositionIn(SystemFolder.AppContext.ConnectionString(DatabaseName.PersistenceDb),
+            return new ProviderPPositionIn(SystemFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm),
                                                      selectPPositionIn);
         }
 

@@ -41,7 +41,7 @@ namespace SvrSystemPlugin
         protected override DataProvider CreateDataProvider()
         {
             string selectPPosition = string.Format("SELECT * FROM {0}", DataSetPPosition.TableName);
-            return new ProviderPPosition(SystemFolder.AppContext.ConnectionString(DatabaseName.PersistenceDb), selectPPosition);
+            return new ProviderPPosition(SystemFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), selectPPosition);
         }
     }	// end of class PPositionFolder
 }

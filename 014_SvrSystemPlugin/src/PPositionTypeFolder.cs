@@ -41,7 +41,7 @@ namespace SvrSystemPlugin
 
             // There is no filter, so every P_PositionType row is loaded into the provider.
             String sql = String.Format("SELECT * FROM {0}", "P_PositionType");
-            return new ProviderPPositionType(SystemFolder.AppContext.ConnectionString(), sql);
+            return new ProviderPPositionType(SystemFolder.AppContext.ConnectionString(DataComponent.DatabaseName.StudentPlatForm), sql);
 
             #endregion
         }

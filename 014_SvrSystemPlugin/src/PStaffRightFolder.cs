@@ -42,7 +42,7 @@ namespace SvrSystemPlugin
 
             // Every V_StaffRight row is loaded, with no filter.
             String sql = String.Format("SELECT * FROM {0}", "V_StaffRight");
-            return new ProviderVStaffRight(SystemFolder.AppContext.ConnectionString(), sql);
+            return new ProviderVStaffRight(SystemFolder.AppContext.ConnectionString(DataComponent.DatabaseName.StudentPlatForm), sql);
 
             #endregion
         }

@@ -41,7 +41,7 @@ namespace SvrSystemPlugin
 
             // Reads every S_HasRole row, with no WHERE clause to limit it.
             String sql = String.Format("SELECT * FROM {0}", "S_HasRole");
-            return new ProviderSHasRole(SystemFolder.AppContext.ConnectionString(), sql);
+            return new ProviderSHasRole(SystemFolder.AppContext.ConnectionString(DataComponent.DatabaseName.StudentPlatForm), sql);
 
             #endregion
         }

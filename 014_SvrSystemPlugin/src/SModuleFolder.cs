@@ -41,7 +41,7 @@ namespace SvrSystemPlugin
 
             // Every S_Module row is loaded, using the shared application connection string.
             String sql = String.Format("SELECT * FROM {0}", "S_Module");
-            return new ProviderSModule(SystemFolder.AppContext.ConnectionString(), sql);
+            return new ProviderSModule(SystemFolder.AppContext.ConnectionString(DataComponent.DatabaseName.StudentPlatForm), sql);
 
             #endregion
         }

@@ -42,7 +42,7 @@ namespace SvrSystemPlugin
 
             // There is no filter, so all S_ModuleRight rows are loaded at once.
             String sql = String.Format("SELECT * FROM {0}", "S_ModuleRight");
-            return new ProviderSModuleRight(SystemFolder.AppContext.ConnectionString(), sql);
+            return new ProviderSModuleRight(SystemFolder.AppContext.ConnectionString(DataComponent.DatabaseName.StudentPlatForm), sql);
 
             #endregion
         }

@@ -42,7 +42,7 @@ namespace SvrSystemPlugin
             // Loads every S_RightType row. The table name is a fixed literal, not taken from
             // input.
             String sql = String.Format("SELECT * FROM {0}", "S_RightType");
-            return new ProviderSRightType(SystemFolder.AppContext.ConnectionString(), sql);
+            return new ProviderSRightType(SystemFolder.AppContext.ConnectionString(DataComponent.DatabaseName.StudentPlatForm), sql);
 
             #endregion
         }

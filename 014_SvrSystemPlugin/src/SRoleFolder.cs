@@ -41,7 +41,7 @@ namespace SvrSystemPlugin
 
             // The whole S_Role table is read, with no WHERE clause to narrow it.
             String sql = String.Format("SELECT * FROM {0}", "S_Role");
-            return new ProviderSRole(SystemFolder.AppContext.ConnectionString(), sql);
+            return new ProviderSRole(SystemFolder.AppContext.ConnectionString(DataComponent.DatabaseName.StudentPlatForm), sql);
 
             #endregion
         }

@@ -42,7 +42,7 @@ namespace SvrSystemPlugin
 
             // Loads all S_RoleModule rows, unfiltered, into the provider.
             String sql = String.Format("SELECT * FROM {0}", "S_RoleModule");
-            return new ProviderSRoleModule(SystemFolder.AppContext.ConnectionString(), sql);
+            return new ProviderSRoleModule(SystemFolder.AppContext.ConnectionString(DataComponent.DatabaseName.StudentPlatForm), sql);
 
             #endregion
         }

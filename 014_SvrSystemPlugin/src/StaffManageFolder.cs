@@ -44,7 +44,7 @@ namespace SvrSystemPlugin
         protected override DataProvider CreateDataProvider()
         {
             string selectPStaff = string.Format("SELECT * FROM {0}", DataSetPStaff.TableName);
-            return new ProviderPStaff(SystemFolder.AppContext.ConnectionString(DatabaseName.PersistenceDb),
+            return new ProviderPStaff(SystemFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm),
                                                             selectPStaff);
 
 

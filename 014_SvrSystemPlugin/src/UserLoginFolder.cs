@@ -40,7 +40,7 @@ namespace SvrSystemPlugin
             // The condition 1=0 is never true. The query returns the P_Staff columns with zero
             // rows, so no staff records are loaded.
             String sql = String.Format("SELECT * FROM {0} WHERE 1=0", "P_Staff");
-            return new ProviderPStaff(SystemFolder.AppContext.ConnectionString(), sql);
+            return new ProviderPStaff(SystemFolder.AppContext.ConnectionString(DataComponent.DatabaseName.StudentPlatForm), sql);
 
             #endregion
         }

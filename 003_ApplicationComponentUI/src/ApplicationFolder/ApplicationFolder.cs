@@ -12,9 +12,7 @@ using Janus.Windows.GridEX.EditControls;
 using ApplicationComponentUI.Properties;
 using ApplicationComponent;
 using ApplicationComponent.DataProvider;
-using ApplicationComponentUI.NavigatorUI.NavigatorControl;
 using ApplicationComponentUI.DataControl;
-using ApplicationComponentUI.Helper;
 using ApplicationComponentUI.View;
 
 namespace ApplicationComponentUI.ApplicationFolder

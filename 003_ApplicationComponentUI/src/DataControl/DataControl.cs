@@ -3,8 +3,6 @@ namespace ApplicationComponentUI.DataControl
     using System.Data;
     using System.Windows.Forms;
     using ApplicationComponent;
-    using ApplicationComponent.Util;
-    using ApplicationComponent.DataObject;
 
     public partial class DataControl : UserControl
     {

@@ -2,7 +2,6 @@ namespace ApplicationComponentUI.View
 {
     using System.Windows.Forms;
     using ApplicationComponent;
-    using ApplicationComponent.Util;
 
     public partial class DashboardView : ContentViewControl
     {

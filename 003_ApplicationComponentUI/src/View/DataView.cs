@@ -2,7 +2,6 @@ namespace ApplicationComponentUI.View
 {
     using System.Windows.Forms;
     using ApplicationComponent;
-    using ApplicationComponent.Util;
 
     /// <summary>
     /// 活动状态名称: DataView.cs (数据输入视图类容器)

@@ -7,7 +7,6 @@ using EnrollBackend;
 using EnrollBackend.Provider;
 
 using ApplicationComponent;
-using ApplicationComponent.Action;
 using ApplicationComponent.DataProvider;
 using ApplicationComponentUI.Action;
 using ApplicationComponentUI.ApplicationFolder;

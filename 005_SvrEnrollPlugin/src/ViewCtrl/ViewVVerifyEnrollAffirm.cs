@@ -148,7 +148,7 @@ namespace SvrEnrollPlugin.ViewCtrl
         }
 
         /// <summary>
-        /// Only selected rows whose IfEnroll equals AffirmType.No and that exist in storage are
+        /// Only selected rows whose IfEnroll equals AffirmType.NonWilling and that exist in storage are
         /// marked IfReturnFile. Other rows are skipped. Unlike AllTuidang, EnrollFinish is left
         /// unchanged.
         /// </summary>
@@ -172,7 +172,7 @@ namespace SvrEnrollPlugin.ViewCtrl
                 if (item.RowType.Equals(RowType.Record))
                 {
                     DataRowView rv = item.GetRow().DataRow as DataRowView;
-                    if (Convert.ToInt16(rv["IfEnroll"]) == Convert.ToInt16(AffirmType.No))
+                    if (Convert.ToInt16(rv["IfEnroll"]) == Convert.ToInt16(AffirmType.NonWilling))
                     {
                         ImpEnroll impEnroll = new ImpEnroll();
                         impEnroll.KSH = rv["KSH"].ToString();
@@ -213,7 +213,7 @@ namespace SvrEnrollPlugin.ViewCtrl
             Condition cond = rc.GetNewCondition();
             cond.AddEqualTo("EnrollYear", EnrollFolder.AppContext.Params.EnrollYear);
             cond.AddEqualTo("IfReturnFile", false);
-            cond.AddEqualTo("IfEnroll", Convert.ToInt16(AffirmType.No));
+            cond.AddEqualTo("IfEnroll", Convert.ToInt16(AffirmType.NonWilling));
             System.Collections.ArrayList all = (System.Collections.ArrayList)rc.AsEntityContainer();
             foreach (ImpEnroll impEnroll in all)
             {
@@ -247,7 +247,7 @@ namespace SvrEnrollPlugin.ViewCtrl
                     // Equals(false) holds only for a boxed false, so a DBNull EnrollFinish is
                     // skipped as well.
                     if (rv["EnrollFinish"].Equals(false)
-                        && Convert.ToInt16(rv["IfEnroll"]) != Convert.ToInt16(AffirmType.Undecide))
+                        && Convert.ToInt16(rv["IfEnroll"]) != Convert.ToInt16(AffirmType.Isnot))
                     {
                         ImpEnroll ie = new ImpEnroll();
                         ie.KSH = rv["KSH"].ToString();
@@ -284,7 +284,7 @@ namespace SvrEnrollPlugin.ViewCtrl
                 {
                     DataRowView rv = item.GetRow().DataRow as DataRowView;
                     if (rv["EnrollFinish"].Equals(false)
-                        && Convert.ToInt16(rv["IfEnroll"]) == Convert.ToInt16(AffirmType.Undecide))
+                        && Convert.ToInt16(rv["IfEnroll"]) == Convert.ToInt16(AffirmType.Isnot))
                     {
                         ImpEnroll ie = new ImpEnroll();
                         ie.KSH = rv["KSH"].ToString();

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using ApplicationComponent.DataProvider;
-using ApplicationComponent.ORMapping;
 using PersistenceLayer;
 
 namespace EnrollBackend.Provider

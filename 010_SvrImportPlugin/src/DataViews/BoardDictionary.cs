@@ -9,7 +9,6 @@ namespace SvrImportPlugin.DataViews
     using EnrollBackend;
     using Janus.Windows.ExplorerBar;
     using PersistenceLayer;
-    using PersistenceLayer.Backend;
 
     /// <summary>
     /// Groups appear in AddRange order but their keys do not follow it: the first group shown is

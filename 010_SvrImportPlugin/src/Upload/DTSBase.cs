@@ -6,7 +6,6 @@ using System.Data;
 using ApplicationComponentUI;
 
 using ApplicationComponent;
-using ApplicationComponent.BusinessObject;
 using ApplicationComponent.DataProvider;
 using DataComponent;
 

@@ -127,7 +127,7 @@ namespace SvrImportPlugin.Upload
         public override void ConnectDestDB()
         {
             base.ConnectDestDB();
-            ConnectStringDest = AppContext.ConnectionString(DatabaseName.Enroll);
+            ConnectStringDest = AppContext.ConnectionString(DatabaseName.StudentPlatForm);
         }
 
         public override void AbortAfter()
@@ -476,8 +476,8 @@ namespace SvrImportPlugin.Upload
             entity.RegistCode = _registStatus;
             entity.TypeNo = _studentType;
             entity.IfReturnFile = false;
-            entity.IfEnroll = Convert.ToInt16(AffirmType.None);
-            entity.IfRegist = Convert.ToInt16(AffirmType.None);
+            entity.IfEnroll = Convert.ToInt16(AffirmType.Isnot);
+            entity.IfRegist = Convert.ToInt16(AffirmType.Isnot);
             entity.Save();
         }
 

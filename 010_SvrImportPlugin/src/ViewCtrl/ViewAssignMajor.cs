@@ -5,8 +5,6 @@ namespace SvrImportPlugin.ViewCtrl
     using EnrollBackend;
     using Janus.Windows.GridEX;
     using PersistenceLayer;
-    using PersistenceLayer.AbstractDataProvider.Backend;
-    using PersistenceLayer.Backend;
     using System;
     using System.ComponentModel;
     using System.Data;

@@ -7,7 +7,6 @@ using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
 
 using ApplicationComponent;
-using ApplicationComponent.BusinessObject;
 using ApplicationComponent.DataProvider;
 
 using ApplicationComponentUI;

@@ -5,16 +5,12 @@ using System.Windows.Forms;
 
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
-using PersistenceLayer.UIInterface;
 using EnrollBackend;
 using TeachAffairBackend.Action;
-using PersistenceLayer.ActionProvider;
 using DataComponent;
-using Persistence;
 using ApplicationComponentEvents.CommandBarEvents;
 using ApplicationComponentUI.Interfaces;
 using ApplicationComponentUI.View;
-using ApplicationComponent.Util;
 
 namespace SvrImportPlugin.ViewCtrl
 {

@@ -6,7 +6,6 @@ namespace SvrSystemPlugin.ViewCtrl
     using System.Windows.Forms;
     using System.Data;
     using System.Collections.Generic;
-    using ApplicationComponent.DataProvider.CurrentFilter;
     using ApplicationComponentUI.ApplicationFolder;
     using ApplicationComponentUI.View;
     using TeachAffairBackend.Action;

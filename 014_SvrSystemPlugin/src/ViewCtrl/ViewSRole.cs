@@ -5,7 +5,6 @@ namespace SvrSystemPlugin.ViewCtrl
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using ApplicationComponent.DataProvider.CurrentFilter;
     using ApplicationComponentUI.ApplicationFolder;
     using ApplicationComponentUI.View;
     using Janus.Windows.GridEX;

@@ -11,7 +11,7 @@ namespace SystemBackend.Provider
 		{
             // Replaces the base DataSet with a new SystemDataSet; the table literal below matches
             // SModuleRight.__TableName but is not tied to it.
-            SystemBackend.Provider.SystemDataSet systemDataSet = new SystemBackend.Provider.SystemDataSet();
+            SystemDataSet systemDataSet = new SystemDataSet();
             base.DataSet = systemDataSet;
 
             base.TableName = "S_ModuleRight";

@@ -11,7 +11,7 @@ namespace SystemBackend.Provider
 		{
             // After the base constructor runs, its DataSet is replaced by a fresh SystemDataSet
             // and TableName is set to S_RoleModule.
-            SystemBackend.Provider.SystemDataSet systemDataSet = new SystemBackend.Provider.SystemDataSet();
+            SystemDataSet systemDataSet = new SystemDataSet();
             base.DataSet = systemDataSet;
 
             base.TableName = "S_RoleModule";

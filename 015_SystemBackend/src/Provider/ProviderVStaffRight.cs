@@ -11,7 +11,7 @@ namespace SystemBackend.Provider
 		{
             // The base-built DataSet is replaced with a new SystemDataSet, and TableName is set to
             // V_StaffRight.
-            SystemBackend.Provider.SystemDataSet systemDataSet = new SystemBackend.Provider.SystemDataSet();
+            SystemDataSet systemDataSet = new SystemDataSet();
             base.DataSet = systemDataSet;
 
             base.TableName = "V_StaffRight";

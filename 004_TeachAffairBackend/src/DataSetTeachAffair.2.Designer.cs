@@ -1,0 +1,3480 @@
+#pragma warning disable 1591
+
+namespace TeachAffairBackend {
+
+
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSetTeachAffair")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class DataSetTeachAffair : global::System.Data.DataSet {
+
+        private J_ClassDataTable tableJ_Class;
+
+        private J_StudentTypeDataTable tableJ_StudentType;
+
+        private J_ClassInDataTable tableJ_ClassIn;
+
+        private J_DepartmentDataTable tableJ_Department;
+
+        private J_GradeDataTable tableJ_Grade;
+
+        private J_MajorInDataTable tableJ_MajorIn;
+
+        private J_RegistStatusDataTable tableJ_RegistStatus;
+
+        private J_StudentDataTable tableJ_Student;
+
+        private J_MajorDataTable tableJ_Major;
+
+        private J_SchoolSiteDataTable tableJ_SchoolSite;
+
+        private YesNoDataTable tableYesNo;
+
+        private global::System.Data.DataRelation relationFK_J_CLASS_BELONGTOG_J_GRADE;
+
+        private global::System.Data.DataRelation relationFK_J_CLASS_SETUPCLAS_J_DEPART;
+
+        private global::System.Data.DataRelation relationFK_J_CLASSI_J_CLASSIN_J_CLASS;
+
+        private global::System.Data.DataRelation relationFK_J_CLASSI_J_CLASSIN_J_STUDEN;
+
+        private global::System.Data.DataRelation relationFK_J_DEPART_上级院_J_DEPART;
+
+        private global::System.Data.DataRelation relationFK_J_MAJOR_HASMAJOR_J_DEPART;
+
+        private global::System.Data.DataRelation relationFK_J_MAJORI_J_MAJORIN_J_MAJOR;
+
+        private global::System.Data.DataRelation relationFK_J_MAJORI_J_MAJORIN_J_STUDEN;
+
+        private global::System.Data.DataRelation relationFK_J_STUDEN_BELONGTYP_J_STUDEN;
+
+        private global::System.Data.DataRelation relationFK_J_STUDEN_REGISTSTA_J_REGIST;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetTeachAffair() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_ClassDataTable J_Class {
+            get {
+                return this.tableJ_Class;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_StudentTypeDataTable J_StudentType {
+            get {
+                return this.tableJ_StudentType;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_ClassInDataTable J_ClassIn {
+            get {
+                return this.tableJ_ClassIn;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_DepartmentDataTable J_Department {
+            get {
+                return this.tableJ_Department;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_GradeDataTable J_Grade {
+            get {
+                return this.tableJ_Grade;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_MajorInDataTable J_MajorIn {
+            get {
+                return this.tableJ_MajorIn;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_RegistStatusDataTable J_RegistStatus {
+            get {
+                return this.tableJ_RegistStatus;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_StudentDataTable J_Student {
+            get {
+                return this.tableJ_Student;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_MajorDataTable J_Major {
+            get {
+                return this.tableJ_Major;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_SchoolSiteDataTable J_SchoolSite {
+            get {
+                return this.tableJ_SchoolSite;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public YesNoDataTable YesNo {
+            get {
+                return this.tableYesNo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetTeachAffair cln = ((DataSetTeachAffair)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableJ_Class = ((J_ClassDataTable)(base.Tables["J_Class"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_Class != null)) {
+                    this.tableJ_Class.InitVars();
+                }
+            }
+            this.tableJ_StudentType = ((J_StudentTypeDataTable)(base.Tables["J_StudentType"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_StudentType != null)) {
+                    this.tableJ_StudentType.InitVars();
+                }
+            }
+            this.tableJ_ClassIn = ((J_ClassInDataTable)(base.Tables["J_ClassIn"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_ClassIn != null)) {
+                    this.tableJ_ClassIn.InitVars();
+                }
+            }
+            this.tableJ_Department = ((J_DepartmentDataTable)(base.Tables["J_Department"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_Department != null)) {
+                    this.tableJ_Department.InitVars();
+                }
+            }
+            this.tableJ_Grade = ((J_GradeDataTable)(base.Tables["J_Grade"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_Grade != null)) {
+                    this.tableJ_Grade.InitVars();
+                }
+            }
+            this.tableJ_MajorIn = ((J_MajorInDataTable)(base.Tables["J_MajorIn"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_MajorIn != null)) {
+                    this.tableJ_MajorIn.InitVars();
+                }
+            }
+            this.tableJ_RegistStatus = ((J_RegistStatusDataTable)(base.Tables["J_RegistStatus"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_RegistStatus != null)) {
+                    this.tableJ_RegistStatus.InitVars();
+                }
+            }
+            this.tableJ_Student = ((J_StudentDataTable)(base.Tables["J_Student"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_Student != null)) {
+                    this.tableJ_Student.InitVars();
+                }
+            }
+            this.tableJ_Major = ((J_MajorDataTable)(base.Tables["J_Major"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_Major != null)) {
+                    this.tableJ_Major.InitVars();
+                }
+            }
+            this.tableJ_SchoolSite = ((J_SchoolSiteDataTable)(base.Tables["J_SchoolSite"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_SchoolSite != null)) {
+                    this.tableJ_SchoolSite.InitVars();
+                }
+            }
+            this.tableYesNo = ((YesNoDataTable)(base.Tables["YesNo"]));
+            if ((initTable == true)) {
+                if ((this.tableYesNo != null)) {
+                    this.tableYesNo.InitVars();
+                }
+            }
+            this.relationFK_J_CLASS_BELONGTOG_J_GRADE = this.Relations["FK_J_CLASS_BELONGTOG_J_GRADE"];
+            this.relationFK_J_CLASS_SETUPCLAS_J_DEPART = this.Relations["FK_J_CLASS_SETUPCLAS_J_DEPART"];
+            this.relationFK_J_CLASSI_J_CLASSIN_J_CLASS = this.Relations["FK_J_CLASSI_J_CLASSIN_J_CLASS"];
+            this.relationFK_J_CLASSI_J_CLASSIN_J_STUDEN = this.Relations["FK_J_CLASSI_J_CLASSIN_J_STUDEN"];
+            this.relationFK_J_DEPART_上级院_J_DEPART = this.Relations["FK_J_DEPART_上级院_J_DEPART"];
+            this.relationFK_J_MAJOR_HASMAJOR_J_DEPART = this.Relations["FK_J_MAJOR_HASMAJOR_J_DEPART"];
+            this.relationFK_J_MAJORI_J_MAJORIN_J_MAJOR = this.Relations["FK_J_MAJORI_J_MAJORIN_J_MAJOR"];
+            this.relationFK_J_MAJORI_J_MAJORIN_J_STUDEN = this.Relations["FK_J_MAJORI_J_MAJORIN_J_STUDEN"];
+            this.relationFK_J_STUDEN_BELONGTYP_J_STUDEN = this.Relations["FK_J_STUDEN_BELONGTYP_J_STUDEN"];
+            this.relationFK_J_STUDEN_REGISTSTA_J_REGIST = this.Relations["FK_J_STUDEN_REGISTSTA_J_REGIST"];
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetTeachAffair";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetTeachAffair.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableJ_Class = new J_ClassDataTable();
+            base.Tables.Add(this.tableJ_Class);
+            this.tableJ_StudentType = new J_StudentTypeDataTable();
+            base.Tables.Add(this.tableJ_StudentType);
+            this.tableJ_ClassIn = new J_ClassInDataTable();
+            base.Tables.Add(this.tableJ_ClassIn);
+            this.tableJ_Department = new J_DepartmentDataTable();
+            base.Tables.Add(this.tableJ_Department);
+            this.tableJ_Grade = new J_GradeDataTable();
+            base.Tables.Add(this.tableJ_Grade);
+            this.tableJ_MajorIn = new J_MajorInDataTable();
+            base.Tables.Add(this.tableJ_MajorIn);
+            this.tableJ_RegistStatus = new J_RegistStatusDataTable();
+            base.Tables.Add(this.tableJ_RegistStatus);
+            this.tableJ_Student = new J_StudentDataTable();
+            base.Tables.Add(this.tableJ_Student);
+            this.tableJ_Major = new J_MajorDataTable();
+            base.Tables.Add(this.tableJ_Major);
+            this.tableJ_SchoolSite = new J_SchoolSiteDataTable();
+            base.Tables.Add(this.tableJ_SchoolSite);
+            this.tableYesNo = new YesNoDataTable();
+            base.Tables.Add(this.tableYesNo);
+            this.relationFK_J_CLASS_BELONGTOG_J_GRADE = new global::System.Data.DataRelation("FK_J_CLASS_BELONGTOG_J_GRADE", new global::System.Data.DataColumn[] {
+                                    this.tableJ_Grade.GradeNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableJ_Class.GradeNoColumn}, false);
+            this.Relations.Add(this.relationFK_J_CLASS_BELONGTOG_J_GRADE);
+            this.relationFK_J_CLASS_SETUPCLAS_J_DEPART = new global::System.Data.DataRelation("FK_J_CLASS_SETUPCLAS_J_DEPART", new global::System.Data.DataColumn[] {
+                                    this.tableJ_Department.DepNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableJ_Class.DepNoColumn}, false);
+            this.Relations.Add(this.relationFK_J_CLASS_SETUPCLAS_J_DEPART);
+            this.relationFK_J_CLASSI_J_CLASSIN_J_CLASS = new global::System.Data.DataRelation("FK_J_CLASSI_J_CLASSIN_J_CLASS", new global::System.Data.DataColumn[] {
+                                    this.tableJ_Class.ClassNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableJ_ClassIn.ClassNoColumn}, false);
+            this.Relations.Add(this.relationFK_J_CLASSI_J_CLASSIN_J_CLASS);
+            this.relationFK_J_CLASSI_J_CLASSIN_J_STUDEN = new global::System.Data.DataRelation("FK_J_CLASSI_J_CLASSIN_J_STUDEN", new global::System.Data.DataColumn[] {
+                                    this.tableJ_Student.StuNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableJ_ClassIn.StuNoColumn}, false);
+            this.Relations.Add(this.relationFK_J_CLASSI_J_CLASSIN_J_STUDEN);
+            this.relationFK_J_DEPART_上级院_J_DEPART = new global::System.Data.DataRelation("FK_J_DEPART_上级院_J_DEPART", new global::System.Data.DataColumn[] {
+                                    this.tableJ_Department.DepNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableJ_Department.ParentNoColumn}, false);
+            this.Relations.Add(this.relationFK_J_DEPART_上级院_J_DEPART);
+            this.relationFK_J_MAJOR_HASMAJOR_J_DEPART = new global::System.Data.DataRelation("FK_J_MAJOR_HASMAJOR_J_DEPART", new global::System.Data.DataColumn[] {
+                                    this.tableJ_Department.DepNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableJ_Major.DepNoColumn}, false);
+            this.Relations.Add(this.relationFK_J_MAJOR_HASMAJOR_J_DEPART);
+            this.relationFK_J_MAJORI_J_MAJORIN_J_MAJOR = new global::System.Data.DataRelation("FK_J_MAJORI_J_MAJORIN_J_MAJOR", new global::System.Data.DataColumn[] {
+                                    this.tableJ_Major.MajorNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableJ_MajorIn.MajorNoColumn}, false);
+            this.Relations.Add(this.relationFK_J_MAJORI_J_MAJORIN_J_MAJOR);
+            this.relationFK_J_MAJORI_J_MAJORIN_J_STUDEN = new global::System.Data.DataRelation("FK_J_MAJORI_J_MAJORIN_J_STUDEN", new global::System.Data.DataColumn[] {
+                                    this.tableJ_Student.StuNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableJ_MajorIn.StuNoColumn}, false);
+            this.Relations.Add(this.relationFK_J_MAJORI_J_MAJORIN_J_STUDEN);
+            this.relationFK_J_STUDEN_BELONGTYP_J_STUDEN = new global::System.Data.DataRelation("FK_J_STUDEN_BELONGTYP_J_STUDEN", new global::System.Data.DataColumn[] {
+                                    this.tableJ_StudentType.TypeNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableJ_Student.TypeNoColumn}, false);
+            this.Relations.Add(this.relationFK_J_STUDEN_BELONGTYP_J_STUDEN);
+            this.relationFK_J_STUDEN_REGISTSTA_J_REGIST = new global::System.Data.DataRelation("FK_J_STUDEN_REGISTSTA_J_REGIST", new global::System.Data.DataColumn[] {
+                                    this.tableJ_RegistStatus.RegistCodeColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableJ_Student.RegistCodeColumn}, false);
+            this.Relations.Add(this.relationFK_J_STUDEN_REGISTSTA_J_REGIST);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        public delegate void J_ClassRowChangeEventHandler(object sender, J_ClassRowChangeEvent e);
+
+        public delegate void J_StudentTypeRowChangeEventHandler(object sender, J_StudentTypeRowChangeEvent e);
+
+        public delegate void J_ClassInRowChangeEventHandler(object sender, J_ClassInRowChangeEvent e);
+
+        public delegate void J_DepartmentRowChangeEventHandler(object sender, J_DepartmentRowChangeEvent e);
+
+        public delegate void J_GradeRowChangeEventHandler(object sender, J_GradeRowChangeEvent e);
+
+        public delegate void J_MajorInRowChangeEventHandler(object sender, J_MajorInRowChangeEvent e);
+
+        public delegate void J_RegistStatusRowChangeEventHandler(object sender, J_RegistStatusRowChangeEvent e);
+
+        public delegate void J_StudentRowChangeEventHandler(object sender, J_StudentRowChangeEvent e);
+
+        public delegate void J_MajorRowChangeEventHandler(object sender, J_MajorRowChangeEvent e);
+
+        public delegate void J_SchoolSiteRowChangeEventHandler(object sender, J_SchoolSiteRowChangeEvent e);
+
+        public delegate void YesNoRowChangeEventHandler(object sender, YesNoRowChangeEvent e);
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_ClassDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnClassNo;
+
+            private global::System.Data.DataColumn columnGradeNo;
+
+            private global::System.Data.DataColumn columnDepNo;
+
+            private global::System.Data.DataColumn columnClassName;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassDataTable() {
+                this.TableName = "J_Class";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClassNoColumn {
+                get {
+                    return this.columnClassNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GradeNoColumn {
+                get {
+                    return this.columnGradeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepNoColumn {
+                get {
+                    return this.columnDepNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClassNameColumn {
+                get {
+                    return this.columnClassName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRow this[int index] {
+                get {
+                    return ((J_ClassRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_ClassRowChangeEventHandler J_ClassRowChanging;
+
+            public event J_ClassRowChangeEventHandler J_ClassRowChanged;
+
+            public event J_ClassRowChangeEventHandler J_ClassRowDeleting;
+
+            public event J_ClassRowChangeEventHandler J_ClassRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_ClassRow(J_ClassRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRow AddJ_ClassRow(string ClassNo, string GradeNo, string DepNo, string ClassName, string Remark) {
+                J_ClassRow rowJ_ClassRow = ((J_ClassRow)(this.NewRow()));
+                rowJ_ClassRow.ItemArray = new object[] {
+                            ClassNo,
+                            GradeNo,
+                            DepNo,
+                            ClassName,
+                            Remark};
+                this.Rows.Add(rowJ_ClassRow);
+                return rowJ_ClassRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRow FindByClassNo(string ClassNo) {
+                return ((J_ClassRow)(this.Rows.Find(new object[] {
+                            ClassNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_ClassDataTable cln = ((J_ClassDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_ClassDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnClassNo = base.Columns["ClassNo"];
+                this.columnGradeNo = base.Columns["GradeNo"];
+                this.columnDepNo = base.Columns["DepNo"];
+                this.columnClassName = base.Columns["ClassName"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnClassNo = new global::System.Data.DataColumn("ClassNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassNo);
+                this.columnGradeNo = new global::System.Data.DataColumn("GradeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGradeNo);
+                this.columnDepNo = new global::System.Data.DataColumn("DepNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepNo);
+                this.columnClassName = new global::System.Data.DataColumn("ClassName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassName);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnClassNo}, true));
+                this.columnClassNo.AllowDBNull = false;
+                this.columnClassNo.Unique = true;
+                this.columnClassNo.MaxLength = 20;
+                this.columnGradeNo.AllowDBNull = false;
+                this.columnGradeNo.MaxLength = 10;
+                this.columnDepNo.AllowDBNull = false;
+                this.columnDepNo.MaxLength = 20;
+                this.columnClassName.AllowDBNull = false;
+                this.columnClassName.MaxLength = 50;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRow NewJ_ClassRow() {
+                return ((J_ClassRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_ClassRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_ClassRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_ClassRowChanged != null)) {
+                    this.J_ClassRowChanged(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_ClassRowChanging != null)) {
+                    this.J_ClassRowChanging(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_ClassRowDeleted != null)) {
+                    this.J_ClassRowDeleted(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_ClassRowDeleting != null)) {
+                    this.J_ClassRowDeleting(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_ClassRow(J_ClassRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_StudentTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnTypeNo;
+
+            private global::System.Data.DataColumn columnTypeName;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentTypeDataTable() {
+                this.TableName = "J_StudentType";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeNoColumn {
+                get {
+                    return this.columnTypeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeNameColumn {
+                get {
+                    return this.columnTypeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentTypeRow this[int index] {
+                get {
+                    return ((J_StudentTypeRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowChanging;
+
+            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowChanged;
+
+            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowDeleting;
+
+            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_StudentTypeRow(J_StudentTypeRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentTypeRow AddJ_StudentTypeRow(string TypeNo, string TypeName, string Remark) {
+                J_StudentTypeRow rowJ_StudentTypeRow = ((J_StudentTypeRow)(this.NewRow()));
+                rowJ_StudentTypeRow.ItemArray = new object[] {
+                            TypeNo,
+                            TypeName,
+                            Remark};
+                this.Rows.Add(rowJ_StudentTypeRow);
+                return rowJ_StudentTypeRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentTypeRow FindByTypeNo(string TypeNo) {
+                return ((J_StudentTypeRow)(this.Rows.Find(new object[] {
+                            TypeNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_StudentTypeDataTable cln = ((J_StudentTypeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_StudentTypeDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTypeNo = base.Columns["TypeNo"];
+                this.columnTypeName = base.Columns["TypeName"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTypeNo = new global::System.Data.DataColumn("TypeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeNo);
+                this.columnTypeName = new global::System.Data.DataColumn("TypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeName);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnTypeNo}, true));
+                this.columnTypeNo.AllowDBNull = false;
+                this.columnTypeNo.Unique = true;
+                this.columnTypeNo.MaxLength = 20;
+                this.columnTypeName.AllowDBNull = false;
+                this.columnTypeName.MaxLength = 20;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentTypeRow NewJ_StudentTypeRow() {
+                return ((J_StudentTypeRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_StudentTypeRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_StudentTypeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_StudentTypeRowChanged != null)) {
+                    this.J_StudentTypeRowChanged(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_StudentTypeRowChanging != null)) {
+                    this.J_StudentTypeRowChanging(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_StudentTypeRowDeleted != null)) {
+                    this.J_StudentTypeRowDeleted(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_StudentTypeRowDeleting != null)) {
+                    this.J_StudentTypeRowDeleting(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_StudentTypeRow(J_StudentTypeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_ClassInDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnClassNo;
+
+            private global::System.Data.DataColumn columnStuNo;
+
+            private global::System.Data.DataColumn columnIfInClass;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassInDataTable() {
+                this.TableName = "J_ClassIn";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClassNoColumn {
+                get {
+                    return this.columnClassNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StuNoColumn {
+                get {
+                    return this.columnStuNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IfInClassColumn {
+                get {
+                    return this.columnIfInClass;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassInRow this[int index] {
+                get {
+                    return ((J_ClassInRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_ClassInRowChangeEventHandler J_ClassInRowChanging;
+
+            public event J_ClassInRowChangeEventHandler J_ClassInRowChanged;
+
+            public event J_ClassInRowChangeEventHandler J_ClassInRowDeleting;
+
+            public event J_ClassInRowChangeEventHandler J_ClassInRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_ClassInRow(J_ClassInRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassInRow AddJ_ClassInRow(string ClassNo, string StuNo, bool IfInClass, string Remark) {
+                J_ClassInRow rowJ_ClassInRow = ((J_ClassInRow)(this.NewRow()));
+                rowJ_ClassInRow.ItemArray = new object[] {
+                            ClassNo,
+                            StuNo,
+                            IfInClass,
+                            Remark};
+                this.Rows.Add(rowJ_ClassInRow);
+                return rowJ_ClassInRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassInRow FindByClassNoStuNo(string ClassNo, string StuNo) {
+                return ((J_ClassInRow)(this.Rows.Find(new object[] {
+                            ClassNo,
+                            StuNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_ClassInDataTable cln = ((J_ClassInDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_ClassInDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnClassNo = base.Columns["ClassNo"];
+                this.columnStuNo = base.Columns["StuNo"];
+                this.columnIfInClass = base.Columns["IfInClass"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnClassNo = new global::System.Data.DataColumn("ClassNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassNo);
+                this.columnStuNo = new global::System.Data.DataColumn("StuNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStuNo);
+                this.columnIfInClass = new global::System.Data.DataColumn("IfInClass", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIfInClass);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnClassNo,
+                                this.columnStuNo}, true));
+                this.columnClassNo.AllowDBNull = false;
+                this.columnClassNo.MaxLength = 20;
+                this.columnStuNo.AllowDBNull = false;
+                this.columnStuNo.MaxLength = 20;
+                this.columnIfInClass.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassInRow NewJ_ClassInRow() {
+                return ((J_ClassInRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_ClassInRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_ClassInRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_ClassInRowChanged != null)) {
+                    this.J_ClassInRowChanged(this, new J_ClassInRowChangeEvent(((J_ClassInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_ClassInRowChanging != null)) {
+                    this.J_ClassInRowChanging(this, new J_ClassInRowChangeEvent(((J_ClassInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_ClassInRowDeleted != null)) {
+                    this.J_ClassInRowDeleted(this, new J_ClassInRowChangeEvent(((J_ClassInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_ClassInRowDeleting != null)) {
+                    this.J_ClassInRowDeleting(this, new J_ClassInRowChangeEvent(((J_ClassInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_ClassInRow(J_ClassInRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_DepartmentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnDepNo;
+
+            private global::System.Data.DataColumn columnParentNo;
+
+            private global::System.Data.DataColumn columnDepName;
+
+            private global::System.Data.DataColumn columnDepAbbr;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentDataTable() {
+                this.TableName = "J_Department";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepNoColumn {
+                get {
+                    return this.columnDepNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParentNoColumn {
+                get {
+                    return this.columnParentNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepNameColumn {
+                get {
+                    return this.columnDepName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepAbbrColumn {
+                get {
+                    return this.columnDepAbbr;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow this[int index] {
+                get {
+                    return ((J_DepartmentRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_DepartmentRowChangeEventHandler J_DepartmentRowChanging;
+
+            public event J_DepartmentRowChangeEventHandler J_DepartmentRowChanged;
+
+            public event J_DepartmentRowChangeEventHandler J_DepartmentRowDeleting;
+
+            public event J_DepartmentRowChangeEventHandler J_DepartmentRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_DepartmentRow(J_DepartmentRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow AddJ_DepartmentRow(string DepNo, string ParentNo, string DepName, string DepAbbr, string Remark) {
+                J_DepartmentRow rowJ_DepartmentRow = ((J_DepartmentRow)(this.NewRow()));
+                rowJ_DepartmentRow.ItemArray = new object[] {
+                            DepNo,
+                            ParentNo,
+                            DepName,
+                            DepAbbr,
+                            Remark};
+                this.Rows.Add(rowJ_DepartmentRow);
+                return rowJ_DepartmentRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow FindByDepNo(string DepNo) {
+                return ((J_DepartmentRow)(this.Rows.Find(new object[] {
+                            DepNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_DepartmentDataTable cln = ((J_DepartmentDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_DepartmentDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnDepNo = base.Columns["DepNo"];
+                this.columnParentNo = base.Columns["ParentNo"];
+                this.columnDepName = base.Columns["DepName"];
+                this.columnDepAbbr = base.Columns["DepAbbr"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnDepNo = new global::System.Data.DataColumn("DepNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepNo);
+                this.columnParentNo = new global::System.Data.DataColumn("ParentNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParentNo);
+                this.columnDepName = new global::System.Data.DataColumn("DepName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepName);
+                this.columnDepAbbr = new global::System.Data.DataColumn("DepAbbr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepAbbr);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnDepNo}, true));
+                this.columnDepNo.AllowDBNull = false;
+                this.columnDepNo.Unique = true;
+                this.columnDepNo.MaxLength = 20;
+                this.columnParentNo.MaxLength = 20;
+                this.columnDepName.AllowDBNull = false;
+                this.columnDepName.MaxLength = 50;
+                this.columnDepAbbr.MaxLength = 20;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow NewJ_DepartmentRow() {
+                return ((J_DepartmentRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_DepartmentRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_DepartmentRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_DepartmentRowChanged != null)) {
+                    this.J_DepartmentRowChanged(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_DepartmentRowChanging != null)) {
+                    this.J_DepartmentRowChanging(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_DepartmentRowDeleted != null)) {
+                    this.J_DepartmentRowDeleted(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_DepartmentRowDeleting != null)) {
+                    this.J_DepartmentRowDeleting(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_DepartmentRow(J_DepartmentRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_GradeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnGradeNo;
+
+            private global::System.Data.DataColumn columnGradeName;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_GradeDataTable() {
+                this.TableName = "J_Grade";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GradeNoColumn {
+                get {
+                    return this.columnGradeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GradeNameColumn {
+                get {
+                    return this.columnGradeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_GradeRow this[int index] {
+                get {
+                    return ((J_GradeRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_GradeRowChangeEventHandler J_GradeRowChanging;
+
+            public event J_GradeRowChangeEventHandler J_GradeRowChanged;
+
+            public event J_GradeRowChangeEventHandler J_GradeRowDeleting;
+
+            public event J_GradeRowChangeEventHandler J_GradeRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_GradeRow(J_GradeRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_GradeRow AddJ_GradeRow(string GradeNo, string GradeName, string Remark) {
+                J_GradeRow rowJ_GradeRow = ((J_GradeRow)(this.NewRow()));
+                rowJ_GradeRow.ItemArray = new object[] {
+                            GradeNo,
+                            GradeName,
+                            Remark};
+                this.Rows.Add(rowJ_GradeRow);
+                return rowJ_GradeRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_GradeRow FindByGradeNo(string GradeNo) {
+                return ((J_GradeRow)(this.Rows.Find(new object[] {
+                            GradeNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_GradeDataTable cln = ((J_GradeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_GradeDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnGradeNo = base.Columns["GradeNo"];
+                this.columnGradeName = base.Columns["GradeName"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnGradeNo = new global::System.Data.DataColumn("GradeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGradeNo);
+                this.columnGradeName = new global::System.Data.DataColumn("GradeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGradeName);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnGradeNo}, true));
+                this.columnGradeNo.AllowDBNull = false;
+                this.columnGradeNo.Unique = true;
+                this.columnGradeNo.MaxLength = 10;
+                this.columnGradeName.AllowDBNull = false;
+                this.columnGradeName.MaxLength = 20;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_GradeRow NewJ_GradeRow() {
+                return ((J_GradeRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_GradeRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_GradeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_GradeRowChanged != null)) {
+                    this.J_GradeRowChanged(this, new J_GradeRowChangeEvent(((J_GradeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_GradeRowChanging != null)) {
+                    this.J_GradeRowChanging(this, new J_GradeRowChangeEvent(((J_GradeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_GradeRowDeleted != null)) {
+                    this.J_GradeRowDeleted(this, new J_GradeRowChangeEvent(((J_GradeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_GradeRowDeleting != null)) {
+                    this.J_GradeRowDeleting(this, new J_GradeRowChangeEvent(((J_GradeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_GradeRow(J_GradeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_MajorInDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnMajorNo;
+
+            private global::System.Data.DataColumn columnStuNo;
+
+            private global::System.Data.DataColumn columnIfInMajor;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorInDataTable() {
+                this.TableName = "J_MajorIn";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MajorNoColumn {
+                get {
+                    return this.columnMajorNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StuNoColumn {
+                get {
+                    return this.columnStuNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IfInMajorColumn {
+                get {
+                    return this.columnIfInMajor;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorInRow this[int index] {
+                get {
+                    return ((J_MajorInRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_MajorInRowChangeEventHandler J_MajorInRowChanging;
+
+            public event J_MajorInRowChangeEventHandler J_MajorInRowChanged;
+
+            public event J_MajorInRowChangeEventHandler J_MajorInRowDeleting;
+
+            public event J_MajorInRowChangeEventHandler J_MajorInRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_MajorInRow(J_MajorInRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorInRow AddJ_MajorInRow(string MajorNo, string StuNo, bool IfInMajor, string Remark) {
+                J_MajorInRow rowJ_MajorInRow = ((J_MajorInRow)(this.NewRow()));
+                rowJ_MajorInRow.ItemArray = new object[] {
+                            MajorNo,
+                            StuNo,
+                            IfInMajor,
+                            Remark};
+                this.Rows.Add(rowJ_MajorInRow);
+                return rowJ_MajorInRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorInRow FindByMajorNoStuNo(string MajorNo, string StuNo) {
+                return ((J_MajorInRow)(this.Rows.Find(new object[] {
+                            MajorNo,
+                            StuNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_MajorInDataTable cln = ((J_MajorInDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_MajorInDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnMajorNo = base.Columns["MajorNo"];
+                this.columnStuNo = base.Columns["StuNo"];
+                this.columnIfInMajor = base.Columns["IfInMajor"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMajorNo = new global::System.Data.DataColumn("MajorNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMajorNo);
+                this.columnStuNo = new global::System.Data.DataColumn("StuNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStuNo);
+                this.columnIfInMajor = new global::System.Data.DataColumn("IfInMajor", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIfInMajor);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnMajorNo,
+                                this.columnStuNo}, true));
+                this.columnMajorNo.AllowDBNull = false;
+                this.columnMajorNo.MaxLength = 20;
+                this.columnStuNo.AllowDBNull = false;
+                this.columnStuNo.MaxLength = 20;
+                this.columnIfInMajor.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorInRow NewJ_MajorInRow() {
+                return ((J_MajorInRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_MajorInRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_MajorInRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_MajorInRowChanged != null)) {
+                    this.J_MajorInRowChanged(this, new J_MajorInRowChangeEvent(((J_MajorInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_MajorInRowChanging != null)) {
+                    this.J_MajorInRowChanging(this, new J_MajorInRowChangeEvent(((J_MajorInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_MajorInRowDeleted != null)) {
+                    this.J_MajorInRowDeleted(this, new J_MajorInRowChangeEvent(((J_MajorInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_MajorInRowDeleting != null)) {
+                    this.J_MajorInRowDeleting(this, new J_MajorInRowChangeEvent(((J_MajorInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_MajorInRow(J_MajorInRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_RegistStatusDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnRegistCode;
+
+            private global::System.Data.DataColumn columnRegistName;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_RegistStatusDataTable() {
+                this.TableName = "J_RegistStatus";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegistCodeColumn {
+                get {
+                    return this.columnRegistCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegistNameColumn {
+                get {
+                    return this.columnRegistName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_RegistStatusRow this[int index] {
+                get {
+                    return ((J_RegistStatusRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowChanging;
+
+            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowChanged;
+
+            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowDeleting;
+
+            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_RegistStatusRow(J_RegistStatusRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_RegistStatusRow AddJ_RegistStatusRow(string RegistCode, string RegistName, string Remark) {
+                J_RegistStatusRow rowJ_RegistStatusRow = ((J_RegistStatusRow)(this.NewRow()));
+                rowJ_RegistStatusRow.ItemArray = new object[] {
+                            RegistCode,
+                            RegistName,
+                            Remark};
+                this.Rows.Add(rowJ_RegistStatusRow);
+                return rowJ_RegistStatusRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_RegistStatusRow FindByRegistCode(string RegistCode) {
+                return ((J_RegistStatusRow)(this.Rows.Find(new object[] {
+                            RegistCode})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_RegistStatusDataTable cln = ((J_RegistStatusDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_RegistStatusDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRegistCode = base.Columns["RegistCode"];
+                this.columnRegistName = base.Columns["RegistName"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRegistCode = new global::System.Data.DataColumn("RegistCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegistCode);
+                this.columnRegistName = new global::System.Data.DataColumn("RegistName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegistName);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnRegistCode}, true));
+                this.columnRegistCode.AllowDBNull = false;
+                this.columnRegistCode.Unique = true;
+                this.columnRegistCode.MaxLength = 20;
+                this.columnRegistName.AllowDBNull = false;
+                this.columnRegistName.MaxLength = 20;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_RegistStatusRow NewJ_RegistStatusRow() {
+                return ((J_RegistStatusRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_RegistStatusRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_RegistStatusRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_RegistStatusRowChanged != null)) {
+                    this.J_RegistStatusRowChanged(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_RegistStatusRowChanging != null)) {
+                    this.J_RegistStatusRowChanging(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_RegistStatusRowDeleted != null)) {
+                    this.J_RegistStatusRowDeleted(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_RegistStatusRowDeleting != null)) {
+                    this.J_RegistStatusRowDeleting(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_RegistStatusRow(J_RegistStatusRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_StudentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnStuNo;
+
+            private global::System.Data.DataColumn columnTypeNo;
+
+            private global::System.Data.DataColumn columnRegistCode;
+
+            private global::System.Data.DataColumn columnKSH;
+
+            private global::System.Data.DataColumn columnStuName;
+
+            private global::System.Data.DataColumn columnGender;
+
+            private global::System.Data.DataColumn columnBirthDate;
+
+            private global::System.Data.DataColumn columnIDCard;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentDataTable() {
+                this.TableName = "J_Student";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StuNoColumn {
+                get {
+                    return this.columnStuNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeNoColumn {
+                get {
+                    return this.columnTypeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegistCodeColumn {
+                get {
+                    return this.columnRegistCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KSHColumn {
+                get {
+                    return this.columnKSH;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StuNameColumn {
+                get {
+                    return this.columnStuName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GenderColumn {
+                get {
+                    return this.columnGender;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BirthDateColumn {
+                get {
+                    return this.columnBirthDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDCardColumn {
+                get {
+                    return this.columnIDCard;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentRow this[int index] {
+                get {
+                    return ((J_StudentRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_StudentRowChangeEventHandler J_StudentRowChanging;
+
+            public event J_StudentRowChangeEventHandler J_StudentRowChanged;
+
+            public event J_StudentRowChangeEventHandler J_StudentRowDeleting;
+
+            public event J_StudentRowChangeEventHandler J_StudentRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_StudentRow(J_StudentRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentRow AddJ_StudentRow(string StuNo, string TypeNo, string RegistCode, string KSH, string StuName, string Gender, System.DateTime BirthDate, string IDCard, string Remark) {
+                J_StudentRow rowJ_StudentRow = ((J_StudentRow)(this.NewRow()));
+                rowJ_StudentRow.ItemArray = new object[] {
+                            StuNo,
+                            TypeNo,
+                            RegistCode,
+                            KSH,
+                            StuName,
+                            Gender,
+                            BirthDate,
+                            IDCard,
+                            Remark};
+                this.Rows.Add(rowJ_StudentRow);
+                return rowJ_StudentRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentRow FindByStuNo(string StuNo) {
+                return ((J_StudentRow)(this.Rows.Find(new object[] {
+                            StuNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_StudentDataTable cln = ((J_StudentDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_StudentDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnStuNo = base.Columns["StuNo"];
+                this.columnTypeNo = base.Columns["TypeNo"];
+                this.columnRegistCode = base.Columns["RegistCode"];
+                this.columnKSH = base.Columns["KSH"];
+                this.columnStuName = base.Columns["StuName"];
+                this.columnGender = base.Columns["Gender"];
+                this.columnBirthDate = base.Columns["BirthDate"];
+                this.columnIDCard = base.Columns["IDCard"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnStuNo = new global::System.Data.DataColumn("StuNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStuNo);
+                this.columnTypeNo = new global::System.Data.DataColumn("TypeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeNo);
+                this.columnRegistCode = new global::System.Data.DataColumn("RegistCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegistCode);
+                this.columnKSH = new global::System.Data.DataColumn("KSH", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKSH);
+                this.columnStuName = new global::System.Data.DataColumn("StuName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStuName);
+                this.columnGender = new global::System.Data.DataColumn("Gender", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGender);
+                this.columnBirthDate = new global::System.Data.DataColumn("BirthDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBirthDate);
+                this.columnIDCard = new global::System.Data.DataColumn("IDCard", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDCard);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnStuNo}, true));
+                this.columnStuNo.AllowDBNull = false;
+                this.columnStuNo.Unique = true;
+                this.columnStuNo.MaxLength = 20;
+                this.columnTypeNo.MaxLength = 20;
+                this.columnRegistCode.MaxLength = 20;
+                this.columnKSH.AllowDBNull = false;
+                this.columnKSH.MaxLength = 50;
+                this.columnStuName.AllowDBNull = false;
+                this.columnStuName.MaxLength = 50;
+                this.columnGender.MaxLength = 4;
+                this.columnIDCard.MaxLength = 18;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentRow NewJ_StudentRow() {
+                return ((J_StudentRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_StudentRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_StudentRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_StudentRowChanged != null)) {
+                    this.J_StudentRowChanged(this, new J_StudentRowChangeEvent(((J_StudentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_StudentRowChanging != null)) {
+                    this.J_StudentRowChanging(this, new J_StudentRowChangeEvent(((J_StudentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_StudentRowDeleted != null)) {
+                    this.J_StudentRowDeleted(this, new J_StudentRowChangeEvent(((J_StudentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_StudentRowDeleting != null)) {
+                    this.J_StudentRowDeleting(this, new J_StudentRowChangeEvent(((J_StudentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_StudentRow(J_StudentRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_MajorDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnMajorNo;
+
+            private global::System.Data.DataColumn columnDepNo;
+
+            private global::System.Data.DataColumn columnMajorName;
+
+            private global::System.Data.DataColumn columnMajorAbbr;
+
+            private global::System.Data.DataColumn columnMajorCode;
+
+            private global::System.Data.DataColumn columnIfUse;
+
+            private global::System.Data.DataColumn columnpym;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            private global::System.Data.DataColumn columnZXNo;
+
+            private global::System.Data.DataColumn columnLQZY;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorDataTable() {
+                this.TableName = "J_Major";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MajorNoColumn {
+                get {
+                    return this.columnMajorNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepNoColumn {
+                get {
+                    return this.columnDepNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MajorNameColumn {
+                get {
+                    return this.columnMajorName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MajorAbbrColumn {
+                get {
+                    return this.columnMajorAbbr;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MajorCodeColumn {
+                get {
+                    return this.columnMajorCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IfUseColumn {
+                get {
+                    return this.columnIfUse;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pymColumn {
+                get {
+                    return this.columnpym;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZXNoColumn {
+                get {
+                    return this.columnZXNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LQZYColumn {
+                get {
+                    return this.columnLQZY;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRow this[int index] {
+                get {
+                    return ((J_MajorRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_MajorRowChangeEventHandler J_MajorRowChanging;
+
+            public event J_MajorRowChangeEventHandler J_MajorRowChanged;
+
+            public event J_MajorRowChangeEventHandler J_MajorRowDeleting;
+
+            public event J_MajorRowChangeEventHandler J_MajorRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_MajorRow(J_MajorRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRow AddJ_MajorRow(string MajorNo, string DepNo, string MajorName, string MajorAbbr, string MajorCode, bool IfUse, string pym, string Remark, string ZXNo, string LQZY) {
+                J_MajorRow rowJ_MajorRow = ((J_MajorRow)(this.NewRow()));
+                rowJ_MajorRow.ItemArray = new object[] {
+                            MajorNo,
+                            DepNo,
+                            MajorName,
+                            MajorAbbr,
+                            MajorCode,
+                            IfUse,
+                            pym,
+                            Remark,
+                            ZXNo,
+                            LQZY};
+                this.Rows.Add(rowJ_MajorRow);
+                return rowJ_MajorRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRow FindByMajorNo(string MajorNo) {
+                return ((J_MajorRow)(this.Rows.Find(new object[] {
+                            MajorNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_MajorDataTable cln = ((J_MajorDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_MajorDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnMajorNo = base.Columns["MajorNo"];
+                this.columnDepNo = base.Columns["DepNo"];
+                this.columnMajorName = base.Columns["MajorName"];
+                this.columnMajorAbbr = base.Columns["MajorAbbr"];
+                this.columnMajorCode = base.Columns["MajorCode"];
+                this.columnIfUse = base.Columns["IfUse"];
+                this.columnpym = base.Columns["pym"];
+                this.columnRemark = base.Columns["Remark"];
+                this.columnZXNo = base.Columns["ZXNo"];
+                this.columnLQZY = base.Columns["LQZY"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMajorNo = new global::System.Data.DataColumn("MajorNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMajorNo);
+                this.columnDepNo = new global::System.Data.DataColumn("DepNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepNo);
+                this.columnMajorName = new global::System.Data.DataColumn("MajorName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMajorName);
+                this.columnMajorAbbr = new global::System.Data.DataColumn("MajorAbbr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMajorAbbr);
+                this.columnMajorCode = new global::System.Data.DataColumn("MajorCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMajorCode);
+                this.columnIfUse = new global::System.Data.DataColumn("IfUse", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIfUse);
+                this.columnpym = new global::System.Data.DataColumn("pym", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpym);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.columnZXNo = new global::System.Data.DataColumn("ZXNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZXNo);
+                this.columnLQZY = new global::System.Data.DataColumn("LQZY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLQZY);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnMajorNo}, true));
+                this.columnMajorNo.AllowDBNull = false;
+                this.columnMajorNo.Unique = true;
+                this.columnMajorNo.MaxLength = 20;
+                this.columnDepNo.AllowDBNull = false;
+                this.columnDepNo.MaxLength = 20;
+                this.columnMajorName.AllowDBNull = false;
+                this.columnMajorName.MaxLength = 50;
+                this.columnMajorAbbr.MaxLength = 20;
+                this.columnMajorCode.MaxLength = 20;
+                this.columnIfUse.AllowDBNull = false;
+                this.columnpym.MaxLength = 250;
+                this.columnZXNo.MaxLength = 20;
+                this.columnLQZY.MaxLength = 250;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRow NewJ_MajorRow() {
+                return ((J_MajorRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_MajorRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_MajorRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_MajorRowChanged != null)) {
+                    this.J_MajorRowChanged(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_MajorRowChanging != null)) {
+                    this.J_MajorRowChanging(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_MajorRowDeleted != null)) {
+                    this.J_MajorRowDeleted(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_MajorRowDeleting != null)) {
+                    this.J_MajorRowDeleting(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_MajorRow(J_MajorRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_SchoolSiteDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSiteNo;
+
+            private global::System.Data.DataColumn columnSiteName;
+
+            private global::System.Data.DataColumn columnSiteAbbr;
+
+            private global::System.Data.DataColumn columnpym;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_SchoolSiteDataTable() {
+                this.TableName = "J_SchoolSite";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SiteNoColumn {
+                get {
+                    return this.columnSiteNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SiteNameColumn {
+                get {
+                    return this.columnSiteName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SiteAbbrColumn {
+                get {
+                    return this.columnSiteAbbr;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pymColumn {
+                get {
+                    return this.columnpym;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_SchoolSiteRow this[int index] {
+                get {
+                    return ((J_SchoolSiteRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowChanging;
+
+            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowChanged;
+
+            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowDeleting;
+
+            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_SchoolSiteRow(J_SchoolSiteRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_SchoolSiteRow AddJ_SchoolSiteRow(string SiteNo, string SiteName, string SiteAbbr, string pym, string Remark) {
+                J_SchoolSiteRow rowJ_SchoolSiteRow = ((J_SchoolSiteRow)(this.NewRow()));
+                rowJ_SchoolSiteRow.ItemArray = new object[] {
+                            SiteNo,
+                            SiteName,
+                            SiteAbbr,
+                            pym,
+                            Remark};
+                this.Rows.Add(rowJ_SchoolSiteRow);
+                return rowJ_SchoolSiteRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_SchoolSiteRow FindBySiteNo(string SiteNo) {
+                return ((J_SchoolSiteRow)(this.Rows.Find(new object[] {
+                            SiteNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_SchoolSiteDataTable cln = ((J_SchoolSiteDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_SchoolSiteDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSiteNo = base.Columns["SiteNo"];
+                this.columnSiteName = base.Columns["SiteName"];
+                this.columnSiteAbbr = base.Columns["SiteAbbr"];
+                this.columnpym = base.Columns["pym"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSiteNo = new global::System.Data.DataColumn("SiteNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSiteNo);
+                this.columnSiteName = new global::System.Data.DataColumn("SiteName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSiteName);
+                this.columnSiteAbbr = new global::System.Data.DataColumn("SiteAbbr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSiteAbbr);
+                this.columnpym = new global::System.Data.DataColumn("pym", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpym);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnSiteNo}, true));
+                this.columnSiteNo.AllowDBNull = false;
+                this.columnSiteNo.Unique = true;
+                this.columnSiteNo.MaxLength = 20;
+                this.columnSiteName.AllowDBNull = false;
+                this.columnSiteName.MaxLength = 100;
+                this.columnSiteAbbr.MaxLength = 50;
+                this.columnpym.MaxLength = 250;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_SchoolSiteRow NewJ_SchoolSiteRow() {
+                return ((J_SchoolSiteRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_SchoolSiteRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_SchoolSiteRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_SchoolSiteRowChanged != null)) {
+                    this.J_SchoolSiteRowChanged(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_SchoolSiteRowChanging != null)) {
+                    this.J_SchoolSiteRowChanging(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_SchoolSiteRowDeleted != null)) {
+                    this.J_SchoolSiteRowDeleted(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_SchoolSiteRowDeleting != null)) {
+                    this.J_SchoolSiteRowDeleting(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_SchoolSiteRow(J_SchoolSiteRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class YesNoDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnValue;
+
+            private YesNoRowChangeEventHandler ap;
+
+            private YesNoRowChangeEventHandler aq;
+
+            private YesNoRowChangeEventHandler ar;
+
+            private YesNoRowChangeEventHandler at;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public YesNoDataTable() {
+                this.TableName = "YesNo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public YesNoRow this[int index] {
+                get {
+                    return ((YesNoRow)(this.Rows[index]));
+                }
+            }
+
+            public event YesNoRowChangeEventHandler YesNoRowChanging {
+                add {
+                    this.ap += value;
+                }
+                remove {
+                    this.ap -= value;
+                }
+            }
+
+            public event YesNoRowChangeEventHandler YesNoRowChanged {
+                add {
+                    this.aq += value;
+                }
+                remove {
+                    this.aq -= value;
+                }
+            }
+
+            public event YesNoRowChangeEventHandler YesNoRowDeleting {
+                add {
+                    this.ar += value;
+                }
+                remove {
+                    this.ar -= value;
+                }
+            }
+
+            public event YesNoRowChangeEventHandler YesNoRowDeleted {
+                add {
+                    this.at += value;
+                }
+                remove {
+                    this.at -= value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddYesNoRow(YesNoRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public YesNoRow AddYesNoRow(string Name, bool Value) {
+                YesNoRow rowYesNoRow = ((YesNoRow)(this.NewRow()));
+                rowYesNoRow.ItemArray = new object[] {
+                            Name,
+                            Value};
+                this.Rows.Add(rowYesNoRow);
+                return rowYesNoRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                YesNoDataTable cln = ((YesNoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new YesNoDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnName = base.Columns["Name"];
+                this.columnValue = base.Columns["Value"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public YesNoRow NewYesNoRow() {
+                return ((YesNoRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new YesNoRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(YesNoRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.aq != null)) {
+                    this.aq(this, new YesNoRowChangeEvent(((YesNoRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ap != null)) {
+                    this.ap(this, new YesNoRowChangeEvent(((YesNoRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.at != null)) {
+                    this.at(this, new YesNoRowChangeEvent(((YesNoRow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        public partial class J_StudentRow : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_RegistStatusRow J_RegistStatusRow {
+                get {
+                    return ((J_RegistStatusRow)(this.GetParentRow(this.Table.ParentRelations["FK_J_STUDEN_REGISTSTA_J_REGIST"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["FK_J_STUDEN_REGISTSTA_J_REGIST"]);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeNoNull() {
+                return this.IsNull(this.tableJ_Student.TypeNoColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeNoNull() {
+                this[this.tableJ_Student.TypeNoColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRegistCodeNull() {
+                return this.IsNull(this.tableJ_Student.RegistCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRegistCodeNull() {
+                this[this.tableJ_Student.RegistCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGenderNull() {
+                return this.IsNull(this.tableJ_Student.GenderColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGenderNull() {
+                this[this.tableJ_Student.GenderColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBirthDateNull() {
+                return this.IsNull(this.tableJ_Student.BirthDateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBirthDateNull() {
+                this[this.tableJ_Student.BirthDateColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIDCardNull() {
+                return this.IsNull(this.tableJ_Student.IDCardColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIDCardNull() {
+                this[this.tableJ_Student.IDCardColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableJ_Student.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableJ_Student.RemarkColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassInRow[] GetJ_ClassInRows() {
+                if ((this.Table.ChildRelations["FK_J_CLASSI_J_CLASSIN_J_STUDEN"] == null)) {
+                    return new J_ClassInRow[0];
+                }
+                else {
+                    return ((J_ClassInRow[])(base.GetChildRows(this.Table.ChildRelations["FK_J_CLASSI_J_CLASSIN_J_STUDEN"])));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorInRow[] GetJ_MajorInRows() {
+                if ((this.Table.ChildRelations["FK_J_MAJORI_J_MAJORIN_J_STUDEN"] == null)) {
+                    return new J_MajorInRow[0];
+                }
+                else {
+                    return ((J_MajorInRow[])(base.GetChildRows(this.Table.ChildRelations["FK_J_MAJORI_J_MAJORIN_J_STUDEN"])));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_MajorRow : global::System.Data.DataRow {
+
+            private J_MajorDataTable tableJ_Major;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal J_MajorRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableJ_Major = ((J_MajorDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MajorNo {
+                get {
+                    return ((string)(this[this.tableJ_Major.MajorNoColumn]));
+                }
+                set {
+                    this[this.tableJ_Major.MajorNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DepNo {
+                get {
+                    return ((string)(this[this.tableJ_Major.DepNoColumn]));
+                }
+                set {
+                    this[this.tableJ_Major.DepNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MajorName {
+                get {
+                    return ((string)(this[this.tableJ_Major.MajorNameColumn]));
+                }
+                set {
+                    this[this.tableJ_Major.MajorNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MajorAbbr {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Major.MajorAbbrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MajorAbbr\' in table \'J_Major\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Major.MajorAbbrColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MajorCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Major.MajorCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MajorCode\' in table \'J_Major\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Major.MajorCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IfUse {
+                get {
+                    return ((bool)(this[this.tableJ_Major.IfUseColumn]));
+                }
+                set {
+                    this[this.tableJ_Major.IfUseColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string pym {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Major.pymColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'pym\' in table \'J_Major\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Major.pymColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Major.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_Major\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Major.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZXNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Major.ZXNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ZXNo\' in table \'J_Major\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Major.ZXNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LQZY {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Major.LQZYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LQZY\' in table \'J_Major\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Major.LQZYColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow J_DepartmentRow {
+                get {
+                    return ((J_DepartmentRow)(this.GetParentRow(this.Table.ParentRelations["FK_J_MAJOR_HASMAJOR_J_DEPART"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["FK_J_MAJOR_HASMAJOR_J_DEPART"]);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMajorAbbrNull() {
+                return this.IsNull(this.tableJ_Major.MajorAbbrColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMajorAbbrNull() {
+                this[this.tableJ_Major.MajorAbbrColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMajorCodeNull() {
+                return this.IsNull(this.tableJ_Major.MajorCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMajorCodeNull() {
+                this[this.tableJ_Major.MajorCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IspymNull() {
+                return this.IsNull(this.tableJ_Major.pymColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetpymNull() {
+                this[this.tableJ_Major.pymColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableJ_Major.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableJ_Major.RemarkColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZXNoNull() {
+                return this.IsNull(this.tableJ_Major.ZXNoColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZXNoNull() {
+                this[this.tableJ_Major.ZXNoColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLQZYNull() {
+                return this.IsNull(this.tableJ_Major.LQZYColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLQZYNull() {
+                this[this.tableJ_Major.LQZYColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorInRow[] GetJ_MajorInRows() {
+                if ((this.Table.ChildRelations["FK_J_MAJORI_J_MAJORIN_J_MAJOR"] == null)) {
+                    return new J_MajorInRow[0];
+                }
+                else {
+                    return ((J_MajorInRow[])(base.GetChildRows(this.Table.ChildRelations["FK_J_MAJORI_J_MAJORIN_J_MAJOR"])));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_SchoolSiteRow : global::System.Data.DataRow {
+
+            private J_SchoolSiteDataTable tableJ_SchoolSite;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal J_SchoolSiteRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableJ_SchoolSite = ((J_SchoolSiteDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SiteNo {
+                get {
+                    return ((string)(this[this.tableJ_SchoolSite.SiteNoColumn]));
+                }
+                set {
+                    this[this.tableJ_SchoolSite.SiteNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SiteName {
+                get {
+                    return ((string)(this[this.tableJ_SchoolSite.SiteNameColumn]));
+                }
+                set {
+                    this[this.tableJ_SchoolSite.SiteNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SiteAbbr {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_SchoolSite.SiteAbbrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SiteAbbr\' in table \'J_SchoolSite\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_SchoolSite.SiteAbbrColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string pym {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_SchoolSite.pymColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'pym\' in table \'J_SchoolSite\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_SchoolSite.pymColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_SchoolSite.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_SchoolSite\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_SchoolSite.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSiteAbbrNull() {
+                return this.IsNull(this.tableJ_SchoolSite.SiteAbbrColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSiteAbbrNull() {
+                this[this.tableJ_SchoolSite.SiteAbbrColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IspymNull() {
+                return this.IsNull(this.tableJ_SchoolSite.pymColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetpymNull() {
+                this[this.tableJ_SchoolSite.pymColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableJ_SchoolSite.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableJ_SchoolSite.RemarkColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class YesNoRow : global::System.Data.DataRow {
+
+            private YesNoDataTable tableYesNo;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal YesNoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableYesNo = ((YesNoDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableYesNo.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'YesNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYesNo.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Value {
+                get {
+                    try {
+                        return ((bool)(this[this.tableYesNo.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'YesNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYesNo.ValueColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableYesNo.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableYesNo.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableYesNo.ValueColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableYesNo.ValueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_ClassRowChangeEvent : global::System.EventArgs {
+
+            private J_ClassRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRowChangeEvent(J_ClassRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_StudentTypeRowChangeEvent : global::System.EventArgs {
+
+            private J_StudentTypeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentTypeRowChangeEvent(J_StudentTypeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentTypeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_ClassInRowChangeEvent : global::System.EventArgs {
+
+            private J_ClassInRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassInRowChangeEvent(J_ClassInRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassInRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_DepartmentRowChangeEvent : global::System.EventArgs {
+
+            private J_DepartmentRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRowChangeEvent(J_DepartmentRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_GradeRowChangeEvent : global::System.EventArgs {
+
+            private J_GradeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_GradeRowChangeEvent(J_GradeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_GradeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_MajorInRowChangeEvent : global::System.EventArgs {
+
+            private J_MajorInRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorInRowChangeEvent(J_MajorInRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorInRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_RegistStatusRowChangeEvent : global::System.EventArgs {
+
+            private J_RegistStatusRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_RegistStatusRowChangeEvent(J_RegistStatusRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_RegistStatusRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_StudentRowChangeEvent : global::System.EventArgs {
+
+            private J_StudentRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentRowChangeEvent(J_StudentRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_StudentRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_MajorRowChangeEvent : global::System.EventArgs {
+
+            private J_MajorRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRowChangeEvent(J_MajorRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_SchoolSiteRowChangeEvent : global::System.EventArgs {
+
+            private J_SchoolSiteRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_SchoolSiteRowChangeEvent(J_SchoolSiteRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_SchoolSiteRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class YesNoRowChangeEvent : global::System.EventArgs {
+
+            private YesNoRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public YesNoRowChangeEvent(YesNoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public YesNoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,5677 @@
+#pragma warning disable 1591
+
+namespace SystemBackend {
+
+
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlRootAttribute("SystemDataSet")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class SystemDataSet : global::System.Data.DataSet
+    {
+
+        private S_ModuleRightDataTable tableS_ModuleRight;
+
+        private S_RightTypeDataTable tableS_RightType;
+
+        private S_RoleDataTable tableS_Role;
+
+        private P_PositionInDataTable tableP_PositionIn;
+
+        private S_RoleModuleDataTable tableS_RoleModule;
+
+        private S_ModuleDataTable tableS_Module;
+
+        private V_StaffRightDataTable tableV_StaffRight;
+
+        private J_MajorDataTable tableJ_Major;
+
+        private S_HasRoleDataTable tableS_HasRole;
+
+        private J_DepartmentDataTable tableJ_Department;
+
+        private J_ClassDataTable tableJ_Class;
+
+        private P_StaffDataTable tableP_Staff;
+
+        private P_PositionDataTable tableP_Position;
+
+        private P_PositionTypeDataTable tableP_PositionType;
+
+        private GenderTypeDataTable tableGenderType;
+
+        private UserStatusDataTable tableUserStatus;
+
+        private StaffTypeDataTable tableStaffType;
+
+        private global::System.Data.DataRelation relationFK_S_MODULE_S_MODULER_S_RIGHTT;
+
+        private global::System.Data.DataRelation relationFK_S_MODULE_S_MODULER_S_MODULE;
+
+        private global::System.Data.DataRelation relationFK_S_HASROL_S_HASROLE_S_ROLE;
+
+        private global::System.Data.DataRelation relationFK_S_ROLEMO_S_ROLEMOD_S_ROLE;
+
+        private global::System.Data.DataRelation relationFK_S_ROLEMO_S_ROLEMOD_S_MODULE;
+
+        private global::System.Data.DataRelation relationFK_S_MODULE_所属模块_S_MODULE;
+
+        private global::System.Data.DataRelation relationFK_P_POSITI_P_POSITIO_J_DEPART;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SystemDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public S_ModuleRightDataTable S_ModuleRight {
+            get {
+                return this.tableS_ModuleRight;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public S_RightTypeDataTable S_RightType {
+            get {
+                return this.tableS_RightType;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public S_RoleDataTable S_Role {
+            get {
+                return this.tableS_Role;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public P_PositionInDataTable P_PositionIn {
+            get {
+                return this.tableP_PositionIn;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public S_RoleModuleDataTable S_RoleModule {
+            get {
+                return this.tableS_RoleModule;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public S_ModuleDataTable S_Module {
+            get {
+                return this.tableS_Module;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_StaffRightDataTable V_StaffRight {
+            get {
+                return this.tableV_StaffRight;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_MajorDataTable J_Major {
+            get {
+                return this.tableJ_Major;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public S_HasRoleDataTable S_HasRole {
+            get {
+                return this.tableS_HasRole;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_DepartmentDataTable J_Department {
+            get {
+                return this.tableJ_Department;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public J_ClassDataTable J_Class {
+            get {
+                return this.tableJ_Class;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public P_StaffDataTable P_Staff {
+            get {
+                return this.tableP_Staff;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public P_PositionDataTable P_Position {
+            get {
+                return this.tableP_Position;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public P_PositionTypeDataTable P_PositionType {
+            get {
+                return this.tableP_PositionType;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public GenderTypeDataTable GenderType {
+            get {
+                return this.tableGenderType;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public UserStatusDataTable UserStatus {
+            get {
+                return this.tableUserStatus;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public StaffTypeDataTable StaffType {
+            get {
+                return this.tableStaffType;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            SystemDataSet cln = ((SystemDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableS_ModuleRight = ((S_ModuleRightDataTable)(base.Tables["S_ModuleRight"]));
+            if ((initTable == true)) {
+                if ((this.tableS_ModuleRight != null)) {
+                    this.tableS_ModuleRight.InitVars();
+                }
+            }
+            this.tableS_RightType = ((S_RightTypeDataTable)(base.Tables["S_RightType"]));
+            if ((initTable == true)) {
+                if ((this.tableS_RightType != null)) {
+                    this.tableS_RightType.InitVars();
+                }
+            }
+            this.tableS_Role = ((S_RoleDataTable)(base.Tables["S_Role"]));
+            if ((initTable == true)) {
+                if ((this.tableS_Role != null)) {
+                    this.tableS_Role.InitVars();
+                }
+            }
+            this.tableP_PositionIn = ((P_PositionInDataTable)(base.Tables["P_PositionIn"]));
+            if ((initTable == true)) {
+                if ((this.tableP_PositionIn != null)) {
+                    this.tableP_PositionIn.InitVars();
+                }
+            }
+            this.tableS_RoleModule = ((S_RoleModuleDataTable)(base.Tables["S_RoleModule"]));
+            if ((initTable == true)) {
+                if ((this.tableS_RoleModule != null)) {
+                    this.tableS_RoleModule.InitVars();
+                }
+            }
+            this.tableS_Module = ((S_ModuleDataTable)(base.Tables["S_Module"]));
+            if ((initTable == true)) {
+                if ((this.tableS_Module != null)) {
+                    this.tableS_Module.InitVars();
+                }
+            }
+            this.tableV_StaffRight = ((V_StaffRightDataTable)(base.Tables["V_StaffRight"]));
+            if ((initTable == true)) {
+                if ((this.tableV_StaffRight != null)) {
+                    this.tableV_StaffRight.InitVars();
+                }
+            }
+            this.tableJ_Major = ((J_MajorDataTable)(base.Tables["J_Major"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_Major != null)) {
+                    this.tableJ_Major.InitVars();
+                }
+            }
+            this.tableS_HasRole = ((S_HasRoleDataTable)(base.Tables["S_HasRole"]));
+            if ((initTable == true)) {
+                if ((this.tableS_HasRole != null)) {
+                    this.tableS_HasRole.InitVars();
+                }
+            }
+            this.tableJ_Department = ((J_DepartmentDataTable)(base.Tables["J_Department"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_Department != null)) {
+                    this.tableJ_Department.InitVars();
+                }
+            }
+            this.tableJ_Class = ((J_ClassDataTable)(base.Tables["J_Class"]));
+            if ((initTable == true)) {
+                if ((this.tableJ_Class != null)) {
+                    this.tableJ_Class.InitVars();
+                }
+            }
+            this.tableP_Staff = ((P_StaffDataTable)(base.Tables["P_Staff"]));
+            if ((initTable == true)) {
+                if ((this.tableP_Staff != null)) {
+                    this.tableP_Staff.InitVars();
+                }
+            }
+            this.tableP_Position = ((P_PositionDataTable)(base.Tables["P_Position"]));
+            if ((initTable == true)) {
+                if ((this.tableP_Position != null)) {
+                    this.tableP_Position.InitVars();
+                }
+            }
+            this.tableP_PositionType = ((P_PositionTypeDataTable)(base.Tables["P_PositionType"]));
+            if ((initTable == true)) {
+                if ((this.tableP_PositionType != null)) {
+                    this.tableP_PositionType.InitVars();
+                }
+            }
+            this.tableGenderType = ((GenderTypeDataTable)(base.Tables["GenderType"]));
+            if ((initTable == true)) {
+                if ((this.tableGenderType != null)) {
+                    this.tableGenderType.InitVars();
+                }
+            }
+            this.tableUserStatus = ((UserStatusDataTable)(base.Tables["UserStatus"]));
+            if ((initTable == true)) {
+                if ((this.tableUserStatus != null)) {
+                    this.tableUserStatus.InitVars();
+                }
+            }
+            this.tableStaffType = ((StaffTypeDataTable)(base.Tables["StaffType"]));
+            if ((initTable == true)) {
+                if ((this.tableStaffType != null)) {
+                    this.tableStaffType.InitVars();
+                }
+            }
+            this.relationFK_S_MODULE_S_MODULER_S_RIGHTT = this.Relations["FK_S_MODULE_S_MODULER_S_RIGHTT"];
+            this.relationFK_S_MODULE_S_MODULER_S_MODULE = this.Relations["FK_S_MODULE_S_MODULER_S_MODULE"];
+            this.relationFK_S_HASROL_S_HASROLE_S_ROLE = this.Relations["FK_S_HASROL_S_HASROLE_S_ROLE"];
+            this.relationFK_S_ROLEMO_S_ROLEMOD_S_ROLE = this.Relations["FK_S_ROLEMO_S_ROLEMOD_S_ROLE"];
+            this.relationFK_S_ROLEMO_S_ROLEMOD_S_MODULE = this.Relations["FK_S_ROLEMO_S_ROLEMOD_S_MODULE"];
+            this.relationFK_S_MODULE_所属模块_S_MODULE = this.Relations["FK_S_MODULE_所属模块_S_MODULE"];
+            this.relationFK_P_POSITI_P_POSITIO_J_DEPART = this.Relations["FK_P_POSITI_P_POSITIO_J_DEPART"];
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "SystemDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/SystemDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableS_ModuleRight = new S_ModuleRightDataTable();
+            base.Tables.Add(this.tableS_ModuleRight);
+            this.tableS_RightType = new S_RightTypeDataTable();
+            base.Tables.Add(this.tableS_RightType);
+            this.tableS_Role = new S_RoleDataTable();
+            base.Tables.Add(this.tableS_Role);
+            this.tableP_PositionIn = new P_PositionInDataTable();
+            base.Tables.Add(this.tableP_PositionIn);
+            this.tableS_RoleModule = new S_RoleModuleDataTable();
+            base.Tables.Add(this.tableS_RoleModule);
+            this.tableS_Module = new S_ModuleDataTable();
+            base.Tables.Add(this.tableS_Module);
+            this.tableV_StaffRight = new V_StaffRightDataTable();
+            base.Tables.Add(this.tableV_StaffRight);
+            this.tableJ_Major = new J_MajorDataTable();
+            base.Tables.Add(this.tableJ_Major);
+            this.tableS_HasRole = new S_HasRoleDataTable();
+            base.Tables.Add(this.tableS_HasRole);
+            this.tableJ_Department = new J_DepartmentDataTable();
+            base.Tables.Add(this.tableJ_Department);
+            this.tableJ_Class = new J_ClassDataTable();
+            base.Tables.Add(this.tableJ_Class);
+            this.tableP_Staff = new P_StaffDataTable();
+            base.Tables.Add(this.tableP_Staff);
+            this.tableP_Position = new P_PositionDataTable();
+            base.Tables.Add(this.tableP_Position);
+            this.tableP_PositionType = new P_PositionTypeDataTable();
+            base.Tables.Add(this.tableP_PositionType);
+            this.tableGenderType = new GenderTypeDataTable();
+            base.Tables.Add(this.tableGenderType);
+            this.tableUserStatus = new UserStatusDataTable();
+            base.Tables.Add(this.tableUserStatus);
+            this.tableStaffType = new StaffTypeDataTable();
+            base.Tables.Add(this.tableStaffType);
+            this.relationFK_S_MODULE_S_MODULER_S_RIGHTT = new global::System.Data.DataRelation("FK_S_MODULE_S_MODULER_S_RIGHTT", new global::System.Data.DataColumn[] {
+                                    this.tableS_RightType.RightTypeNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableS_ModuleRight.RightTypeNoColumn}, false);
+            this.Relations.Add(this.relationFK_S_MODULE_S_MODULER_S_RIGHTT);
+            this.relationFK_S_MODULE_S_MODULER_S_MODULE = new global::System.Data.DataRelation("FK_S_MODULE_S_MODULER_S_MODULE", new global::System.Data.DataColumn[] {
+                                    this.tableS_Module.ModuleNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableS_ModuleRight.ModuleNoColumn}, false);
+            this.Relations.Add(this.relationFK_S_MODULE_S_MODULER_S_MODULE);
+            this.relationFK_S_HASROL_S_HASROLE_S_ROLE = new global::System.Data.DataRelation("FK_S_HASROL_S_HASROLE_S_ROLE", new global::System.Data.DataColumn[] {
+                                    this.tableS_Role.RoleNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableS_HasRole.RoleNoColumn}, false);
+            this.Relations.Add(this.relationFK_S_HASROL_S_HASROLE_S_ROLE);
+            this.relationFK_S_ROLEMO_S_ROLEMOD_S_ROLE = new global::System.Data.DataRelation("FK_S_ROLEMO_S_ROLEMOD_S_ROLE", new global::System.Data.DataColumn[] {
+                                    this.tableS_Role.RoleNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableS_RoleModule.RoleNoColumn}, false);
+            this.Relations.Add(this.relationFK_S_ROLEMO_S_ROLEMOD_S_ROLE);
+            this.relationFK_S_ROLEMO_S_ROLEMOD_S_MODULE = new global::System.Data.DataRelation("FK_S_ROLEMO_S_ROLEMOD_S_MODULE", new global::System.Data.DataColumn[] {
+                                    this.tableS_Module.ModuleNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableS_RoleModule.ModuleNoColumn}, false);
+            this.Relations.Add(this.relationFK_S_ROLEMO_S_ROLEMOD_S_MODULE);
+            this.relationFK_S_MODULE_所属模块_S_MODULE = new global::System.Data.DataRelation("FK_S_MODULE_所属模块_S_MODULE", new global::System.Data.DataColumn[] {
+                                    this.tableS_Module.ModuleNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableS_Module.ParentModuleNoColumn}, false);
+            this.Relations.Add(this.relationFK_S_MODULE_所属模块_S_MODULE);
+            this.relationFK_P_POSITI_P_POSITIO_J_DEPART = new global::System.Data.DataRelation("FK_P_POSITI_P_POSITIO_J_DEPART", new global::System.Data.DataColumn[] {
+                                    this.tableJ_Department.DepNoColumn}, new global::System.Data.DataColumn[] {
+                                    this.tableP_PositionIn.DepNoColumn}, false);
+            this.Relations.Add(this.relationFK_P_POSITI_P_POSITIO_J_DEPART);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        public delegate void S_ModuleRightRowChangeEventHandler(object sender, S_ModuleRightRowChangeEvent e);
+
+        public delegate void S_RightTypeRowChangeEventHandler(object sender, S_RightTypeRowChangeEvent e);
+
+        public delegate void S_RoleRowChangeEventHandler(object sender, S_RoleRowChangeEvent e);
+
+        public delegate void P_PositionInRowChangeEventHandler(object sender, P_PositionInRowChangeEvent e);
+
+        public delegate void S_RoleModuleRowChangeEventHandler(object sender, S_RoleModuleRowChangeEvent e);
+
+        public delegate void S_ModuleRowChangeEventHandler(object sender, S_ModuleRowChangeEvent e);
+
+        public delegate void V_StaffRightRowChangeEventHandler(object sender, V_StaffRightRowChangeEvent e);
+
+        public delegate void J_MajorRowChangeEventHandler(object sender, J_MajorRowChangeEvent e);
+
+        public delegate void S_HasRoleRowChangeEventHandler(object sender, S_HasRoleRowChangeEvent e);
+
+        public delegate void J_DepartmentRowChangeEventHandler(object sender, J_DepartmentRowChangeEvent e);
+
+        public delegate void J_ClassRowChangeEventHandler(object sender, J_ClassRowChangeEvent e);
+
+        public delegate void P_StaffRowChangeEventHandler(object sender, P_StaffRowChangeEvent e);
+
+        public delegate void P_PositionRowChangeEventHandler(object sender, P_PositionRowChangeEvent e);
+
+        public delegate void P_PositionTypeRowChangeEventHandler(object sender, P_PositionTypeRowChangeEvent e);
+
+        public delegate void GenderTypeRowChangeEventHandler(object sender, GenderTypeRowChangeEvent e);
+
+        public delegate void UserStatusRowChangeEventHandler(object sender, UserStatusRowChangeEvent e);
+
+        public delegate void StaffTypeRowChangeEventHandler(object sender, StaffTypeRowChangeEvent e);
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class S_ModuleRightDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnRightTypeNo;
+
+            private global::System.Data.DataColumn columnModuleNo;
+
+            private global::System.Data.DataColumn columnIfUse;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRightDataTable() {
+                this.TableName = "S_ModuleRight";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RightTypeNoColumn {
+                get {
+                    return this.columnRightTypeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModuleNoColumn {
+                get {
+                    return this.columnModuleNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IfUseColumn {
+                get {
+                    return this.columnIfUse;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRightRow this[int index] {
+                get {
+                    return ((S_ModuleRightRow)(this.Rows[index]));
+                }
+            }
+
+            public event S_ModuleRightRowChangeEventHandler S_ModuleRightRowChanging;
+
+            public event S_ModuleRightRowChangeEventHandler S_ModuleRightRowChanged;
+
+            public event S_ModuleRightRowChangeEventHandler S_ModuleRightRowDeleting;
+
+            public event S_ModuleRightRowChangeEventHandler S_ModuleRightRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddS_ModuleRightRow(S_ModuleRightRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRightRow AddS_ModuleRightRow(string RightTypeNo, string ModuleNo, bool IfUse, string Remark) {
+                S_ModuleRightRow rowS_ModuleRightRow = ((S_ModuleRightRow)(this.NewRow()));
+                rowS_ModuleRightRow.ItemArray = new object[] {
+                            RightTypeNo,
+                            ModuleNo,
+                            IfUse,
+                            Remark};
+                this.Rows.Add(rowS_ModuleRightRow);
+                return rowS_ModuleRightRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRightRow FindByRightTypeNoModuleNo(string RightTypeNo, string ModuleNo) {
+                return ((S_ModuleRightRow)(this.Rows.Find(new object[] {
+                            RightTypeNo,
+                            ModuleNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                S_ModuleRightDataTable cln = ((S_ModuleRightDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new S_ModuleRightDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRightTypeNo = base.Columns["RightTypeNo"];
+                this.columnModuleNo = base.Columns["ModuleNo"];
+                this.columnIfUse = base.Columns["IfUse"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRightTypeNo = new global::System.Data.DataColumn("RightTypeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRightTypeNo);
+                this.columnModuleNo = new global::System.Data.DataColumn("ModuleNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModuleNo);
+                this.columnIfUse = new global::System.Data.DataColumn("IfUse", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIfUse);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnRightTypeNo,
+                                this.columnModuleNo}, true));
+                this.columnRightTypeNo.AllowDBNull = false;
+                this.columnRightTypeNo.MaxLength = 50;
+                this.columnModuleNo.AllowDBNull = false;
+                this.columnModuleNo.MaxLength = 50;
+                this.columnIfUse.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRightRow NewS_ModuleRightRow() {
+                return ((S_ModuleRightRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new S_ModuleRightRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(S_ModuleRightRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.S_ModuleRightRowChanged != null)) {
+                    this.S_ModuleRightRowChanged(this, new S_ModuleRightRowChangeEvent(((S_ModuleRightRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.S_ModuleRightRowChanging != null)) {
+                    this.S_ModuleRightRowChanging(this, new S_ModuleRightRowChangeEvent(((S_ModuleRightRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.S_ModuleRightRowDeleted != null)) {
+                    this.S_ModuleRightRowDeleted(this, new S_ModuleRightRowChangeEvent(((S_ModuleRightRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.S_ModuleRightRowDeleting != null)) {
+                    this.S_ModuleRightRowDeleting(this, new S_ModuleRightRowChangeEvent(((S_ModuleRightRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveS_ModuleRightRow(S_ModuleRightRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class S_RightTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnRightTypeNo;
+
+            private global::System.Data.DataColumn columnEnglishName;
+
+            private global::System.Data.DataColumn columnChineseName;
+
+            private global::System.Data.DataColumn columnRightDescription;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RightTypeDataTable() {
+                this.TableName = "S_RightType";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RightTypeNoColumn {
+                get {
+                    return this.columnRightTypeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EnglishNameColumn {
+                get {
+                    return this.columnEnglishName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChineseNameColumn {
+                get {
+                    return this.columnChineseName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RightDescriptionColumn {
+                get {
+                    return this.columnRightDescription;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RightTypeRow this[int index] {
+                get {
+                    return ((S_RightTypeRow)(this.Rows[index]));
+                }
+            }
+
+            public event S_RightTypeRowChangeEventHandler S_RightTypeRowChanging;
+
+            public event S_RightTypeRowChangeEventHandler S_RightTypeRowChanged;
+
+            public event S_RightTypeRowChangeEventHandler S_RightTypeRowDeleting;
+
+            public event S_RightTypeRowChangeEventHandler S_RightTypeRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddS_RightTypeRow(S_RightTypeRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RightTypeRow AddS_RightTypeRow(string RightTypeNo, string EnglishName, string ChineseName, string RightDescription, string Remark) {
+                S_RightTypeRow rowS_RightTypeRow = ((S_RightTypeRow)(this.NewRow()));
+                rowS_RightTypeRow.ItemArray = new object[] {
+                            RightTypeNo,
+                            EnglishName,
+                            ChineseName,
+                            RightDescription,
+                            Remark};
+                this.Rows.Add(rowS_RightTypeRow);
+                return rowS_RightTypeRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RightTypeRow FindByRightTypeNo(string RightTypeNo) {
+                return ((S_RightTypeRow)(this.Rows.Find(new object[] {
+                            RightTypeNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                S_RightTypeDataTable cln = ((S_RightTypeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new S_RightTypeDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRightTypeNo = base.Columns["RightTypeNo"];
+                this.columnEnglishName = base.Columns["EnglishName"];
+                this.columnChineseName = base.Columns["ChineseName"];
+                this.columnRightDescription = base.Columns["RightDescription"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRightTypeNo = new global::System.Data.DataColumn("RightTypeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRightTypeNo);
+                this.columnEnglishName = new global::System.Data.DataColumn("EnglishName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnglishName);
+                this.columnChineseName = new global::System.Data.DataColumn("ChineseName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChineseName);
+                this.columnRightDescription = new global::System.Data.DataColumn("RightDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRightDescription);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnRightTypeNo}, true));
+                this.columnRightTypeNo.AllowDBNull = false;
+                this.columnRightTypeNo.Unique = true;
+                this.columnRightTypeNo.MaxLength = 50;
+                this.columnEnglishName.AllowDBNull = false;
+                this.columnEnglishName.MaxLength = 20;
+                this.columnChineseName.AllowDBNull = false;
+                this.columnChineseName.MaxLength = 20;
+                this.columnRightDescription.MaxLength = 250;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RightTypeRow NewS_RightTypeRow() {
+                return ((S_RightTypeRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new S_RightTypeRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(S_RightTypeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.S_RightTypeRowChanged != null)) {
+                    this.S_RightTypeRowChanged(this, new S_RightTypeRowChangeEvent(((S_RightTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.S_RightTypeRowChanging != null)) {
+                    this.S_RightTypeRowChanging(this, new S_RightTypeRowChangeEvent(((S_RightTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.S_RightTypeRowDeleted != null)) {
+                    this.S_RightTypeRowDeleted(this, new S_RightTypeRowChangeEvent(((S_RightTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.S_RightTypeRowDeleting != null)) {
+                    this.S_RightTypeRowDeleting(this, new S_RightTypeRowChangeEvent(((S_RightTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveS_RightTypeRow(S_RightTypeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class S_RoleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnRoleNo;
+
+            private global::System.Data.DataColumn columnRoleName;
+
+            private global::System.Data.DataColumn columnRoleDescription;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleDataTable() {
+                this.TableName = "S_Role";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RoleNoColumn {
+                get {
+                    return this.columnRoleNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RoleNameColumn {
+                get {
+                    return this.columnRoleName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RoleDescriptionColumn {
+                get {
+                    return this.columnRoleDescription;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleRow this[int index] {
+                get {
+                    return ((S_RoleRow)(this.Rows[index]));
+                }
+            }
+
+            public event S_RoleRowChangeEventHandler S_RoleRowChanging;
+
+            public event S_RoleRowChangeEventHandler S_RoleRowChanged;
+
+            public event S_RoleRowChangeEventHandler S_RoleRowDeleting;
+
+            public event S_RoleRowChangeEventHandler S_RoleRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddS_RoleRow(S_RoleRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleRow AddS_RoleRow(string RoleNo, string RoleName, string RoleDescription, string Remark) {
+                S_RoleRow rowS_RoleRow = ((S_RoleRow)(this.NewRow()));
+                rowS_RoleRow.ItemArray = new object[] {
+                            RoleNo,
+                            RoleName,
+                            RoleDescription,
+                            Remark};
+                this.Rows.Add(rowS_RoleRow);
+                return rowS_RoleRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleRow FindByRoleNo(string RoleNo) {
+                return ((S_RoleRow)(this.Rows.Find(new object[] {
+                            RoleNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                S_RoleDataTable cln = ((S_RoleDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new S_RoleDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRoleNo = base.Columns["RoleNo"];
+                this.columnRoleName = base.Columns["RoleName"];
+                this.columnRoleDescription = base.Columns["RoleDescription"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRoleNo = new global::System.Data.DataColumn("RoleNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoleNo);
+                this.columnRoleName = new global::System.Data.DataColumn("RoleName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoleName);
+                this.columnRoleDescription = new global::System.Data.DataColumn("RoleDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoleDescription);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnRoleNo}, true));
+                this.columnRoleNo.AllowDBNull = false;
+                this.columnRoleNo.Unique = true;
+                this.columnRoleNo.MaxLength = 50;
+                this.columnRoleName.AllowDBNull = false;
+                this.columnRoleName.MaxLength = 20;
+                this.columnRoleDescription.MaxLength = 250;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleRow NewS_RoleRow() {
+                return ((S_RoleRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new S_RoleRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(S_RoleRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.S_RoleRowChanged != null)) {
+                    this.S_RoleRowChanged(this, new S_RoleRowChangeEvent(((S_RoleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.S_RoleRowChanging != null)) {
+                    this.S_RoleRowChanging(this, new S_RoleRowChangeEvent(((S_RoleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.S_RoleRowDeleted != null)) {
+                    this.S_RoleRowDeleted(this, new S_RoleRowChangeEvent(((S_RoleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.S_RoleRowDeleting != null)) {
+                    this.S_RoleRowDeleting(this, new S_RoleRowChangeEvent(((S_RoleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveS_RoleRow(S_RoleRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class P_PositionInDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnStaffNo;
+
+            private global::System.Data.DataColumn columnDepNo;
+
+            private global::System.Data.DataColumn columnPosNo;
+
+            private global::System.Data.DataColumn columnPosTypeNo;
+
+            private global::System.Data.DataColumn columnTakeDate;
+
+            private global::System.Data.DataColumn columnLeaveDate;
+
+            private global::System.Data.DataColumn columnClassNo;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionInDataTable() {
+                this.TableName = "P_PositionIn";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StaffNoColumn {
+                get {
+                    return this.columnStaffNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepNoColumn {
+                get {
+                    return this.columnDepNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PosNoColumn {
+                get {
+                    return this.columnPosNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PosTypeNoColumn {
+                get {
+                    return this.columnPosTypeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeDateColumn {
+                get {
+                    return this.columnTakeDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LeaveDateColumn {
+                get {
+                    return this.columnLeaveDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClassNoColumn {
+                get {
+                    return this.columnClassNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionInRow this[int index] {
+                get {
+                    return ((P_PositionInRow)(this.Rows[index]));
+                }
+            }
+
+            public event P_PositionInRowChangeEventHandler P_PositionInRowChanging;
+
+            public event P_PositionInRowChangeEventHandler P_PositionInRowChanged;
+
+            public event P_PositionInRowChangeEventHandler P_PositionInRowDeleting;
+
+            public event P_PositionInRowChangeEventHandler P_PositionInRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddP_PositionInRow(P_PositionInRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionInRow AddP_PositionInRow(string StaffNo, string DepNo, string PosNo, string PosTypeNo, System.DateTime TakeDate, System.DateTime LeaveDate, string ClassNo, string Remark) {
+                P_PositionInRow rowP_PositionInRow = ((P_PositionInRow)(this.NewRow()));
+                rowP_PositionInRow.ItemArray = new object[] {
+                            StaffNo,
+                            DepNo,
+                            PosNo,
+                            PosTypeNo,
+                            TakeDate,
+                            LeaveDate,
+                            ClassNo,
+                            Remark};
+                this.Rows.Add(rowP_PositionInRow);
+                return rowP_PositionInRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionInRow FindByStaffNoDepNoPosNo(string StaffNo, string DepNo, string PosNo) {
+                return ((P_PositionInRow)(this.Rows.Find(new object[] {
+                            StaffNo,
+                            DepNo,
+                            PosNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                P_PositionInDataTable cln = ((P_PositionInDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new P_PositionInDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnStaffNo = base.Columns["StaffNo"];
+                this.columnDepNo = base.Columns["DepNo"];
+                this.columnPosNo = base.Columns["PosNo"];
+                this.columnPosTypeNo = base.Columns["PosTypeNo"];
+                this.columnTakeDate = base.Columns["TakeDate"];
+                this.columnLeaveDate = base.Columns["LeaveDate"];
+                this.columnClassNo = base.Columns["ClassNo"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnStaffNo = new global::System.Data.DataColumn("StaffNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStaffNo);
+                this.columnDepNo = new global::System.Data.DataColumn("DepNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepNo);
+                this.columnPosNo = new global::System.Data.DataColumn("PosNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPosNo);
+                this.columnPosTypeNo = new global::System.Data.DataColumn("PosTypeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPosTypeNo);
+                this.columnTakeDate = new global::System.Data.DataColumn("TakeDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTakeDate);
+                this.columnLeaveDate = new global::System.Data.DataColumn("LeaveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLeaveDate);
+                this.columnClassNo = new global::System.Data.DataColumn("ClassNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassNo);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnStaffNo,
+                                this.columnDepNo,
+                                this.columnPosNo}, true));
+                this.columnStaffNo.AllowDBNull = false;
+                this.columnStaffNo.MaxLength = 20;
+                this.columnDepNo.AllowDBNull = false;
+                this.columnDepNo.MaxLength = 20;
+                this.columnPosNo.AllowDBNull = false;
+                this.columnPosNo.MaxLength = 20;
+                this.columnPosTypeNo.AllowDBNull = false;
+                this.columnPosTypeNo.MaxLength = 20;
+                this.columnClassNo.MaxLength = 20;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionInRow NewP_PositionInRow() {
+                return ((P_PositionInRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new P_PositionInRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(P_PositionInRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.P_PositionInRowChanged != null)) {
+                    this.P_PositionInRowChanged(this, new P_PositionInRowChangeEvent(((P_PositionInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.P_PositionInRowChanging != null)) {
+                    this.P_PositionInRowChanging(this, new P_PositionInRowChangeEvent(((P_PositionInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.P_PositionInRowDeleted != null)) {
+                    this.P_PositionInRowDeleted(this, new P_PositionInRowChangeEvent(((P_PositionInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.P_PositionInRowDeleting != null)) {
+                    this.P_PositionInRowDeleting(this, new P_PositionInRowChangeEvent(((P_PositionInRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveP_PositionInRow(P_PositionInRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class S_RoleModuleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnRoleNo;
+
+            private global::System.Data.DataColumn columnModuleNo;
+
+            private global::System.Data.DataColumn columnRightTypeNo;
+
+            private global::System.Data.DataColumn columnIfUse;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleModuleDataTable() {
+                this.TableName = "S_RoleModule";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RoleNoColumn {
+                get {
+                    return this.columnRoleNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModuleNoColumn {
+                get {
+                    return this.columnModuleNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RightTypeNoColumn {
+                get {
+                    return this.columnRightTypeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IfUseColumn {
+                get {
+                    return this.columnIfUse;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleModuleRow this[int index] {
+                get {
+                    return ((S_RoleModuleRow)(this.Rows[index]));
+                }
+            }
+
+            public event S_RoleModuleRowChangeEventHandler S_RoleModuleRowChanging;
+
+            public event S_RoleModuleRowChangeEventHandler S_RoleModuleRowChanged;
+
+            public event S_RoleModuleRowChangeEventHandler S_RoleModuleRowDeleting;
+
+            public event S_RoleModuleRowChangeEventHandler S_RoleModuleRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddS_RoleModuleRow(S_RoleModuleRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleModuleRow AddS_RoleModuleRow(string RoleNo, string ModuleNo, string RightTypeNo, bool IfUse, string Remark) {
+                S_RoleModuleRow rowS_RoleModuleRow = ((S_RoleModuleRow)(this.NewRow()));
+                rowS_RoleModuleRow.ItemArray = new object[] {
+                            RoleNo,
+                            ModuleNo,
+                            RightTypeNo,
+                            IfUse,
+                            Remark};
+                this.Rows.Add(rowS_RoleModuleRow);
+                return rowS_RoleModuleRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleModuleRow FindByRoleNoModuleNoRightTypeNo(string RoleNo, string ModuleNo, string RightTypeNo) {
+                return ((S_RoleModuleRow)(this.Rows.Find(new object[] {
+                            RoleNo,
+                            ModuleNo,
+                            RightTypeNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                S_RoleModuleDataTable cln = ((S_RoleModuleDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new S_RoleModuleDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRoleNo = base.Columns["RoleNo"];
+                this.columnModuleNo = base.Columns["ModuleNo"];
+                this.columnRightTypeNo = base.Columns["RightTypeNo"];
+                this.columnIfUse = base.Columns["IfUse"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRoleNo = new global::System.Data.DataColumn("RoleNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoleNo);
+                this.columnModuleNo = new global::System.Data.DataColumn("ModuleNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModuleNo);
+                this.columnRightTypeNo = new global::System.Data.DataColumn("RightTypeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRightTypeNo);
+                this.columnIfUse = new global::System.Data.DataColumn("IfUse", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIfUse);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnRoleNo,
+                                this.columnModuleNo,
+                                this.columnRightTypeNo}, true));
+                this.columnRoleNo.AllowDBNull = false;
+                this.columnRoleNo.MaxLength = 50;
+                this.columnModuleNo.AllowDBNull = false;
+                this.columnModuleNo.MaxLength = 50;
+                this.columnRightTypeNo.AllowDBNull = false;
+                this.columnRightTypeNo.MaxLength = 50;
+                this.columnIfUse.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleModuleRow NewS_RoleModuleRow() {
+                return ((S_RoleModuleRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new S_RoleModuleRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(S_RoleModuleRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.S_RoleModuleRowChanged != null)) {
+                    this.S_RoleModuleRowChanged(this, new S_RoleModuleRowChangeEvent(((S_RoleModuleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.S_RoleModuleRowChanging != null)) {
+                    this.S_RoleModuleRowChanging(this, new S_RoleModuleRowChangeEvent(((S_RoleModuleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.S_RoleModuleRowDeleted != null)) {
+                    this.S_RoleModuleRowDeleted(this, new S_RoleModuleRowChangeEvent(((S_RoleModuleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.S_RoleModuleRowDeleting != null)) {
+                    this.S_RoleModuleRowDeleting(this, new S_RoleModuleRowChangeEvent(((S_RoleModuleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveS_RoleModuleRow(S_RoleModuleRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class S_ModuleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnModuleNo;
+
+            private global::System.Data.DataColumn columnParentModuleNo;
+
+            private global::System.Data.DataColumn columnEnglishName;
+
+            private global::System.Data.DataColumn columnChineseName;
+
+            private global::System.Data.DataColumn columnFunctionDescription;
+
+            private global::System.Data.DataColumn columnIfPublic;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleDataTable() {
+                this.TableName = "S_Module";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModuleNoColumn {
+                get {
+                    return this.columnModuleNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParentModuleNoColumn {
+                get {
+                    return this.columnParentModuleNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EnglishNameColumn {
+                get {
+                    return this.columnEnglishName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChineseNameColumn {
+                get {
+                    return this.columnChineseName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FunctionDescriptionColumn {
+                get {
+                    return this.columnFunctionDescription;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IfPublicColumn {
+                get {
+                    return this.columnIfPublic;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRow this[int index] {
+                get {
+                    return ((S_ModuleRow)(this.Rows[index]));
+                }
+            }
+
+            public event S_ModuleRowChangeEventHandler S_ModuleRowChanging;
+
+            public event S_ModuleRowChangeEventHandler S_ModuleRowChanged;
+
+            public event S_ModuleRowChangeEventHandler S_ModuleRowDeleting;
+
+            public event S_ModuleRowChangeEventHandler S_ModuleRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddS_ModuleRow(S_ModuleRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRow AddS_ModuleRow(string ModuleNo, string ParentModuleNo, string EnglishName, string ChineseName, string FunctionDescription, bool IfPublic, string Remark) {
+                S_ModuleRow rowS_ModuleRow = ((S_ModuleRow)(this.NewRow()));
+                rowS_ModuleRow.ItemArray = new object[] {
+                            ModuleNo,
+                            ParentModuleNo,
+                            EnglishName,
+                            ChineseName,
+                            FunctionDescription,
+                            IfPublic,
+                            Remark};
+                this.Rows.Add(rowS_ModuleRow);
+                return rowS_ModuleRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRow FindByModuleNo(string ModuleNo) {
+                return ((S_ModuleRow)(this.Rows.Find(new object[] {
+                            ModuleNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                S_ModuleDataTable cln = ((S_ModuleDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new S_ModuleDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnModuleNo = base.Columns["ModuleNo"];
+                this.columnParentModuleNo = base.Columns["ParentModuleNo"];
+                this.columnEnglishName = base.Columns["EnglishName"];
+                this.columnChineseName = base.Columns["ChineseName"];
+                this.columnFunctionDescription = base.Columns["FunctionDescription"];
+                this.columnIfPublic = base.Columns["IfPublic"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnModuleNo = new global::System.Data.DataColumn("ModuleNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModuleNo);
+                this.columnParentModuleNo = new global::System.Data.DataColumn("ParentModuleNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParentModuleNo);
+                this.columnEnglishName = new global::System.Data.DataColumn("EnglishName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnglishName);
+                this.columnChineseName = new global::System.Data.DataColumn("ChineseName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChineseName);
+                this.columnFunctionDescription = new global::System.Data.DataColumn("FunctionDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFunctionDescription);
+                this.columnIfPublic = new global::System.Data.DataColumn("IfPublic", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIfPublic);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnModuleNo}, true));
+                this.columnModuleNo.AllowDBNull = false;
+                this.columnModuleNo.Unique = true;
+                this.columnModuleNo.MaxLength = 50;
+                this.columnParentModuleNo.MaxLength = 50;
+                this.columnEnglishName.AllowDBNull = false;
+                this.columnEnglishName.MaxLength = 50;
+                this.columnChineseName.AllowDBNull = false;
+                this.columnChineseName.MaxLength = 50;
+                this.columnFunctionDescription.MaxLength = 250;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRow NewS_ModuleRow() {
+                return ((S_ModuleRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new S_ModuleRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(S_ModuleRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.S_ModuleRowChanged != null)) {
+                    this.S_ModuleRowChanged(this, new S_ModuleRowChangeEvent(((S_ModuleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.S_ModuleRowChanging != null)) {
+                    this.S_ModuleRowChanging(this, new S_ModuleRowChangeEvent(((S_ModuleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.S_ModuleRowDeleted != null)) {
+                    this.S_ModuleRowDeleted(this, new S_ModuleRowChangeEvent(((S_ModuleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.S_ModuleRowDeleting != null)) {
+                    this.S_ModuleRowDeleting(this, new S_ModuleRowChangeEvent(((S_ModuleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveS_ModuleRow(S_ModuleRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class V_StaffRightDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnStaffno;
+
+            private global::System.Data.DataColumn columnRoleNo;
+
+            private global::System.Data.DataColumn columnModuleNo;
+
+            private global::System.Data.DataColumn columnEnglishName;
+
+            private global::System.Data.DataColumn columnChineseName;
+
+            private global::System.Data.DataColumn columnFunctionDescription;
+
+            private global::System.Data.DataColumn columnIfPublic;
+
+            private global::System.Data.DataColumn columnRightTypeNo;
+
+            private global::System.Data.DataColumn columnTEN;
+
+            private global::System.Data.DataColumn columnTCN;
+
+            private global::System.Data.DataColumn columnIfUse;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_StaffRightDataTable() {
+                this.TableName = "V_StaffRight";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StaffnoColumn {
+                get {
+                    return this.columnStaffno;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RoleNoColumn {
+                get {
+                    return this.columnRoleNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModuleNoColumn {
+                get {
+                    return this.columnModuleNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EnglishNameColumn {
+                get {
+                    return this.columnEnglishName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChineseNameColumn {
+                get {
+                    return this.columnChineseName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FunctionDescriptionColumn {
+                get {
+                    return this.columnFunctionDescription;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IfPublicColumn {
+                get {
+                    return this.columnIfPublic;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RightTypeNoColumn {
+                get {
+                    return this.columnRightTypeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TENColumn {
+                get {
+                    return this.columnTEN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TCNColumn {
+                get {
+                    return this.columnTCN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IfUseColumn {
+                get {
+                    return this.columnIfUse;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_StaffRightRow this[int index] {
+                get {
+                    return ((V_StaffRightRow)(this.Rows[index]));
+                }
+            }
+
+            public event V_StaffRightRowChangeEventHandler V_StaffRightRowChanging;
+
+            public event V_StaffRightRowChangeEventHandler V_StaffRightRowChanged;
+
+            public event V_StaffRightRowChangeEventHandler V_StaffRightRowDeleting;
+
+            public event V_StaffRightRowChangeEventHandler V_StaffRightRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddV_StaffRightRow(V_StaffRightRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_StaffRightRow AddV_StaffRightRow(string Staffno, string RoleNo, string ModuleNo, string EnglishName, string ChineseName, string FunctionDescription, bool IfPublic, string RightTypeNo, string TEN, string TCN, bool IfUse) {
+                V_StaffRightRow rowV_StaffRightRow = ((V_StaffRightRow)(this.NewRow()));
+                rowV_StaffRightRow.ItemArray = new object[] {
+                            Staffno,
+                            RoleNo,
+                            ModuleNo,
+                            EnglishName,
+                            ChineseName,
+                            FunctionDescription,
+                            IfPublic,
+                            RightTypeNo,
+                            TEN,
+                            TCN,
+                            IfUse};
+                this.Rows.Add(rowV_StaffRightRow);
+                return rowV_StaffRightRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                V_StaffRightDataTable cln = ((V_StaffRightDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new V_StaffRightDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnStaffno = base.Columns["Staffno"];
+                this.columnRoleNo = base.Columns["RoleNo"];
+                this.columnModuleNo = base.Columns["ModuleNo"];
+                this.columnEnglishName = base.Columns["EnglishName"];
+                this.columnChineseName = base.Columns["ChineseName"];
+                this.columnFunctionDescription = base.Columns["FunctionDescription"];
+                this.columnIfPublic = base.Columns["IfPublic"];
+                this.columnRightTypeNo = base.Columns["RightTypeNo"];
+                this.columnTEN = base.Columns["TEN"];
+                this.columnTCN = base.Columns["TCN"];
+                this.columnIfUse = base.Columns["IfUse"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnStaffno = new global::System.Data.DataColumn("Staffno", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStaffno);
+                this.columnRoleNo = new global::System.Data.DataColumn("RoleNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoleNo);
+                this.columnModuleNo = new global::System.Data.DataColumn("ModuleNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModuleNo);
+                this.columnEnglishName = new global::System.Data.DataColumn("EnglishName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnglishName);
+                this.columnChineseName = new global::System.Data.DataColumn("ChineseName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChineseName);
+                this.columnFunctionDescription = new global::System.Data.DataColumn("FunctionDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFunctionDescription);
+                this.columnIfPublic = new global::System.Data.DataColumn("IfPublic", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIfPublic);
+                this.columnRightTypeNo = new global::System.Data.DataColumn("RightTypeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRightTypeNo);
+                this.columnTEN = new global::System.Data.DataColumn("TEN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTEN);
+                this.columnTCN = new global::System.Data.DataColumn("TCN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTCN);
+                this.columnIfUse = new global::System.Data.DataColumn("IfUse", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIfUse);
+                this.columnStaffno.AllowDBNull = false;
+                this.columnStaffno.MaxLength = 20;
+                this.columnRoleNo.AllowDBNull = false;
+                this.columnRoleNo.MaxLength = 50;
+                this.columnModuleNo.AllowDBNull = false;
+                this.columnModuleNo.MaxLength = 50;
+                this.columnEnglishName.AllowDBNull = false;
+                this.columnEnglishName.MaxLength = 50;
+                this.columnChineseName.AllowDBNull = false;
+                this.columnChineseName.MaxLength = 50;
+                this.columnFunctionDescription.MaxLength = 250;
+                this.columnRightTypeNo.AllowDBNull = false;
+                this.columnRightTypeNo.MaxLength = 50;
+                this.columnTEN.AllowDBNull = false;
+                this.columnTEN.MaxLength = 20;
+                this.columnTCN.AllowDBNull = false;
+                this.columnTCN.MaxLength = 20;
+                this.columnIfUse.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_StaffRightRow NewV_StaffRightRow() {
+                return ((V_StaffRightRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new V_StaffRightRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(V_StaffRightRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.V_StaffRightRowChanged != null)) {
+                    this.V_StaffRightRowChanged(this, new V_StaffRightRowChangeEvent(((V_StaffRightRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.V_StaffRightRowChanging != null)) {
+                    this.V_StaffRightRowChanging(this, new V_StaffRightRowChangeEvent(((V_StaffRightRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.V_StaffRightRowDeleted != null)) {
+                    this.V_StaffRightRowDeleted(this, new V_StaffRightRowChangeEvent(((V_StaffRightRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.V_StaffRightRowDeleting != null)) {
+                    this.V_StaffRightRowDeleting(this, new V_StaffRightRowChangeEvent(((V_StaffRightRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveV_StaffRightRow(V_StaffRightRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_MajorDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnMajorNo;
+
+            private global::System.Data.DataColumn columnDepNo;
+
+            private global::System.Data.DataColumn columnMajorName;
+
+            private global::System.Data.DataColumn columnMajorAbbr;
+
+            private global::System.Data.DataColumn columnMajorCode;
+
+            private global::System.Data.DataColumn columnIfUse;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorDataTable() {
+                this.TableName = "J_Major";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MajorNoColumn {
+                get {
+                    return this.columnMajorNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepNoColumn {
+                get {
+                    return this.columnDepNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MajorNameColumn {
+                get {
+                    return this.columnMajorName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MajorAbbrColumn {
+                get {
+                    return this.columnMajorAbbr;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MajorCodeColumn {
+                get {
+                    return this.columnMajorCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IfUseColumn {
+                get {
+                    return this.columnIfUse;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRow this[int index] {
+                get {
+                    return ((J_MajorRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_MajorRowChangeEventHandler J_MajorRowChanging;
+
+            public event J_MajorRowChangeEventHandler J_MajorRowChanged;
+
+            public event J_MajorRowChangeEventHandler J_MajorRowDeleting;
+
+            public event J_MajorRowChangeEventHandler J_MajorRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_MajorRow(J_MajorRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRow AddJ_MajorRow(string MajorNo, string DepNo, string MajorName, string MajorAbbr, string MajorCode, bool IfUse, string Remark) {
+                J_MajorRow rowJ_MajorRow = ((J_MajorRow)(this.NewRow()));
+                rowJ_MajorRow.ItemArray = new object[] {
+                            MajorNo,
+                            DepNo,
+                            MajorName,
+                            MajorAbbr,
+                            MajorCode,
+                            IfUse,
+                            Remark};
+                this.Rows.Add(rowJ_MajorRow);
+                return rowJ_MajorRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRow FindByMajorNo(string MajorNo) {
+                return ((J_MajorRow)(this.Rows.Find(new object[] {
+                            MajorNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_MajorDataTable cln = ((J_MajorDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_MajorDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnMajorNo = base.Columns["MajorNo"];
+                this.columnDepNo = base.Columns["DepNo"];
+                this.columnMajorName = base.Columns["MajorName"];
+                this.columnMajorAbbr = base.Columns["MajorAbbr"];
+                this.columnMajorCode = base.Columns["MajorCode"];
+                this.columnIfUse = base.Columns["IfUse"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMajorNo = new global::System.Data.DataColumn("MajorNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMajorNo);
+                this.columnDepNo = new global::System.Data.DataColumn("DepNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepNo);
+                this.columnMajorName = new global::System.Data.DataColumn("MajorName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMajorName);
+                this.columnMajorAbbr = new global::System.Data.DataColumn("MajorAbbr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMajorAbbr);
+                this.columnMajorCode = new global::System.Data.DataColumn("MajorCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMajorCode);
+                this.columnIfUse = new global::System.Data.DataColumn("IfUse", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIfUse);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnMajorNo}, true));
+                this.columnMajorNo.AllowDBNull = false;
+                this.columnMajorNo.Unique = true;
+                this.columnMajorNo.MaxLength = 20;
+                this.columnDepNo.AllowDBNull = false;
+                this.columnDepNo.MaxLength = 20;
+                this.columnMajorName.AllowDBNull = false;
+                this.columnMajorName.MaxLength = 50;
+                this.columnMajorAbbr.MaxLength = 20;
+                this.columnMajorCode.MaxLength = 20;
+                this.columnIfUse.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRow NewJ_MajorRow() {
+                return ((J_MajorRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_MajorRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_MajorRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_MajorRowChanged != null)) {
+                    this.J_MajorRowChanged(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_MajorRowChanging != null)) {
+                    this.J_MajorRowChanging(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_MajorRowDeleted != null)) {
+                    this.J_MajorRowDeleted(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_MajorRowDeleting != null)) {
+                    this.J_MajorRowDeleting(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_MajorRow(J_MajorRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class S_HasRoleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnStaffNo;
+
+            private global::System.Data.DataColumn columnRoleNo;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_HasRoleDataTable() {
+                this.TableName = "S_HasRole";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StaffNoColumn {
+                get {
+                    return this.columnStaffNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RoleNoColumn {
+                get {
+                    return this.columnRoleNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_HasRoleRow this[int index] {
+                get {
+                    return ((S_HasRoleRow)(this.Rows[index]));
+                }
+            }
+
+            public event S_HasRoleRowChangeEventHandler S_HasRoleRowChanging;
+
+            public event S_HasRoleRowChangeEventHandler S_HasRoleRowChanged;
+
+            public event S_HasRoleRowChangeEventHandler S_HasRoleRowDeleting;
+
+            public event S_HasRoleRowChangeEventHandler S_HasRoleRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddS_HasRoleRow(S_HasRoleRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_HasRoleRow AddS_HasRoleRow(string StaffNo, string RoleNo, string Remark) {
+                S_HasRoleRow rowS_HasRoleRow = ((S_HasRoleRow)(this.NewRow()));
+                rowS_HasRoleRow.ItemArray = new object[] {
+                            StaffNo,
+                            RoleNo,
+                            Remark};
+                this.Rows.Add(rowS_HasRoleRow);
+                return rowS_HasRoleRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_HasRoleRow FindByStaffNoRoleNo(string StaffNo, string RoleNo) {
+                return ((S_HasRoleRow)(this.Rows.Find(new object[] {
+                            StaffNo,
+                            RoleNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                S_HasRoleDataTable cln = ((S_HasRoleDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new S_HasRoleDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnStaffNo = base.Columns["StaffNo"];
+                this.columnRoleNo = base.Columns["RoleNo"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnStaffNo = new global::System.Data.DataColumn("StaffNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStaffNo);
+                this.columnRoleNo = new global::System.Data.DataColumn("RoleNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoleNo);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnStaffNo,
+                                this.columnRoleNo}, true));
+                this.columnStaffNo.AllowDBNull = false;
+                this.columnStaffNo.MaxLength = 20;
+                this.columnRoleNo.AllowDBNull = false;
+                this.columnRoleNo.MaxLength = 50;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_HasRoleRow NewS_HasRoleRow() {
+                return ((S_HasRoleRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new S_HasRoleRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(S_HasRoleRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.S_HasRoleRowChanged != null)) {
+                    this.S_HasRoleRowChanged(this, new S_HasRoleRowChangeEvent(((S_HasRoleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.S_HasRoleRowChanging != null)) {
+                    this.S_HasRoleRowChanging(this, new S_HasRoleRowChangeEvent(((S_HasRoleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.S_HasRoleRowDeleted != null)) {
+                    this.S_HasRoleRowDeleted(this, new S_HasRoleRowChangeEvent(((S_HasRoleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.S_HasRoleRowDeleting != null)) {
+                    this.S_HasRoleRowDeleting(this, new S_HasRoleRowChangeEvent(((S_HasRoleRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveS_HasRoleRow(S_HasRoleRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_DepartmentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnDepNo;
+
+            private global::System.Data.DataColumn columnParentNo;
+
+            private global::System.Data.DataColumn columnDepName;
+
+            private global::System.Data.DataColumn columnDepAbbr;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentDataTable() {
+                this.TableName = "J_Department";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepNoColumn {
+                get {
+                    return this.columnDepNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParentNoColumn {
+                get {
+                    return this.columnParentNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepNameColumn {
+                get {
+                    return this.columnDepName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepAbbrColumn {
+                get {
+                    return this.columnDepAbbr;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow this[int index] {
+                get {
+                    return ((J_DepartmentRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_DepartmentRowChangeEventHandler J_DepartmentRowChanging;
+
+            public event J_DepartmentRowChangeEventHandler J_DepartmentRowChanged;
+
+            public event J_DepartmentRowChangeEventHandler J_DepartmentRowDeleting;
+
+            public event J_DepartmentRowChangeEventHandler J_DepartmentRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_DepartmentRow(J_DepartmentRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow AddJ_DepartmentRow(string DepNo, string ParentNo, string DepName, string DepAbbr, string Remark) {
+                J_DepartmentRow rowJ_DepartmentRow = ((J_DepartmentRow)(this.NewRow()));
+                rowJ_DepartmentRow.ItemArray = new object[] {
+                            DepNo,
+                            ParentNo,
+                            DepName,
+                            DepAbbr,
+                            Remark};
+                this.Rows.Add(rowJ_DepartmentRow);
+                return rowJ_DepartmentRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow FindByDepNo(string DepNo) {
+                return ((J_DepartmentRow)(this.Rows.Find(new object[] {
+                            DepNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_DepartmentDataTable cln = ((J_DepartmentDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_DepartmentDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnDepNo = base.Columns["DepNo"];
+                this.columnParentNo = base.Columns["ParentNo"];
+                this.columnDepName = base.Columns["DepName"];
+                this.columnDepAbbr = base.Columns["DepAbbr"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnDepNo = new global::System.Data.DataColumn("DepNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepNo);
+                this.columnParentNo = new global::System.Data.DataColumn("ParentNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParentNo);
+                this.columnDepName = new global::System.Data.DataColumn("DepName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepName);
+                this.columnDepAbbr = new global::System.Data.DataColumn("DepAbbr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepAbbr);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnDepNo}, true));
+                this.columnDepNo.AllowDBNull = false;
+                this.columnDepNo.Unique = true;
+                this.columnDepNo.MaxLength = 20;
+                this.columnParentNo.MaxLength = 20;
+                this.columnDepName.AllowDBNull = false;
+                this.columnDepName.MaxLength = 50;
+                this.columnDepAbbr.MaxLength = 20;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow NewJ_DepartmentRow() {
+                return ((J_DepartmentRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_DepartmentRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_DepartmentRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_DepartmentRowChanged != null)) {
+                    this.J_DepartmentRowChanged(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_DepartmentRowChanging != null)) {
+                    this.J_DepartmentRowChanging(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_DepartmentRowDeleted != null)) {
+                    this.J_DepartmentRowDeleted(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_DepartmentRowDeleting != null)) {
+                    this.J_DepartmentRowDeleting(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_DepartmentRow(J_DepartmentRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class J_ClassDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnClassNo;
+
+            private global::System.Data.DataColumn columnGradeNo;
+
+            private global::System.Data.DataColumn columnDepNo;
+
+            private global::System.Data.DataColumn columnClassName;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassDataTable() {
+                this.TableName = "J_Class";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClassNoColumn {
+                get {
+                    return this.columnClassNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GradeNoColumn {
+                get {
+                    return this.columnGradeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepNoColumn {
+                get {
+                    return this.columnDepNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClassNameColumn {
+                get {
+                    return this.columnClassName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRow this[int index] {
+                get {
+                    return ((J_ClassRow)(this.Rows[index]));
+                }
+            }
+
+            public event J_ClassRowChangeEventHandler J_ClassRowChanging;
+
+            public event J_ClassRowChangeEventHandler J_ClassRowChanged;
+
+            public event J_ClassRowChangeEventHandler J_ClassRowDeleting;
+
+            public event J_ClassRowChangeEventHandler J_ClassRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJ_ClassRow(J_ClassRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRow AddJ_ClassRow(string ClassNo, string GradeNo, string DepNo, string ClassName, string Remark) {
+                J_ClassRow rowJ_ClassRow = ((J_ClassRow)(this.NewRow()));
+                rowJ_ClassRow.ItemArray = new object[] {
+                            ClassNo,
+                            GradeNo,
+                            DepNo,
+                            ClassName,
+                            Remark};
+                this.Rows.Add(rowJ_ClassRow);
+                return rowJ_ClassRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRow FindByClassNo(string ClassNo) {
+                return ((J_ClassRow)(this.Rows.Find(new object[] {
+                            ClassNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                J_ClassDataTable cln = ((J_ClassDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new J_ClassDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnClassNo = base.Columns["ClassNo"];
+                this.columnGradeNo = base.Columns["GradeNo"];
+                this.columnDepNo = base.Columns["DepNo"];
+                this.columnClassName = base.Columns["ClassName"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnClassNo = new global::System.Data.DataColumn("ClassNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassNo);
+                this.columnGradeNo = new global::System.Data.DataColumn("GradeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGradeNo);
+                this.columnDepNo = new global::System.Data.DataColumn("DepNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepNo);
+                this.columnClassName = new global::System.Data.DataColumn("ClassName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassName);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnClassNo}, true));
+                this.columnClassNo.AllowDBNull = false;
+                this.columnClassNo.Unique = true;
+                this.columnClassNo.MaxLength = 20;
+                this.columnGradeNo.AllowDBNull = false;
+                this.columnGradeNo.MaxLength = 10;
+                this.columnDepNo.AllowDBNull = false;
+                this.columnDepNo.MaxLength = 20;
+                this.columnClassName.AllowDBNull = false;
+                this.columnClassName.MaxLength = 50;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRow NewJ_ClassRow() {
+                return ((J_ClassRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J_ClassRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(J_ClassRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.J_ClassRowChanged != null)) {
+                    this.J_ClassRowChanged(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.J_ClassRowChanging != null)) {
+                    this.J_ClassRowChanging(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.J_ClassRowDeleted != null)) {
+                    this.J_ClassRowDeleted(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J_ClassRowDeleting != null)) {
+                    this.J_ClassRowDeleting(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveJ_ClassRow(J_ClassRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class P_StaffDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnStaffNo;
+
+            private global::System.Data.DataColumn columnStaffName;
+
+            private global::System.Data.DataColumn columnGender;
+
+            private global::System.Data.DataColumn columnBirthDate;
+
+            private global::System.Data.DataColumn columnIDCard;
+
+            private global::System.Data.DataColumn columnEMail;
+
+            private global::System.Data.DataColumn columnTelephone;
+
+            private global::System.Data.DataColumn columnAddress;
+
+            private global::System.Data.DataColumn columnUserStatus;
+
+            private global::System.Data.DataColumn columnPassword;
+
+            private global::System.Data.DataColumn columnLastLoginDate;
+
+            private global::System.Data.DataColumn columnStaffType;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_StaffDataTable() {
+                this.TableName = "P_Staff";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StaffNoColumn {
+                get {
+                    return this.columnStaffNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StaffNameColumn {
+                get {
+                    return this.columnStaffName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GenderColumn {
+                get {
+                    return this.columnGender;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BirthDateColumn {
+                get {
+                    return this.columnBirthDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDCardColumn {
+                get {
+                    return this.columnIDCard;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMailColumn {
+                get {
+                    return this.columnEMail;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TelephoneColumn {
+                get {
+                    return this.columnTelephone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UserStatusColumn {
+                get {
+                    return this.columnUserStatus;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastLoginDateColumn {
+                get {
+                    return this.columnLastLoginDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StaffTypeColumn {
+                get {
+                    return this.columnStaffType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_StaffRow this[int index] {
+                get {
+                    return ((P_StaffRow)(this.Rows[index]));
+                }
+            }
+
+            public event P_StaffRowChangeEventHandler P_StaffRowChanging;
+
+            public event P_StaffRowChangeEventHandler P_StaffRowChanged;
+
+            public event P_StaffRowChangeEventHandler P_StaffRowDeleting;
+
+            public event P_StaffRowChangeEventHandler P_StaffRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddP_StaffRow(P_StaffRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_StaffRow AddP_StaffRow(string StaffNo, string StaffName, short Gender, System.DateTime BirthDate, string IDCard, string EMail, string Telephone, string Address, short UserStatus, string Password, System.DateTime LastLoginDate, short StaffType, string Remark) {
+                P_StaffRow rowP_StaffRow = ((P_StaffRow)(this.NewRow()));
+                rowP_StaffRow.ItemArray = new object[] {
+                            StaffNo,
+                            StaffName,
+                            Gender,
+                            BirthDate,
+                            IDCard,
+                            EMail,
+                            Telephone,
+                            Address,
+                            UserStatus,
+                            Password,
+                            LastLoginDate,
+                            StaffType,
+                            Remark};
+                this.Rows.Add(rowP_StaffRow);
+                return rowP_StaffRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_StaffRow FindByStaffNo(string StaffNo) {
+                return ((P_StaffRow)(this.Rows.Find(new object[] {
+                            StaffNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                P_StaffDataTable cln = ((P_StaffDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new P_StaffDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnStaffNo = base.Columns["StaffNo"];
+                this.columnStaffName = base.Columns["StaffName"];
+                this.columnGender = base.Columns["Gender"];
+                this.columnBirthDate = base.Columns["BirthDate"];
+                this.columnIDCard = base.Columns["IDCard"];
+                this.columnEMail = base.Columns["EMail"];
+                this.columnTelephone = base.Columns["Telephone"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnUserStatus = base.Columns["UserStatus"];
+                this.columnPassword = base.Columns["Password"];
+                this.columnLastLoginDate = base.Columns["LastLoginDate"];
+                this.columnStaffType = base.Columns["StaffType"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnStaffNo = new global::System.Data.DataColumn("StaffNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStaffNo);
+                this.columnStaffName = new global::System.Data.DataColumn("StaffName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStaffName);
+                this.columnGender = new global::System.Data.DataColumn("Gender", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGender);
+                this.columnBirthDate = new global::System.Data.DataColumn("BirthDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBirthDate);
+                this.columnIDCard = new global::System.Data.DataColumn("IDCard", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDCard);
+                this.columnEMail = new global::System.Data.DataColumn("EMail", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMail);
+                this.columnTelephone = new global::System.Data.DataColumn("Telephone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTelephone);
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnUserStatus = new global::System.Data.DataColumn("UserStatus", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUserStatus);
+                this.columnPassword = new global::System.Data.DataColumn("Password", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPassword);
+                this.columnLastLoginDate = new global::System.Data.DataColumn("LastLoginDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastLoginDate);
+                this.columnStaffType = new global::System.Data.DataColumn("StaffType", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStaffType);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnStaffNo}, true));
+                this.columnStaffNo.AllowDBNull = false;
+                this.columnStaffNo.Unique = true;
+                this.columnStaffNo.MaxLength = 20;
+                this.columnStaffName.MaxLength = 50;
+                this.columnIDCard.MaxLength = 18;
+                this.columnEMail.MaxLength = 50;
+                this.columnTelephone.MaxLength = 100;
+                this.columnAddress.MaxLength = 255;
+                this.columnPassword.MaxLength = 100;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_StaffRow NewP_StaffRow() {
+                return ((P_StaffRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new P_StaffRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(P_StaffRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.P_StaffRowChanged != null)) {
+                    this.P_StaffRowChanged(this, new P_StaffRowChangeEvent(((P_StaffRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.P_StaffRowChanging != null)) {
+                    this.P_StaffRowChanging(this, new P_StaffRowChangeEvent(((P_StaffRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.P_StaffRowDeleted != null)) {
+                    this.P_StaffRowDeleted(this, new P_StaffRowChangeEvent(((P_StaffRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.P_StaffRowDeleting != null)) {
+                    this.P_StaffRowDeleting(this, new P_StaffRowChangeEvent(((P_StaffRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveP_StaffRow(P_StaffRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class P_PositionDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnPosNo;
+
+            private global::System.Data.DataColumn columnSymbole;
+
+            private global::System.Data.DataColumn columnPositionName;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionDataTable() {
+                this.TableName = "P_Position";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PosNoColumn {
+                get {
+                    return this.columnPosNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SymboleColumn {
+                get {
+                    return this.columnSymbole;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PositionNameColumn {
+                get {
+                    return this.columnPositionName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionRow this[int index] {
+                get {
+                    return ((P_PositionRow)(this.Rows[index]));
+                }
+            }
+
+            public event P_PositionRowChangeEventHandler P_PositionRowChanging;
+
+            public event P_PositionRowChangeEventHandler P_PositionRowChanged;
+
+            public event P_PositionRowChangeEventHandler P_PositionRowDeleting;
+
+            public event P_PositionRowChangeEventHandler P_PositionRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddP_PositionRow(P_PositionRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionRow AddP_PositionRow(string PosNo, string Symbole, string PositionName, string Remark) {
+                P_PositionRow rowP_PositionRow = ((P_PositionRow)(this.NewRow()));
+                rowP_PositionRow.ItemArray = new object[] {
+                            PosNo,
+                            Symbole,
+                            PositionName,
+                            Remark};
+                this.Rows.Add(rowP_PositionRow);
+                return rowP_PositionRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionRow FindByPosNo(string PosNo) {
+                return ((P_PositionRow)(this.Rows.Find(new object[] {
+                            PosNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                P_PositionDataTable cln = ((P_PositionDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new P_PositionDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPosNo = base.Columns["PosNo"];
+                this.columnSymbole = base.Columns["Symbole"];
+                this.columnPositionName = base.Columns["PositionName"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPosNo = new global::System.Data.DataColumn("PosNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPosNo);
+                this.columnSymbole = new global::System.Data.DataColumn("Symbole", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSymbole);
+                this.columnPositionName = new global::System.Data.DataColumn("PositionName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPositionName);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPosNo}, true));
+                this.columnPosNo.AllowDBNull = false;
+                this.columnPosNo.Unique = true;
+                this.columnPosNo.MaxLength = 20;
+                this.columnSymbole.MaxLength = 20;
+                this.columnPositionName.MaxLength = 50;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionRow NewP_PositionRow() {
+                return ((P_PositionRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new P_PositionRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(P_PositionRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.P_PositionRowChanged != null)) {
+                    this.P_PositionRowChanged(this, new P_PositionRowChangeEvent(((P_PositionRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.P_PositionRowChanging != null)) {
+                    this.P_PositionRowChanging(this, new P_PositionRowChangeEvent(((P_PositionRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.P_PositionRowDeleted != null)) {
+                    this.P_PositionRowDeleted(this, new P_PositionRowChangeEvent(((P_PositionRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.P_PositionRowDeleting != null)) {
+                    this.P_PositionRowDeleting(this, new P_PositionRowChangeEvent(((P_PositionRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveP_PositionRow(P_PositionRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class P_PositionTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnPosTypeNo;
+
+            private global::System.Data.DataColumn columnPosType;
+
+            private global::System.Data.DataColumn columnRemark;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionTypeDataTable() {
+                this.TableName = "P_PositionType";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PosTypeNoColumn {
+                get {
+                    return this.columnPosTypeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PosTypeColumn {
+                get {
+                    return this.columnPosType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemarkColumn {
+                get {
+                    return this.columnRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionTypeRow this[int index] {
+                get {
+                    return ((P_PositionTypeRow)(this.Rows[index]));
+                }
+            }
+
+            public event P_PositionTypeRowChangeEventHandler P_PositionTypeRowChanging;
+
+            public event P_PositionTypeRowChangeEventHandler P_PositionTypeRowChanged;
+
+            public event P_PositionTypeRowChangeEventHandler P_PositionTypeRowDeleting;
+
+            public event P_PositionTypeRowChangeEventHandler P_PositionTypeRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddP_PositionTypeRow(P_PositionTypeRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionTypeRow AddP_PositionTypeRow(string PosTypeNo, string PosType, string Remark) {
+                P_PositionTypeRow rowP_PositionTypeRow = ((P_PositionTypeRow)(this.NewRow()));
+                rowP_PositionTypeRow.ItemArray = new object[] {
+                            PosTypeNo,
+                            PosType,
+                            Remark};
+                this.Rows.Add(rowP_PositionTypeRow);
+                return rowP_PositionTypeRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionTypeRow FindByPosTypeNo(string PosTypeNo) {
+                return ((P_PositionTypeRow)(this.Rows.Find(new object[] {
+                            PosTypeNo})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                P_PositionTypeDataTable cln = ((P_PositionTypeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new P_PositionTypeDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPosTypeNo = base.Columns["PosTypeNo"];
+                this.columnPosType = base.Columns["PosType"];
+                this.columnRemark = base.Columns["Remark"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPosTypeNo = new global::System.Data.DataColumn("PosTypeNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPosTypeNo);
+                this.columnPosType = new global::System.Data.DataColumn("PosType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPosType);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPosTypeNo}, true));
+                this.columnPosTypeNo.AllowDBNull = false;
+                this.columnPosTypeNo.Unique = true;
+                this.columnPosTypeNo.MaxLength = 20;
+                this.columnPosType.MaxLength = 50;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionTypeRow NewP_PositionTypeRow() {
+                return ((P_PositionTypeRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new P_PositionTypeRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(P_PositionTypeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.P_PositionTypeRowChanged != null)) {
+                    this.P_PositionTypeRowChanged(this, new P_PositionTypeRowChangeEvent(((P_PositionTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.P_PositionTypeRowChanging != null)) {
+                    this.P_PositionTypeRowChanging(this, new P_PositionTypeRowChangeEvent(((P_PositionTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.P_PositionTypeRowDeleted != null)) {
+                    this.P_PositionTypeRowDeleted(this, new P_PositionTypeRowChangeEvent(((P_PositionTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.P_PositionTypeRowDeleting != null)) {
+                    this.P_PositionTypeRowDeleting(this, new P_PositionTypeRowChangeEvent(((P_PositionTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveP_PositionTypeRow(P_PositionTypeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class GenderTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnValue;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GenderTypeDataTable() {
+                this.TableName = "GenderType";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GenderTypeRow this[int index] {
+                get {
+                    return ((GenderTypeRow)(this.Rows[index]));
+                }
+            }
+
+            public event GenderTypeRowChangeEventHandler GenderTypeRowChanging;
+
+            public event GenderTypeRowChangeEventHandler GenderTypeRowChanged;
+
+            public event GenderTypeRowChangeEventHandler GenderTypeRowDeleting;
+
+            public event GenderTypeRowChangeEventHandler GenderTypeRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddGenderTypeRow(GenderTypeRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GenderTypeRow AddGenderTypeRow(string Name, short Value) {
+                GenderTypeRow rowGenderTypeRow = ((GenderTypeRow)(this.NewRow()));
+                rowGenderTypeRow.ItemArray = new object[] {
+                            Name,
+                            Value};
+                this.Rows.Add(rowGenderTypeRow);
+                return rowGenderTypeRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                GenderTypeDataTable cln = ((GenderTypeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new GenderTypeDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnName = base.Columns["Name"];
+                this.columnValue = base.Columns["Value"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GenderTypeRow NewGenderTypeRow() {
+                return ((GenderTypeRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GenderTypeRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(GenderTypeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.GenderTypeRowChanged != null)) {
+                    this.GenderTypeRowChanged(this, new GenderTypeRowChangeEvent(((GenderTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.GenderTypeRowChanging != null)) {
+                    this.GenderTypeRowChanging(this, new GenderTypeRowChangeEvent(((GenderTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.GenderTypeRowDeleted != null)) {
+                    this.GenderTypeRowDeleted(this, new GenderTypeRowChangeEvent(((GenderTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.GenderTypeRowDeleting != null)) {
+                    this.GenderTypeRowDeleting(this, new GenderTypeRowChangeEvent(((GenderTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveGenderTypeRow(GenderTypeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class UserStatusDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnValue;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserStatusDataTable() {
+                this.TableName = "UserStatus";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserStatusRow this[int index] {
+                get {
+                    return ((UserStatusRow)(this.Rows[index]));
+                }
+            }
+
+            public event UserStatusRowChangeEventHandler UserStatusRowChanging;
+
+            public event UserStatusRowChangeEventHandler UserStatusRowChanged;
+
+            public event UserStatusRowChangeEventHandler UserStatusRowDeleting;
+
+            public event UserStatusRowChangeEventHandler UserStatusRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddUserStatusRow(UserStatusRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserStatusRow AddUserStatusRow(string Name, short Value) {
+                UserStatusRow rowUserStatusRow = ((UserStatusRow)(this.NewRow()));
+                rowUserStatusRow.ItemArray = new object[] {
+                            Name,
+                            Value};
+                this.Rows.Add(rowUserStatusRow);
+                return rowUserStatusRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                UserStatusDataTable cln = ((UserStatusDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new UserStatusDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnName = base.Columns["Name"];
+                this.columnValue = base.Columns["Value"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserStatusRow NewUserStatusRow() {
+                return ((UserStatusRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new UserStatusRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(UserStatusRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.UserStatusRowChanged != null)) {
+                    this.UserStatusRowChanged(this, new UserStatusRowChangeEvent(((UserStatusRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.UserStatusRowChanging != null)) {
+                    this.UserStatusRowChanging(this, new UserStatusRowChangeEvent(((UserStatusRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.UserStatusRowDeleted != null)) {
+                    this.UserStatusRowDeleted(this, new UserStatusRowChangeEvent(((UserStatusRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.UserStatusRowDeleting != null)) {
+                    this.UserStatusRowDeleting(this, new UserStatusRowChangeEvent(((UserStatusRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveUserStatusRow(UserStatusRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class StaffTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        {
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnValue;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StaffTypeDataTable() {
+                this.TableName = "StaffType";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StaffTypeRow this[int index] {
+                get {
+                    return ((StaffTypeRow)(this.Rows[index]));
+                }
+            }
+
+            public event StaffTypeRowChangeEventHandler StaffTypeRowChanging;
+
+            public event StaffTypeRowChangeEventHandler StaffTypeRowChanged;
+
+            public event StaffTypeRowChangeEventHandler StaffTypeRowDeleting;
+
+            public event StaffTypeRowChangeEventHandler StaffTypeRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddStaffTypeRow(StaffTypeRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StaffTypeRow AddStaffTypeRow(string Name, short Value) {
+                StaffTypeRow rowStaffTypeRow = ((StaffTypeRow)(this.NewRow()));
+                rowStaffTypeRow.ItemArray = new object[] {
+                            Name,
+                            Value};
+                this.Rows.Add(rowStaffTypeRow);
+                return rowStaffTypeRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                StaffTypeDataTable cln = ((StaffTypeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new StaffTypeDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnName = base.Columns["Name"];
+                this.columnValue = base.Columns["Value"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StaffTypeRow NewStaffTypeRow() {
+                return ((StaffTypeRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new StaffTypeRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(StaffTypeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.StaffTypeRowChanged != null)) {
+                    this.StaffTypeRowChanged(this, new StaffTypeRowChangeEvent(((StaffTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.StaffTypeRowChanging != null)) {
+                    this.StaffTypeRowChanging(this, new StaffTypeRowChangeEvent(((StaffTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.StaffTypeRowDeleted != null)) {
+                    this.StaffTypeRowDeleted(this, new StaffTypeRowChangeEvent(((StaffTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.StaffTypeRowDeleting != null)) {
+                    this.StaffTypeRowDeleting(this, new StaffTypeRowChangeEvent(((StaffTypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveStaffTypeRow(StaffTypeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class S_ModuleRightRow : global::System.Data.DataRow
+        {
+
+            private S_ModuleRightDataTable tableS_ModuleRight;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal S_ModuleRightRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableS_ModuleRight = ((S_ModuleRightDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RightTypeNo {
+                get {
+                    return ((string)(this[this.tableS_ModuleRight.RightTypeNoColumn]));
+                }
+                set {
+                    this[this.tableS_ModuleRight.RightTypeNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ModuleNo {
+                get {
+                    return ((string)(this[this.tableS_ModuleRight.ModuleNoColumn]));
+                }
+                set {
+                    this[this.tableS_ModuleRight.ModuleNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IfUse {
+                get {
+                    return ((bool)(this[this.tableS_ModuleRight.IfUseColumn]));
+                }
+                set {
+                    this[this.tableS_ModuleRight.IfUseColumn] = value;
+                }
+            }
+        }
+
+        public partial class J_MajorRow : global::System.Data.DataRow
+        {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Major.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_Major\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Major.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMajorAbbrNull() {
+                return this.IsNull(this.tableJ_Major.MajorAbbrColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMajorAbbrNull() {
+                this[this.tableJ_Major.MajorAbbrColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMajorCodeNull() {
+                return this.IsNull(this.tableJ_Major.MajorCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMajorCodeNull() {
+                this[this.tableJ_Major.MajorCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableJ_Major.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableJ_Major.RemarkColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class S_HasRoleRow : global::System.Data.DataRow
+        {
+
+            private S_HasRoleDataTable tableS_HasRole;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal S_HasRoleRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableS_HasRole = ((S_HasRoleDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StaffNo {
+                get {
+                    return ((string)(this[this.tableS_HasRole.StaffNoColumn]));
+                }
+                set {
+                    this[this.tableS_HasRole.StaffNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RoleNo {
+                get {
+                    return ((string)(this[this.tableS_HasRole.RoleNoColumn]));
+                }
+                set {
+                    this[this.tableS_HasRole.RoleNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableS_HasRole.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'S_HasRole\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableS_HasRole.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleRow S_RoleRow {
+                get {
+                    return ((S_RoleRow)(this.GetParentRow(this.Table.ParentRelations["FK_S_HASROL_S_HASROLE_S_ROLE"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["FK_S_HASROL_S_HASROLE_S_ROLE"]);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableS_HasRole.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableS_HasRole.RemarkColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_DepartmentRow : global::System.Data.DataRow
+        {
+
+            private J_DepartmentDataTable tableJ_Department;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal J_DepartmentRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableJ_Department = ((J_DepartmentDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DepNo {
+                get {
+                    return ((string)(this[this.tableJ_Department.DepNoColumn]));
+                }
+                set {
+                    this[this.tableJ_Department.DepNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ParentNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Department.ParentNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParentNo\' in table \'J_Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Department.ParentNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DepName {
+                get {
+                    return ((string)(this[this.tableJ_Department.DepNameColumn]));
+                }
+                set {
+                    this[this.tableJ_Department.DepNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DepAbbr {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Department.DepAbbrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DepAbbr\' in table \'J_Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Department.DepAbbrColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Department.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Department.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParentNoNull() {
+                return this.IsNull(this.tableJ_Department.ParentNoColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParentNoNull() {
+                this[this.tableJ_Department.ParentNoColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepAbbrNull() {
+                return this.IsNull(this.tableJ_Department.DepAbbrColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepAbbrNull() {
+                this[this.tableJ_Department.DepAbbrColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableJ_Department.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableJ_Department.RemarkColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionInRow[] GetP_PositionInRows() {
+                if ((this.Table.ChildRelations["FK_P_POSITI_P_POSITIO_J_DEPART"] == null)) {
+                    return new P_PositionInRow[0];
+                }
+                else {
+                    return ((P_PositionInRow[])(base.GetChildRows(this.Table.ChildRelations["FK_P_POSITI_P_POSITIO_J_DEPART"])));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_ClassRow : global::System.Data.DataRow
+        {
+
+            private J_ClassDataTable tableJ_Class;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal J_ClassRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableJ_Class = ((J_ClassDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClassNo {
+                get {
+                    return ((string)(this[this.tableJ_Class.ClassNoColumn]));
+                }
+                set {
+                    this[this.tableJ_Class.ClassNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GradeNo {
+                get {
+                    return ((string)(this[this.tableJ_Class.GradeNoColumn]));
+                }
+                set {
+                    this[this.tableJ_Class.GradeNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DepNo {
+                get {
+                    return ((string)(this[this.tableJ_Class.DepNoColumn]));
+                }
+                set {
+                    this[this.tableJ_Class.DepNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClassName {
+                get {
+                    return ((string)(this[this.tableJ_Class.ClassNameColumn]));
+                }
+                set {
+                    this[this.tableJ_Class.ClassNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableJ_Class.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_Class\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableJ_Class.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableJ_Class.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableJ_Class.RemarkColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class P_StaffRow : global::System.Data.DataRow
+        {
+
+            private P_StaffDataTable tableP_Staff;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal P_StaffRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableP_Staff = ((P_StaffDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StaffNo {
+                get {
+                    return ((string)(this[this.tableP_Staff.StaffNoColumn]));
+                }
+                set {
+                    this[this.tableP_Staff.StaffNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StaffName {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Staff.StaffNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StaffName\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.StaffNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short Gender {
+                get {
+                    try {
+                        return ((short)(this[this.tableP_Staff.GenderColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Gender\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.GenderColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime BirthDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableP_Staff.BirthDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BirthDate\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.BirthDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IDCard {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Staff.IDCardColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IDCard\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.IDCardColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EMail {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Staff.EMailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EMail\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.EMailColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Telephone {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Staff.TelephoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Telephone\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.TelephoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Address {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Staff.AddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Address\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.AddressColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short UserStatus {
+                get {
+                    try {
+                        return ((short)(this[this.tableP_Staff.UserStatusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserStatus\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.UserStatusColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Password {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Staff.PasswordColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Password\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.PasswordColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime LastLoginDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableP_Staff.LastLoginDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastLoginDate\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.LastLoginDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short StaffType {
+                get {
+                    try {
+                        return ((short)(this[this.tableP_Staff.StaffTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StaffType\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.StaffTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Staff.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'P_Staff\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Staff.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStaffNameNull() {
+                return this.IsNull(this.tableP_Staff.StaffNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStaffNameNull() {
+                this[this.tableP_Staff.StaffNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGenderNull() {
+                return this.IsNull(this.tableP_Staff.GenderColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGenderNull() {
+                this[this.tableP_Staff.GenderColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBirthDateNull() {
+                return this.IsNull(this.tableP_Staff.BirthDateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBirthDateNull() {
+                this[this.tableP_Staff.BirthDateColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIDCardNull() {
+                return this.IsNull(this.tableP_Staff.IDCardColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIDCardNull() {
+                this[this.tableP_Staff.IDCardColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMailNull() {
+                return this.IsNull(this.tableP_Staff.EMailColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMailNull() {
+                this[this.tableP_Staff.EMailColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTelephoneNull() {
+                return this.IsNull(this.tableP_Staff.TelephoneColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTelephoneNull() {
+                this[this.tableP_Staff.TelephoneColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressNull() {
+                return this.IsNull(this.tableP_Staff.AddressColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressNull() {
+                this[this.tableP_Staff.AddressColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUserStatusNull() {
+                return this.IsNull(this.tableP_Staff.UserStatusColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUserStatusNull() {
+                this[this.tableP_Staff.UserStatusColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPasswordNull() {
+                return this.IsNull(this.tableP_Staff.PasswordColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPasswordNull() {
+                this[this.tableP_Staff.PasswordColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLastLoginDateNull() {
+                return this.IsNull(this.tableP_Staff.LastLoginDateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLastLoginDateNull() {
+                this[this.tableP_Staff.LastLoginDateColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStaffTypeNull() {
+                return this.IsNull(this.tableP_Staff.StaffTypeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStaffTypeNull() {
+                this[this.tableP_Staff.StaffTypeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableP_Staff.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableP_Staff.RemarkColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class P_PositionRow : global::System.Data.DataRow
+        {
+
+            private P_PositionDataTable tableP_Position;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal P_PositionRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableP_Position = ((P_PositionDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PosNo {
+                get {
+                    return ((string)(this[this.tableP_Position.PosNoColumn]));
+                }
+                set {
+                    this[this.tableP_Position.PosNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Symbole {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Position.SymboleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Symbole\' in table \'P_Position\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Position.SymboleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PositionName {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Position.PositionNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PositionName\' in table \'P_Position\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Position.PositionNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Position.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'P_Position\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Position.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSymboleNull() {
+                return this.IsNull(this.tableP_Position.SymboleColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSymboleNull() {
+                this[this.tableP_Position.SymboleColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPositionNameNull() {
+                return this.IsNull(this.tableP_Position.PositionNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPositionNameNull() {
+                this[this.tableP_Position.PositionNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableP_Position.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableP_Position.RemarkColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class P_PositionTypeRow : global::System.Data.DataRow
+        {
+
+            private P_PositionTypeDataTable tableP_PositionType;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal P_PositionTypeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableP_PositionType = ((P_PositionTypeDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PosTypeNo {
+                get {
+                    return ((string)(this[this.tableP_PositionType.PosTypeNoColumn]));
+                }
+                set {
+                    this[this.tableP_PositionType.PosTypeNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PosType {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_PositionType.PosTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PosType\' in table \'P_PositionType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_PositionType.PosTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_PositionType.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'P_PositionType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_PositionType.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPosTypeNull() {
+                return this.IsNull(this.tableP_PositionType.PosTypeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPosTypeNull() {
+                this[this.tableP_PositionType.PosTypeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarkNull() {
+                return this.IsNull(this.tableP_PositionType.RemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarkNull() {
+                this[this.tableP_PositionType.RemarkColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class GenderTypeRow : global::System.Data.DataRow
+        {
+
+            private GenderTypeDataTable tableGenderType;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal GenderTypeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableGenderType = ((GenderTypeDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenderType.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'GenderType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenderType.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short Value {
+                get {
+                    try {
+                        return ((short)(this[this.tableGenderType.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'GenderType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenderType.ValueColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableGenderType.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableGenderType.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableGenderType.ValueColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableGenderType.ValueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class UserStatusRow : global::System.Data.DataRow
+        {
+
+            private UserStatusDataTable tableUserStatus;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal UserStatusRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableUserStatus = ((UserStatusDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableUserStatus.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'UserStatus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUserStatus.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short Value {
+                get {
+                    try {
+                        return ((short)(this[this.tableUserStatus.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'UserStatus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUserStatus.ValueColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableUserStatus.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableUserStatus.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableUserStatus.ValueColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableUserStatus.ValueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class StaffTypeRow : global::System.Data.DataRow
+        {
+
+            private StaffTypeDataTable tableStaffType;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal StaffTypeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableStaffType = ((StaffTypeDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStaffType.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'StaffType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStaffType.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short Value {
+                get {
+                    try {
+                        return ((short)(this[this.tableStaffType.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'StaffType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStaffType.ValueColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStaffType.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStaffType.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableStaffType.ValueColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableStaffType.ValueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class S_ModuleRightRowChangeEvent : global::System.EventArgs
+        {
+
+            private S_ModuleRightRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRightRowChangeEvent(S_ModuleRightRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRightRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class S_RightTypeRowChangeEvent : global::System.EventArgs
+        {
+
+            private S_RightTypeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RightTypeRowChangeEvent(S_RightTypeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RightTypeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class S_RoleRowChangeEvent : global::System.EventArgs
+        {
+
+            private S_RoleRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleRowChangeEvent(S_RoleRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class P_PositionInRowChangeEvent : global::System.EventArgs
+        {
+
+            private P_PositionInRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionInRowChangeEvent(P_PositionInRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionInRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class S_RoleModuleRowChangeEvent : global::System.EventArgs
+        {
+
+            private S_RoleModuleRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleModuleRowChangeEvent(S_RoleModuleRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_RoleModuleRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class S_ModuleRowChangeEvent : global::System.EventArgs
+        {
+
+            private S_ModuleRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRowChangeEvent(S_ModuleRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_ModuleRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_StaffRightRowChangeEvent : global::System.EventArgs
+        {
+
+            private V_StaffRightRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_StaffRightRowChangeEvent(V_StaffRightRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_StaffRightRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_MajorRowChangeEvent : global::System.EventArgs
+        {
+
+            private J_MajorRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRowChangeEvent(J_MajorRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_MajorRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class S_HasRoleRowChangeEvent : global::System.EventArgs
+        {
+
+            private S_HasRoleRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_HasRoleRowChangeEvent(S_HasRoleRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S_HasRoleRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_DepartmentRowChangeEvent : global::System.EventArgs
+        {
+
+            private J_DepartmentRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRowChangeEvent(J_DepartmentRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_DepartmentRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class J_ClassRowChangeEvent : global::System.EventArgs
+        {
+
+            private J_ClassRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRowChangeEvent(J_ClassRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public J_ClassRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class P_StaffRowChangeEvent : global::System.EventArgs
+        {
+
+            private P_StaffRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_StaffRowChangeEvent(P_StaffRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_StaffRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class P_PositionRowChangeEvent : global::System.EventArgs
+        {
+
+            private P_PositionRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionRowChangeEvent(P_PositionRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class P_PositionTypeRowChangeEvent : global::System.EventArgs
+        {
+
+            private P_PositionTypeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionTypeRowChangeEvent(P_PositionTypeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_PositionTypeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class GenderTypeRowChangeEvent : global::System.EventArgs
+        {
+
+            private GenderTypeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GenderTypeRowChangeEvent(GenderTypeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GenderTypeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class UserStatusRowChangeEvent : global::System.EventArgs
+        {
+
+            private UserStatusRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserStatusRowChangeEvent(UserStatusRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserStatusRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class StaffTypeRowChangeEvent : global::System.EventArgs
+        {
+
+            private StaffTypeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StaffTypeRowChangeEvent(StaffTypeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StaffTypeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

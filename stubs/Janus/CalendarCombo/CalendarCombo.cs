@@ -1,0 +1,54 @@
+// Stand-in for Janus.Windows.CalendarCombo (written from the callers in this repo): a date picker.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Janus.Windows.CalendarCombo
+{
+    public enum DateFormat
+    {
+        Long,
+        Custom
+    }
+
+    public enum VisualStyle
+    {
+        Office2007,
+        Office2003
+    }
+
+    public class CalendarCombo : DateTimePicker
+    {
+        public CalendarCombo()
+        {
+            DropDownCalendar = new DropDownCalendar();
+        }
+
+        public DateFormat DateFormat
+        {
+            get { return Format == DateTimePickerFormat.Custom ? DateFormat.Custom : DateFormat.Long; }
+            set { Format = value == DateFormat.Custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Long; }
+        }
+
+        /// <summary>The look of the drop-down calendar; the picker's own calendar is used.</summary>
+        public DropDownCalendar DropDownCalendar { get; private set; }
+
+        public string TodayButtonText { get; set; }
+
+        public VisualStyle VisualStyle { get; set; }
+
+        public bool ShowDropDown { get; set; }
+    }
+
+    public class DropDownCalendar
+    {
+        public Point Location { get; set; }
+
+        public string Name { get; set; }
+
+        public Size Size { get; set; }
+
+        public int TabIndex { get; set; }
+
+        public VisualStyle VisualStyle { get; set; }
+    }
+}
