@@ -13,10 +13,7 @@ using ApplicationComponent;
 using ApplicationComponent.DataProvider;
 
 using ApplicationComponentUI;
-using ApplicationComponentUI.Action;
 using ApplicationComponentUI.ApplicationFolder;
-using ApplicationComponentUI.ApplicationServer;
-using ApplicationComponentUI.UICommand;
 using ApplicationComponentUI.View;
 
 using DataComponent;

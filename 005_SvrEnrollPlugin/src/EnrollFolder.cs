@@ -6,7 +6,6 @@ using StatisticsBackend.Provider;
 using ApplicationComponent;
 using ApplicationComponentUI;
 using ApplicationComponentUI.ApplicationFolder;
-using ApplicationComponentUI.UICommand;
 using ApplicationComponentUI.View;
 
 using DataComponent;

@@ -35,7 +35,7 @@ namespace SvrEnrollPlugin
         {
             object[] paramValues = new object[2];
             paramValues[0] = EnrollFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm);
-            paramValues[1] = false;
+            paramValues[1] = "SELECT * FROM V_EnrollExaminee";
             return paramValues;
         }
 

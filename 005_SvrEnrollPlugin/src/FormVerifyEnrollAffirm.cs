@@ -14,7 +14,6 @@ using ApplicationComponentUI.DataForm;
 using EnrollBackend;
 using EnrollBackend.Provider;
 using EnrollBackend.Entity;
-using EnrollFolder;
 
 namespace SvrEnrollPlugin
 {
@@ -24,7 +23,7 @@ namespace SvrEnrollPlugin
 	public class FormVerifyEnrollAffirm : frmData
 	{
 		private System.ComponentModel.IContainer components;
-		private SvrEnrollPlugin.ControlEnrollAffirm controlEnrollAffirm1;
+		private ControlEnrollAffirm controlEnrollAffirm1;
 
 		protected override System.Type GetTypeOfProvider()
 		{
@@ -34,8 +33,8 @@ namespace SvrEnrollPlugin
 		protected override object[] GetProviderParams()
 		{
 			object[] objParams = new object[2];
-			objParams[0] = AppContext.ConnectionString(DatabaseName.StudentPlatForm);
-			objParams[1] = false;
+			objParams[0] = EnrollFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm);
+			objParams[1] = "SELECT * FROM V_EnrollExaminee";
 
 			return objParams;
 		}
@@ -147,7 +146,7 @@ namespace SvrEnrollPlugin
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.controlEnrollAffirm1 = new SvrEnrollPlugin.ControlEnrollAffirm();
+			this.controlEnrollAffirm1 = new ControlEnrollAffirm();
 			((System.ComponentModel.ISupportInitialize)(this.buttonFrame)).BeginInit();
 			this.buttonFrame.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.uiBackground)).BeginInit();

@@ -2,8 +2,8 @@ using System;
 
 using EnrollBackend;
 using ServerPluginContract;
-using ServerPluginContract.PluginState;
-using ServerPluginContract.StartupSort;
+using static ServerPluginContract.PluginState;
+using static ServerPluginContract.StartupSort;
 
 using ApplicationComponentUI;
 using ApplicationComponentUI.ApplicationFolder;

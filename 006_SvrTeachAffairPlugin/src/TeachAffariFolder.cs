@@ -39,7 +39,7 @@ namespace SvrTeachAffairPlugin
         {
             get
             {
-                AppContext context = ((TeachAffariFolder)ApplicationsFolder).Plugin.App.AppContext as AppContext;
+                AppContext context = ((TeachAffariFolder)SvrTeachAffairPlugin.ApplicationsFolder).Plugin.App.AppContext as AppContext;
                 if (object.Equals(context, null))
                 {
                     throw new System.Exception("内部错误：未获取应用程序上下文！");

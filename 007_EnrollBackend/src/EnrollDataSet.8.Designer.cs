@@ -5573,10 +5573,10 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Stu_ScoreRow AddStu_ScoreRow(int ScoreId, string ExamNo, string StuName, string Sex, decimal Score, int Volunteer, string Adjustment, string Specialty, string Source, int QueryCount, string Year) {
+            public Stu_ScoreRow AddStu_ScoreRow(string ExamNo, string StuName, string Sex, decimal Score, int Volunteer, string Adjustment, string Specialty, string Source, int QueryCount, string Year) {
                 Stu_ScoreRow rowStu_ScoreRow = ((Stu_ScoreRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        ScoreId,
+                        null,
                         ExamNo,
                         StuName,
                         Sex,
@@ -5656,7 +5656,9 @@ namespace EnrollBackend {
                 base.Columns.Add(this.columnYear);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnScoreId}, true));
+                this.columnScoreId.AutoIncrement = true;
                 this.columnScoreId.AllowDBNull = false;
+                this.columnScoreId.ReadOnly = true;
                 this.columnScoreId.Unique = true;
                 this.columnExamNo.MaxLength = 50;
                 this.columnStuName.MaxLength = 50;

@@ -3,8 +3,7 @@ using System.Windows.Forms;
 using ApplicationComponent;
 using ApplicationComponentUI.ApplicationFolder;
 using ServerPluginContract;
-using ServerPluginContract.IAppContextImplementation;
-using ServerPluginContract.StartupSort;
+using static ServerPluginContract.StartupSort;
 
 namespace SvrImportPlugin
 {

@@ -5,7 +5,6 @@ using ApplicationComponentUI.ApplicationFolder;
 using DataComponent;
 using ApplicationComponentUI.View;
 using ServerPluginContract;
-using ServerPluginContract.ApplicationCommunication;
 using Janus.Windows.UI.StatusBar;
 using ApplicationComponent;
 using SystemBackend.Entity;

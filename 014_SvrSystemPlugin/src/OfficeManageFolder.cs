@@ -6,7 +6,7 @@ namespace SvrSystemPlugin
     using ApplicationComponent.DataProvider;
     using ApplicationComponentUI.ApplicationFolder;
     using SystemBackend.Provider;
-    using SvrSystemPlugin.ViewCtrl;
+    using global::SvrSystemPlugin.ViewCtrl;
     using DataComponent;
 
     #endregion
@@ -42,7 +42,7 @@ namespace SvrSystemPlugin
         /// </summary>
         protected override DataProvider CreateDataProvider()
         {
-            string selectPPositionIn = string.Format("SELECT * FROM {0}", DataSetPPositionIn.TableName);
+            string selectPPositionIn = string.Format("SELECT * FROM {0}", SystemBackend.Entity.PPositionIn.__TableName);
             return new ProviderPPositionIn(SystemFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm),
                                                      selectPPositionIn);
         }

@@ -5,7 +5,7 @@ namespace SvrSystemPlugin
     using System;
     using ApplicationComponentUI.ApplicationFolder;
     using ApplicationComponent.DataProvider;
-    using SvrSystemPlugin.ViewCtrl;
+    using global::SvrSystemPlugin.ViewCtrl;
     using SystemBackend.Provider;
     using DataComponent;
     #endregion
@@ -40,7 +40,7 @@ namespace SvrSystemPlugin
         /// </summary>
         protected override DataProvider CreateDataProvider()
         {
-            string selectPPosition = string.Format("SELECT * FROM {0}", DataSetPPosition.TableName);
+            string selectPPosition = string.Format("SELECT * FROM {0}", SystemBackend.Entity.PPosition.__TableName);
             return new ProviderPPosition(SystemFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), selectPPosition);
         }
     }	// end of class PPositionFolder

@@ -6,7 +6,7 @@ namespace SvrSystemPlugin
     using ApplicationComponent.DataProvider;
     using ApplicationComponentUI.ApplicationFolder;
     using SystemBackend.Provider;
-    using SvrSystemPlugin.ViewCtrl;
+    using global::SvrSystemPlugin.ViewCtrl;
     using DataComponent;
 
     #endregion
@@ -43,7 +43,7 @@ namespace SvrSystemPlugin
         /// </summary>
         protected override DataProvider CreateDataProvider()
         {
-            string selectPStaff = string.Format("SELECT * FROM {0}", DataSetPStaff.TableName);
+            string selectPStaff = string.Format("SELECT * FROM {0}", SystemBackend.Entity.PStaff.__TableName);
             return new ProviderPStaff(SystemFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm),
                                                             selectPStaff);
 

@@ -34,7 +34,7 @@ namespace SvrSystemPlugin
 
         public StartupSort.Sort StartupSort
         {
-            get { return StartupSort.Sort.Application; }
+            get { return ServerPluginContract.StartupSort.Sort.Application; }
         }
 
         public string Description

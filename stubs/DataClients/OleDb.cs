@@ -18,19 +18,9 @@ namespace System.Data.OleDb
         {
         }
 
-        public new OleDbCommand CreateCommand()
-        {
-            return (OleDbCommand)CreateDbCommand();
-        }
-
         public new OleDbTransaction BeginTransaction()
         {
             return (OleDbTransaction)BeginDbTransaction(IsolationLevel.Unspecified);
-        }
-
-        public new OleDbTransaction BeginTransaction(IsolationLevel isolationLevel)
-        {
-            return (OleDbTransaction)BeginDbTransaction(isolationLevel);
         }
 
         protected override StandInCommand NewCommand()
@@ -63,11 +53,6 @@ namespace System.Data.OleDb
             : base(connection, inner)
         {
         }
-
-        public new OleDbConnection Connection
-        {
-            get { return (OleDbConnection)base.Connection; }
-        }
     }
 
     internal class OleDbCommand : StandInCommand
@@ -76,22 +61,10 @@ namespace System.Data.OleDb
         {
         }
 
-        public OleDbCommand(string cmdText)
-        {
-            CommandText = cmdText;
-        }
-
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
             CommandText = cmdText;
             Connection = connection;
-        }
-
-        public OleDbCommand(string cmdText, OleDbConnection connection, OleDbTransaction transaction)
-        {
-            CommandText = cmdText;
-            Connection = connection;
-            Transaction = transaction;
         }
 
         public new OleDbConnection Connection
@@ -100,30 +73,15 @@ namespace System.Data.OleDb
             set { base.Connection = value; }
         }
 
-        public new OleDbParameterCollection Parameters
-        {
-            get { return (OleDbParameterCollection)base.Parameters; }
-        }
-
         public new OleDbTransaction Transaction
         {
             get { return (OleDbTransaction)base.Transaction; }
             set { base.Transaction = value; }
         }
 
-        public new OleDbParameter CreateParameter()
-        {
-            return new OleDbParameter();
-        }
-
         protected override DbParameter CreateDbParameter()
         {
             return new OleDbParameter();
-        }
-
-        protected override StandInParameterCollection CreateParameterCollection()
-        {
-            return new OleDbParameterCollection();
         }
     }
 
@@ -145,45 +103,8 @@ namespace System.Data.OleDb
             OleDbType = dbType;
         }
 
-        public OleDbParameter(string parameterName, OleDbType dbType, int size)
-            : this(parameterName, dbType)
-        {
-            Size = size;
-        }
-
         // Kept for the caller; values are bound to SQLite by their own .NET type.
         public OleDbType OleDbType { get; set; }
-    }
-
-    internal class OleDbParameterCollection : StandInParameterCollection
-    {
-        public new OleDbParameter this[int index]
-        {
-            get { return (OleDbParameter)base[index]; }
-            set { base[index] = value; }
-        }
-
-        public new OleDbParameter this[string parameterName]
-        {
-            get { return (OleDbParameter)base[parameterName]; }
-            set { base[parameterName] = value; }
-        }
-
-        public OleDbParameter Add(OleDbParameter value)
-        {
-            base.Add(value);
-            return value;
-        }
-
-        public OleDbParameter Add(string parameterName, OleDbType dbType)
-        {
-            return Add(new OleDbParameter(parameterName, dbType));
-        }
-
-        public OleDbParameter AddWithValue(string parameterName, object value)
-        {
-            return Add(new OleDbParameter(parameterName, value));
-        }
     }
 
     internal class OleDbDataAdapter : StandInDataAdapter
@@ -200,35 +121,6 @@ namespace System.Data.OleDb
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
         {
             SelectCommand = new OleDbCommand(selectCommandText, selectConnection);
-        }
-
-        public OleDbDataAdapter(string selectCommandText, string selectConnectionString)
-            : this(selectCommandText, new OleDbConnection(selectConnectionString))
-        {
-        }
-
-        public new OleDbCommand SelectCommand
-        {
-            get { return (OleDbCommand)base.SelectCommand; }
-            set { base.SelectCommand = value; }
-        }
-
-        public new OleDbCommand InsertCommand
-        {
-            get { return (OleDbCommand)base.InsertCommand; }
-            set { base.InsertCommand = value; }
-        }
-
-        public new OleDbCommand UpdateCommand
-        {
-            get { return (OleDbCommand)base.UpdateCommand; }
-            set { base.UpdateCommand = value; }
-        }
-
-        public new OleDbCommand DeleteCommand
-        {
-            get { return (OleDbCommand)base.DeleteCommand; }
-            set { base.DeleteCommand = value; }
         }
 
         public event OleDbRowUpdatedEventHandler RowUpdated;
@@ -255,43 +147,13 @@ namespace System.Data.OleDb
             : base(row, command, statementType, tableMapping)
         {
         }
-
-        public new OleDbCommand Command
-        {
-            get { return (OleDbCommand)base.Command; }
-        }
     }
 
     internal class OleDbCommandBuilder : StandInCommandBuilder
     {
-        public OleDbCommandBuilder()
-        {
-        }
-
         public OleDbCommandBuilder(OleDbDataAdapter adapter)
         {
             DataAdapter = adapter;
-        }
-
-        public new OleDbDataAdapter DataAdapter
-        {
-            get { return (OleDbDataAdapter)base.DataAdapter; }
-            set { base.DataAdapter = value; }
-        }
-
-        public new OleDbCommand GetInsertCommand()
-        {
-            return (OleDbCommand)base.GetInsertCommand();
-        }
-
-        public new OleDbCommand GetUpdateCommand()
-        {
-            return (OleDbCommand)base.GetUpdateCommand();
-        }
-
-        public new OleDbCommand GetDeleteCommand()
-        {
-            return (OleDbCommand)base.GetDeleteCommand();
         }
     }
 }

@@ -18,19 +18,9 @@ namespace System.Data.OracleClient
         {
         }
 
-        public new OracleCommand CreateCommand()
-        {
-            return (OracleCommand)CreateDbCommand();
-        }
-
         public new OracleTransaction BeginTransaction()
         {
             return (OracleTransaction)BeginDbTransaction(IsolationLevel.Unspecified);
-        }
-
-        public new OracleTransaction BeginTransaction(IsolationLevel isolationLevel)
-        {
-            return (OracleTransaction)BeginDbTransaction(isolationLevel);
         }
 
         protected override StandInCommand NewCommand()
@@ -50,11 +40,6 @@ namespace System.Data.OracleClient
             : base(connection, inner)
         {
         }
-
-        public new OracleConnection Connection
-        {
-            get { return (OracleConnection)base.Connection; }
-        }
     }
 
     internal class OracleCommand : StandInCommand
@@ -63,22 +48,10 @@ namespace System.Data.OracleClient
         {
         }
 
-        public OracleCommand(string cmdText)
-        {
-            CommandText = cmdText;
-        }
-
         public OracleCommand(string cmdText, OracleConnection connection)
         {
             CommandText = cmdText;
             Connection = connection;
-        }
-
-        public OracleCommand(string cmdText, OracleConnection connection, OracleTransaction transaction)
-        {
-            CommandText = cmdText;
-            Connection = connection;
-            Transaction = transaction;
         }
 
         public new OracleConnection Connection
@@ -87,30 +60,15 @@ namespace System.Data.OracleClient
             set { base.Connection = value; }
         }
 
-        public new OracleParameterCollection Parameters
-        {
-            get { return (OracleParameterCollection)base.Parameters; }
-        }
-
         public new OracleTransaction Transaction
         {
             get { return (OracleTransaction)base.Transaction; }
             set { base.Transaction = value; }
         }
 
-        public new OracleParameter CreateParameter()
-        {
-            return new OracleParameter();
-        }
-
         protected override DbParameter CreateDbParameter()
         {
             return new OracleParameter();
-        }
-
-        protected override StandInParameterCollection CreateParameterCollection()
-        {
-            return new OracleParameterCollection();
         }
     }
 
@@ -132,15 +90,10 @@ namespace System.Data.OracleClient
             OracleType = dbType;
         }
 
-        public OracleParameter(string parameterName, OracleType dbType, int size)
-            : this(parameterName, dbType)
+        public OracleParameter(string name, OracleType oracleType, int size, ParameterDirection direction, bool isNullable, byte precision, byte scale, string srcColumn, DataRowVersion srcVersion, object value)
+            : this(name, oracleType)
         {
             Size = size;
-        }
-
-        public OracleParameter(string name, OracleType oracleType, int size, ParameterDirection direction, bool isNullable, byte precision, byte scale, string srcColumn, DataRowVersion srcVersion, object value)
-            : this(name, oracleType, size)
-        {
             Direction = direction;
             IsNullable = isNullable;
             Precision = precision;
@@ -152,37 +105,6 @@ namespace System.Data.OracleClient
 
         // Kept for the caller; values are bound to SQLite by their own .NET type.
         public OracleType OracleType { get; set; }
-    }
-
-    internal class OracleParameterCollection : StandInParameterCollection
-    {
-        public new OracleParameter this[int index]
-        {
-            get { return (OracleParameter)base[index]; }
-            set { base[index] = value; }
-        }
-
-        public new OracleParameter this[string parameterName]
-        {
-            get { return (OracleParameter)base[parameterName]; }
-            set { base[parameterName] = value; }
-        }
-
-        public OracleParameter Add(OracleParameter value)
-        {
-            base.Add(value);
-            return value;
-        }
-
-        public OracleParameter Add(string parameterName, OracleType dbType)
-        {
-            return Add(new OracleParameter(parameterName, dbType));
-        }
-
-        public OracleParameter AddWithValue(string parameterName, object value)
-        {
-            return Add(new OracleParameter(parameterName, value));
-        }
     }
 
     internal class OracleDataAdapter : StandInDataAdapter
@@ -199,35 +121,6 @@ namespace System.Data.OracleClient
         public OracleDataAdapter(string selectCommandText, OracleConnection selectConnection)
         {
             SelectCommand = new OracleCommand(selectCommandText, selectConnection);
-        }
-
-        public OracleDataAdapter(string selectCommandText, string selectConnectionString)
-            : this(selectCommandText, new OracleConnection(selectConnectionString))
-        {
-        }
-
-        public new OracleCommand SelectCommand
-        {
-            get { return (OracleCommand)base.SelectCommand; }
-            set { base.SelectCommand = value; }
-        }
-
-        public new OracleCommand InsertCommand
-        {
-            get { return (OracleCommand)base.InsertCommand; }
-            set { base.InsertCommand = value; }
-        }
-
-        public new OracleCommand UpdateCommand
-        {
-            get { return (OracleCommand)base.UpdateCommand; }
-            set { base.UpdateCommand = value; }
-        }
-
-        public new OracleCommand DeleteCommand
-        {
-            get { return (OracleCommand)base.DeleteCommand; }
-            set { base.DeleteCommand = value; }
         }
 
         public event OracleRowUpdatedEventHandler RowUpdated;
@@ -254,51 +147,18 @@ namespace System.Data.OracleClient
             : base(row, command, statementType, tableMapping)
         {
         }
-
-        public new OracleCommand Command
-        {
-            get { return (OracleCommand)base.Command; }
-        }
     }
 
     internal class OracleCommandBuilder : StandInCommandBuilder
     {
-        public OracleCommandBuilder()
-        {
-        }
-
         public OracleCommandBuilder(OracleDataAdapter adapter)
         {
             DataAdapter = adapter;
-        }
-
-        public new OracleDataAdapter DataAdapter
-        {
-            get { return (OracleDataAdapter)base.DataAdapter; }
-            set { base.DataAdapter = value; }
-        }
-
-        public new OracleCommand GetInsertCommand()
-        {
-            return (OracleCommand)base.GetInsertCommand();
-        }
-
-        public new OracleCommand GetUpdateCommand()
-        {
-            return (OracleCommand)base.GetUpdateCommand();
-        }
-
-        public new OracleCommand GetDeleteCommand()
-        {
-            return (OracleCommand)base.GetDeleteCommand();
         }
     }
 
     internal enum OracleType
     {
-        Char,
-        DateTime,
-        NVarChar,
         Number,
         VarChar
     }

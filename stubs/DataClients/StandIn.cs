@@ -35,10 +35,6 @@ namespace DataClients
         public static string FilePath(string connectionString)
         {
             string source = Key(connectionString, "Data Source");
-            if (source.Length == 0)
-            {
-                source = Key(connectionString, "DataSource");
-            }
             string baseDir = AppDomain.CurrentDomain.BaseDirectory;
             source = source.Replace("|DataDirectory|", baseDir + Path.DirectorySeparatorChar).Replace('\\', Path.DirectorySeparatorChar);
             return Path.GetFullPath(Path.IsPathRooted(source) ? source : Path.Combine(baseDir, source));
@@ -55,7 +51,7 @@ namespace DataClients
                     {
                         // Built under a temporary name and moved, so no one opens a half-made file.
                         string temp = path + "." + Guid.NewGuid().ToString("N") + ".tmp";
-                        using (SqliteConnection create = new SqliteConnection(Settings(temp)))
+                        using (SqliteConnection create = new SqliteConnection(Settings(temp, "Delete")))
                         {
                             create.Open();
                             using (SqliteTransaction tx = create.BeginTransaction())
@@ -67,7 +63,6 @@ namespace DataClients
                                 tx.Commit();
                             }
                         }
-                        SqliteConnection.ClearAllPools();
                         try
                         {
                             File.Move(temp, path);
@@ -79,14 +74,16 @@ namespace DataClients
                     }
                 }
             }
-            SqliteConnection conn = new SqliteConnection(Settings(path));
+            SqliteConnection conn = new SqliteConnection(Settings(path, "WAL"));
             conn.Open();
             return conn;
         }
 
-        public static string Settings(string path)
+        // In use, write-ahead logging, so a reader does not hold up the program's writers on other
+        // connections; a new file is made without it, so that it is whole when moved in place.
+        public static string Settings(string path, string journalMode)
         {
-            return string.Format("Data Source={0};Version=3;BinaryGUID=False;Default Timeout=30", path);
+            return string.Format("Data Source={0};Version=3;BinaryGUID=False;Default Timeout=30;Journal Mode={1}", path, journalMode);
         }
 
         private static readonly Regex _schemaPrefix = new Regex(@"\b(dbo|SYLEDOR_YX)\.", RegexOptions.IgnoreCase);
@@ -147,6 +144,7 @@ namespace DataClients
     internal class StandInConnection : DbConnection
     {
         private string _connectionString = string.Empty;
+        private readonly List<SqliteCommand> _readerCommands = new List<SqliteCommand>();
         internal SqliteConnection Inner;
 
         public StandInConnection()
@@ -198,13 +196,30 @@ namespace DataClients
             return SqliteFiles.Open(path);
         }
 
+        // The statements of readers' commands are finalized here: SQLite keeps a file with live
+        // statements open.
         public override void Close()
         {
             if (Inner != null)
             {
+                foreach (SqliteCommand command in _readerCommands)
+                {
+                    command.Dispose();
+                }
+                _readerCommands.Clear();
                 Inner.Dispose();
                 Inner = null;
             }
+        }
+
+        internal SqliteCommand NewInnerCommand(bool forReader)
+        {
+            SqliteCommand command = Inner.CreateCommand();
+            if (forReader)
+            {
+                _readerCommands.Add(command);
+            }
+            return command;
         }
 
         public override void ChangeDatabase(string databaseName)
@@ -287,20 +302,14 @@ namespace DataClients
 
     internal class StandInCommand : DbCommand
     {
-        private readonly SqliteCommand _inner = new SqliteCommand();
-        private readonly StandInParameterCollection _parameters;
+        private SqliteCommand _inner;
+        private readonly StandInParameterCollection _parameters = new StandInParameterCollection();
         private DbConnection _connection;
         private DbTransaction _transaction;
 
         public StandInCommand()
         {
-            _parameters = CreateParameterCollection();
             CommandType = CommandType.Text;
-        }
-
-        protected virtual StandInParameterCollection CreateParameterCollection()
-        {
-            return new StandInParameterCollection();
         }
 
         public override string CommandText { get; set; }
@@ -328,7 +337,10 @@ namespace DataClients
 
         public override void Cancel()
         {
-            _inner.Cancel();
+            if (_inner != null)
+            {
+                _inner.Cancel();
+            }
         }
 
         public override void Prepare()
@@ -340,7 +352,8 @@ namespace DataClients
             return new StandInParameter();
         }
 
-        private SqliteCommand Ready()
+        // A new SQLite command per execution, on the connection's SQLite connection.
+        private SqliteCommand Ready(bool forReader)
         {
             StandInConnection conn = _connection as StandInConnection;
             if (conn == null || conn.State != ConnectionState.Open)
@@ -348,7 +361,7 @@ namespace DataClients
                 throw new InvalidOperationException("The command needs an open connection.");
             }
             string sql = SqliteFiles.Translate(CommandText);
-            _inner.Connection = conn.Inner;
+            _inner = conn.NewInnerCommand(forReader);
             StandInTransaction tx = _transaction as StandInTransaction;
             _inner.Transaction = tx == null ? null : tx.Inner;
             _inner.CommandText = sql;
@@ -362,26 +375,23 @@ namespace DataClients
 
         public override int ExecuteNonQuery()
         {
-            return Ready().ExecuteNonQuery();
+            using (SqliteCommand command = Ready(false))
+            {
+                return command.ExecuteNonQuery();
+            }
         }
 
         public override object ExecuteScalar()
         {
-            return Ready().ExecuteScalar();
+            using (SqliteCommand command = Ready(false))
+            {
+                return command.ExecuteScalar();
+            }
         }
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            return Ready().ExecuteReader(behavior);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                _inner.Dispose();
-            }
-            base.Dispose(disposing);
+            return Ready(true).ExecuteReader(behavior);
         }
     }
 

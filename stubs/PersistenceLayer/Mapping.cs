@@ -228,7 +228,8 @@ namespace PersistenceLayer
         internal DataTable Fill(string sql, List<object> args)
         {
             DataTable dt = new DataTable();
-            using (SqlDataAdapter adapter = new SqlDataAdapter(Command(sql, args)))
+            using (SqlCommand cmd = Command(sql, args))
+            using (SqlDataAdapter adapter = new SqlDataAdapter(cmd))
             {
                 adapter.Fill(dt);
             }
@@ -237,12 +238,18 @@ namespace PersistenceLayer
 
         internal int Execute(string sql, List<object> args)
         {
-            return Command(sql, args).ExecuteNonQuery();
+            using (SqlCommand cmd = Command(sql, args))
+            {
+                return cmd.ExecuteNonQuery();
+            }
         }
 
         internal object Scalar(string sql, List<object> args)
         {
-            return Command(sql, args).ExecuteScalar();
+            using (SqlCommand cmd = Command(sql, args))
+            {
+                return cmd.ExecuteScalar();
+            }
         }
 
         public void Dispose()

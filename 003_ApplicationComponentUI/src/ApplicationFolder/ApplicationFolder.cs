@@ -4,7 +4,6 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Data;
 
-using Janus.Data;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;

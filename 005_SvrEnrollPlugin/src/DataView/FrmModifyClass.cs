@@ -13,7 +13,6 @@ using ApplicationComponentUI.DataForm;
 using ApplicationComponentUI.View;
 using YXXtglBackend;
 using YXXtglBackend.Provider;
-using EnrollFolder;
 using SvrEnrollPlugin.ViewCtrl;
 
 namespace SvrEnrollPlugin.DataView
@@ -74,7 +73,7 @@ namespace SvrEnrollPlugin.DataView
 
 			// Only departments whose BMLX is '5' are offered.
 			string sql = string.Format("SELECT * FROM {0} WHERE {1}='{2}'", "YX_XTGL_BMDMB", "BMLX", "5");
-			ProviderBmdmb prov = new ProviderBmdmb(AppContext.ConnectionString(DatabaseName.YXGLXT), sql);
+			ProviderBmdmb prov = new ProviderBmdmb(EnrollFolder.AppContext.ConnectionString(DatabaseName.YXGLXT), sql);
 			prov.FillDataSet(true);
 			eds.Tables["YX_XTGL_BMDMB"].Merge(prov.DataSet.Tables["YX_XTGL_BMDMB"]);
 
@@ -85,7 +84,7 @@ namespace SvrEnrollPlugin.DataView
 		{
 			// Single quotes are doubled so the value stays a single SQL string literal.
 			string sql = string.Format("SELECT * FROM {0} WHERE {1}='{2}'", "YX_XTGL_BJDMB", "XYDM", Convert.ToString(mccDep.Value).Replace("'", "''"));
-			ProviderBjdmb prov1 = new ProviderBjdmb(AppContext.ConnectionString(DatabaseName.YXGLXT), sql);
+			ProviderBjdmb prov1 = new ProviderBjdmb(EnrollFolder.AppContext.ConnectionString(DatabaseName.YXGLXT), sql);
 			prov1.FillDataSet(true);
 
 			this.eds.Tables["YX_XTGL_BJDMB"].Clear();
@@ -119,7 +118,7 @@ namespace SvrEnrollPlugin.DataView
 
 				ks = ks.TrimEnd(',') + " )";
 				string sql = String.Format("SELECT LQH, KSH, BJDM FROM {0} WHERE {1}", "YX_XTGL_XSXX", ks);
-				ProviderXsxx prov = new ProviderXsxx(AppContext.ConnectionString(DatabaseName.YXGLXT), sql);
+				ProviderXsxx prov = new ProviderXsxx(EnrollFolder.AppContext.ConnectionString(DatabaseName.YXGLXT), sql);
 				// Only three columns are fetched, so constraints of the typed table are not
 				// checked while filling.
 				prov.DataSet.EnforceConstraints = false;

@@ -8,10 +8,7 @@ using EnrollBackend.Provider;
 
 using ApplicationComponent;
 using ApplicationComponent.DataProvider;
-using ApplicationComponentUI.Action;
 using ApplicationComponentUI.ApplicationFolder;
-using ApplicationComponentUI.ApplicationServer;
-using ApplicationComponentUI.UICommand;
 using ApplicationComponentUI.View;
 
 using YXXtglBackend;

@@ -17,7 +17,6 @@ using EnrollBackend;
 using EnrollBackend.Provider;
 using TeachAffairBackend.Action;
 
-using EnrollFolder;
 
 namespace SvrEnrollPlugin.ViewCtrl
 {

@@ -327,22 +327,22 @@ namespace SvrEnrollPlugin.ViewCtrl
         /// </summary>
         private void ViewVVerifyEnrollAffirm_Load(object sender, EventArgs e)
         {
-            cmdBatchVerify = new UICommand("cmdBatchVerify", "审核选中已经电话咨询的考生", CommandType.Command);
+            cmdBatchVerify = new UICommand("cmdBatchVerify", "审核选中已经电话咨询的考生", Janus.Windows.UI.CommandBars.CommandType.Command);
             cmdBatchVerify.Click += new CommandEventHandler(UICommand_Click);
 
-            cmdBatchVerifyNoAsk = new UICommand("cmdBatchVerifyNoAsk", "审核选中尚未电话咨询的考生数据", CommandType.Command);
+            cmdBatchVerifyNoAsk = new UICommand("cmdBatchVerifyNoAsk", "审核选中尚未电话咨询的考生数据", Janus.Windows.UI.CommandBars.CommandType.Command);
             cmdBatchVerifyNoAsk.Click += new CommandEventHandler(UICommand_Click);
 
-            cmdBatchTuidang = new UICommand("cmdBatchTuidang", "退档选中考生(&T)", CommandType.Command);
+            cmdBatchTuidang = new UICommand("cmdBatchTuidang", "退档选中考生(&T)", Janus.Windows.UI.CommandBars.CommandType.Command);
             cmdBatchTuidang.Click += new CommandEventHandler(UICommand_Click);
 
-            cmdAllTuidang = new UICommand("cmdAllTuidang", "退档所有不愿意就读的考生", CommandType.Command);
+            cmdAllTuidang = new UICommand("cmdAllTuidang", "退档所有不愿意就读的考生", Janus.Windows.UI.CommandBars.CommandType.Command);
             cmdAllTuidang.Click += new CommandEventHandler(UICommand_Click);
 
-            cmdSingleCopy = new UICommand("cmdSingleCopy", "复制选中考生的考生号(Ctrl+C)", CommandType.Command);
+            cmdSingleCopy = new UICommand("cmdSingleCopy", "复制选中考生的考生号(Ctrl+C)", Janus.Windows.UI.CommandBars.CommandType.Command);
             cmdSingleCopy.Click += new CommandEventHandler(UICommand_Click);
 
-            cmdStudentType = new UICommand("cmdStudentType", "修改选中考生的学生起点...", CommandType.Command);
+            cmdStudentType = new UICommand("cmdStudentType", "修改选中考生的学生起点...", Janus.Windows.UI.CommandBars.CommandType.Command);
             cmdStudentType.Click += new CommandEventHandler(UICommand_Click);
 
             this.ControlCommandManager.ContextMenus["EditMenu"].Commands.AddSeparator();

@@ -95,7 +95,7 @@ namespace SvrTeachAffairPlugin.ViewCtrl
         /// </summary>
         void ViewJSchoolSite_Load(object sender, EventArgs e)
         {
-            cmdGeneratePYM = new UICommand("cmdGeneratePYM", "批量生成校区名称的拼音码", CommandType.Command);
+            cmdGeneratePYM = new UICommand("cmdGeneratePYM", "批量生成校区名称的拼音码", Janus.Windows.UI.CommandBars.CommandType.Command);
             cmdGeneratePYM.Click += new CommandEventHandler(UICommand_Click);
 
             ControlCommandManager.ContextMenus["EditMenu"].Commands.AddSeparator();

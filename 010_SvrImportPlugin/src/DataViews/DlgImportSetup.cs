@@ -43,7 +43,7 @@ namespace SvrImportPlugin.DataViews
             this.uiGroupBox1.BackgroundStyle = BackgroundStyle.ControlLight;
             this.uiGroupBox1.Controls.Add(this.uiGroupBox3);
             this.uiGroupBox1.Dock = DockStyle.Fill;
-            this.uiGroupBox1.FrameStyle = FrameStyle.None;
+            this.uiGroupBox1.FrameStyle = Janus.Windows.EditControls.FrameStyle.None;
             this.uiGroupBox1.Location = new System.Drawing.Point(0, 0);
             this.uiGroupBox1.Name = "uiGroupBox1";
             this.uiGroupBox1.Size = new System.Drawing.Size(0x1af, 0x11a);

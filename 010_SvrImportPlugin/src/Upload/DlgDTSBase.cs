@@ -4,8 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 using ApplicationComponentUI.ApplicationFolder;
 using ApplicationComponentUI.View;
-using ApplicationComponentUI.View.VList;
-using DataComponent.DataConfig;
 using Janus.Windows.EditControls;
 using Janus.Windows.ExplorerBar;
 using Janus.Windows.GridEX;

@@ -12,7 +12,6 @@ using PersistenceLayer;
 using DataComponent;
 using ApplicationComponent.DAL;
 using ApplicationComponent.Common;
-using AppContext = ImportFolder.AppContext;
 
 namespace SvrImportPlugin.Upload
 {
@@ -67,7 +66,7 @@ namespace SvrImportPlugin.Upload
         /// Read once when the object is created; later changes to AppContext.Params.EnrollYear do
         /// not reach this instance.
         /// </summary>
-        private readonly int _enrollYear = AppContext.Params.EnrollYear;
+        private readonly int _enrollYear = ImportFolder.AppContext.Params.EnrollYear;
 
         /// <summary>
         /// ctor
@@ -127,7 +126,7 @@ namespace SvrImportPlugin.Upload
         public override void ConnectDestDB()
         {
             base.ConnectDestDB();
-            ConnectStringDest = AppContext.ConnectionString(DatabaseName.StudentPlatForm);
+            ConnectStringDest = ImportFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm);
         }
 
         public override void AbortAfter()
@@ -468,7 +467,7 @@ namespace SvrImportPlugin.Upload
             // the configured error major and with a remark holding the unmatched value.
             if (entity.MajorNo.Equals(string.Empty))
             {
-                entity.MajorNo = AppContext.Params.MajorEnrollErr;
+                entity.MajorNo = ImportFolder.AppContext.Params.MajorEnrollErr;
                 entity.Remark = string.Format("录取文件的专业为：{0}，无法匹配现有专业！", lqzy);
             }
             entity.EnrollYear = _enrollYear;
@@ -494,7 +493,7 @@ namespace SvrImportPlugin.Upload
                 entity.MajorNo = MajorUtility.GetMajroNo(lqzy);
                 if (entity.MajorNo.Equals(string.Empty))
                 {
-                    entity.MajorNo = AppContext.Params.MajorEnrollErr;
+                    entity.MajorNo = ImportFolder.AppContext.Params.MajorEnrollErr;
                     entity.Remark = string.Format("录取文件的专业为：{0}，无法匹配现有专业！", lqzy);
                 }
                 entity.Save();

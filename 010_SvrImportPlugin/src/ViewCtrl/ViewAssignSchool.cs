@@ -12,7 +12,6 @@ using ApplicationComponent.DataProvider;
 using ApplicationComponentUI;
 using ApplicationComponentUI.ApplicationFolder;
 using ApplicationComponentUI.View;
-using ApplicationComponentUI.Actions;
 using DataComponent;
 
 

@@ -13,7 +13,6 @@ using ApplicationComponent.DataProvider;
 using ApplicationComponentUI;
 using ApplicationComponentUI.ApplicationFolder;
 using ApplicationComponentUI.View;
-using ApplicationComponentUI.Actions;
 using DataComponent;
 
 using EnrollBackend;
@@ -179,7 +178,7 @@ namespace SvrImportPlugin.ViewCtrl
             // The command is built on Load, so it exists only after the control has loaded. The
             // EditMenu context menu must already exist.
             this.cmdAssignSchool = new Janus.Windows.UI.CommandBars.UICommand("cmdAssignSchool",
-                                   "修改选中考生的就读校区...", CommandType.Action);
+                                   "修改选中考生的就读校区...", Janus.Windows.UI.CommandBars.CommandType.Action);
             this.cmdAssignSchool.Click += new CommandEventHandler(UICommand_Click);
             this.ControlCommandManager.ContextMenus["EditMenu"].Commands.AddSeparator();
             this.ControlCommandManager.ContextMenus["EditMenu"].Commands.Add(this.cmdAssignSchool);

@@ -8,8 +8,6 @@ using Janus.Windows.UI.CommandBars;
 using EnrollBackend;
 using TeachAffairBackend.Action;
 using DataComponent;
-using ApplicationComponentEvents.CommandBarEvents;
-using ApplicationComponentUI.Interfaces;
 using ApplicationComponentUI.View;
 
 namespace SvrImportPlugin.ViewCtrl
@@ -88,7 +86,7 @@ namespace SvrImportPlugin.ViewCtrl
 
         private void BatchCopyKSH()
         {
-            DataView dataView = base.DataProvider.DataSet.Tables["V_ReturnExaminee"].DefaultView;
+            System.Data.DataView dataView = base.DataProvider.DataSet.Tables["V_ReturnExaminee"].DefaultView;
             // The sort stays on the table's DefaultView after this method returns, so anything
             // else bound to that view also shows rows in KSH order.
             dataView.Sort = string.Format("{0} asc", "KSH");
@@ -210,9 +208,9 @@ namespace SvrImportPlugin.ViewCtrl
         {
             // The commands exist only after Load, and the click handler compares against their
             // keys.
-            this.cmdSingleCopy = new UICommand("cmdSingleCopy", "复制选中考生的考生号(Ctrl+C)", CommandType.Command);
+            this.cmdSingleCopy = new UICommand("cmdSingleCopy", "复制选中考生的考生号(Ctrl+C)", Janus.Windows.UI.CommandBars.CommandType.Command);
             cmdSingleCopy.Click += new CommandEventHandler(UICommand_Click);
-            this.cmdBatchCopy = new UICommand("cmdBatchCopy", "复制所有退档考生的考生号", CommandType.Command);
+            this.cmdBatchCopy = new UICommand("cmdBatchCopy", "复制所有退档考生的考生号", Janus.Windows.UI.CommandBars.CommandType.Command);
             cmdBatchCopy.Click += new CommandEventHandler(UICommand_Click);
 
             this.ControlCommandManager.ContextMenus["EditMenu"].Commands.AddSeparator();

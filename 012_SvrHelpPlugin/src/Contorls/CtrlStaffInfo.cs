@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.GridEX;
 using DataComponent;
-using SystemBackend.UserBackend;
 using PersistenceLayer;
 using SystemBackend.Entity;
 

@@ -8,11 +8,7 @@ using Janus.Windows.GridEX;
 
 using ApplicationComponent;
 using ApplicationComponentUI;
-using ApplicationComponentUI.Controls;
 using ApplicationComponentUI.View;
-using ApplicationComponentUI.Provider;
-using ApplicationComponentUI.Command;
-using ApplicationComponentUI.Editor;
 
 using SystemBackend;
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using ApplicationComponentUI.View;
 using ApplicationComponentUI.ApplicationFolder;
-using ApplicationComponentUI.Filter;
 using ServerPluginContract;
 using PersistenceLayer;
 using SystemBackend;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using ApplicationComponentUI.View;
 using ApplicationComponentUI.ApplicationFolder;
-using ApplicationComponentUI.Filter;
 using Janus.Windows.GridEX;
 using DataComponent;
 

@@ -95,6 +95,7 @@ namespace Janus.Windows.GridEX
             _grid.CellMouseClick += Grid_CellMouseClick;
             _grid.CellDoubleClick += Grid_CellDoubleClick;
             _grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
+            _grid.RowPostPaint += Grid_RowPostPaint;
             _grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e)
             {
                 e.ThrowException = false;
@@ -327,6 +328,8 @@ namespace Janus.Windows.GridEX
             _rootTable.Columns.Items.Clear();
             _rootTable.Groups.Items.Clear();
             _rootTable.SortKeys.Items.Clear();
+            _rootTable.FormatConditions.Items.Clear();
+            _rootTable.FilterCondition = null;
             if (table == null)
             {
                 return;
@@ -424,9 +427,10 @@ namespace Janus.Windows.GridEX
                 {
                     _suspend = false;
                 }
+                GridEXFilterCondition filter = _rootTable.FilterCondition;
                 foreach (DataRowView row in _view)
                 {
-                    if (!row.IsNew)
+                    if (!row.IsNew && (filter == null || filter.Matches(row)))
                     {
                         records.Add(row);
                     }
@@ -565,24 +569,33 @@ namespace Janus.Windows.GridEX
             if (row.RowType == RowType.GroupHeader)
             {
                 gridRow.ReadOnly = true;
-                gridRow.DefaultCellStyle.Font = _boldFont ?? (_boldFont = new Font(Font, FontStyle.Bold));
-                gridRow.DefaultCellStyle.BackColor = SystemColors.Control;
-                for (int i = 0; i < _grid.Columns.Count; i++)
-                {
-                    // The caption goes in the first visible text column.
-                    if (_grid.Columns[i].Visible && _grid.Columns[i] is DataGridViewTextBoxColumn)
-                    {
-                        gridRow.Cells[i].Value = GroupText(row);
-                        break;
-                    }
-                }
             }
             else
             {
                 gridRow.ReadOnly = row.RowType == RowType.Record && AllowEdit == InheritableBoolean.False;
                 FillCells(gridRow, row.Data);
+                GridEXFormatCondition format = row.Data == null ? null : _rootTable.FormatConditions.Items.Find(c => c.Matches(row.Data));
+                if (format != null)
+                {
+                    gridRow.DefaultCellStyle.BackColor = format.FormatStyle.BackColor;
+                }
             }
             return gridRow;
+        }
+
+        /// <summary>A group row is painted as one caption across the row.</summary>
+        private void Grid_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            GridEXRow row = (GridEXRow)_grid.Rows[e.RowIndex].Tag;
+            if (row.RowType != RowType.GroupHeader)
+            {
+                return;
+            }
+            int left = _grid.RowHeadersVisible ? _grid.RowHeadersWidth : 0;
+            Rectangle bounds = new Rectangle(e.RowBounds.Left + left, e.RowBounds.Top, e.RowBounds.Width - left, e.RowBounds.Height - 1);
+            e.Graphics.FillRectangle(SystemBrushes.Control, bounds);
+            TextRenderer.DrawText(e.Graphics, GroupText(row), _boldFont ?? (_boldFont = new Font(Font, FontStyle.Bold)), bounds,
+                SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
 
         private void FillCells(DataGridViewRow gridRow, DataRowView data)

@@ -16,7 +16,10 @@ namespace Janus.Windows.GridEX
             Groups = new GridEXGroupCollection(this);
             SortKeys = new GridEXSortKeyCollection(this);
             ColumnSets = new GridEXColumnSetCollection();
+            FormatConditions = new GridEXFormatConditionCollection(this);
         }
+
+        private GridEXFilterCondition _filterCondition;
 
         internal GridEX Grid { get; private set; }
         public GridEXColumnCollection Columns { get; private set; }
@@ -24,6 +27,18 @@ namespace Janus.Windows.GridEX
         public GridEXSortKeyCollection SortKeys { get; private set; }
         /// <summary>Column sets came from layout strings, which this program does not have: always empty.</summary>
         public GridEXColumnSetCollection ColumnSets { get; private set; }
+        public GridEXFormatConditionCollection FormatConditions { get; private set; }
+
+        /// <summary>Only the records matching it are shown; null shows all.</summary>
+        public GridEXFilterCondition FilterCondition
+        {
+            get { return _filterCondition; }
+            set
+            {
+                _filterCondition = value;
+                Grid.MarkDirty();
+            }
+        }
 
         public CellLayoutMode CellLayoutMode
         {

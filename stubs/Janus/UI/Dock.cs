@@ -227,6 +227,7 @@ namespace Janus.Windows.UI.Dock
     public class UIPanelGroup : UIPanelBase
     {
         private const int PageButtonHeight = 26;
+        private readonly Font _boldFont = new Font(Control.DefaultFont, FontStyle.Bold);
         private readonly Label _caption = new Label();
         private readonly Button _closeButton = new Button();
         private readonly Panel _body = new Panel();
@@ -242,7 +243,7 @@ namespace Janus.Windows.UI.Dock
             _caption.TextAlign = ContentAlignment.MiddleLeft;
             _caption.BackColor = SystemColors.ControlDark;
             _caption.ForeColor = SystemColors.ControlLightLight;
-            _caption.Font = new Font(Control.DefaultFont, FontStyle.Bold);
+            _caption.Font = _boldFont;
             _closeButton.Text = "×";
             _closeButton.Dock = DockStyle.Right;
             _closeButton.Width = 22;
@@ -349,7 +350,10 @@ namespace Janus.Windows.UI.Dock
                 _body.Controls.Add(_selectedPanel);
             }
             _caption.Text = Text.Length > 0 || _selectedPanel == null ? Text : _selectedPanel.Text;
-            _pages.Controls.Clear();
+            while (_pages.Controls.Count > 0)
+            {
+                _pages.Controls[0].Dispose();
+            }
             List<UIPanelBase> panels = Panels.List;
             _pages.Height = panels.Count > 1 ? panels.Count * PageButtonHeight : 0;
             for (int i = 0; i < panels.Count; i++)
@@ -363,7 +367,10 @@ namespace Janus.Windows.UI.Dock
                     button.Image = page.Image;
                     button.TextImageRelation = TextImageRelation.ImageBeforeText;
                 }
-                button.Font = new Font(Control.DefaultFont, panel == _selectedPanel ? FontStyle.Bold : FontStyle.Regular);
+                if (panel == _selectedPanel)
+                {
+                    button.Font = _boldFont;
+                }
                 button.SetBounds(0, i * PageButtonHeight, _pages.Width, PageButtonHeight);
                 button.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
                 button.Click += delegate { ChangeSelection(panel, true); };

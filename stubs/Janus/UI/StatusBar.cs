@@ -8,10 +8,14 @@ namespace Janus.Windows.UI.StatusBar
 {
     public class UIStatusBar : StatusStrip
     {
-        /// <summary>The bar keeps the height it is given, as fixed-width panels would otherwise stretch it.</summary>
+        /// <summary>
+        /// The bar keeps the height it is given (fixed-width panels would otherwise stretch it) and the
+        /// controls' default font, so the panel widths set in the designer fit their text.
+        /// </summary>
         public UIStatusBar()
         {
             AutoSize = false;
+            Font = Control.DefaultFont;
             Panels = new UIStatusBarPanelCollection(this);
         }
 

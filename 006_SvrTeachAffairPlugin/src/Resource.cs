@@ -1,5 +1,3 @@
-using System.Drawing;
-
 namespace SvrTeachAffairPlugin
 {
     /// <summary>
@@ -56,30 +54,30 @@ namespace SvrTeachAffairPlugin
             }
         }
 
-        internal static global::System.Drawing.Bitmap _1 {
+        internal static global::System.Drawing.Bitmap LINQ {
             get {
-                object obj = ResourceManager.GetObject("_1", resourceCulture);
+                object obj = ResourceManager.GetObject("LINQ", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
 
-        internal static global::System.Drawing.Bitmap _2 {
+        internal static global::System.Drawing.Bitmap RIA {
             get {
-                object obj = ResourceManager.GetObject("_2", resourceCulture);
+                object obj = ResourceManager.GetObject("RIA", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
 
-        internal static global::System.Drawing.Bitmap _3 {
+        internal static global::System.Drawing.Bitmap WPF {
             get {
-                object obj = ResourceManager.GetObject("_3", resourceCulture);
+                object obj = ResourceManager.GetObject("WPF", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
 
-        internal static global::System.Drawing.Bitmap b {
+        internal static global::System.Drawing.Bitmap 主文件夹 {
             get {
-                object obj = ResourceManager.GetObject("b", resourceCulture);
+                object obj = ResourceManager.GetObject("主文件夹", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }

@@ -1,0 +1,253 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using ApplicationComponent.DataProvider;
+using ApplicationComponentUI;
+using ApplicationComponentUI.ApplicationFolder;
+using ApplicationComponentUI.DataForm;
+using ApplicationComponentUI.GridSetup;
+using ApplicationComponentUI.View;
+using Janus.Windows.GridEX;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using Xunit;
+
+namespace Tests
+{
+    // A folder, provider, grid view and data form written the way the plug-ins write them, over a
+    // small SQLite table.
+    public class ApplicationComponentUITests : IDisposable
+    {
+        private static string _conn;
+        private readonly string _dir;
+
+        public ApplicationComponentUITests()
+        {
+            _dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_dir);
+            File.WriteAllText(Path.Combine(_dir, "Students.sql"), "CREATE TABLE Students (Id INTEGER PRIMARY KEY, Name TEXT, Major TEXT);"
+                + "INSERT INTO Students VALUES (1, '张三', '数学'); INSERT INTO Students VALUES (2, '李四', '物理');");
+            _conn = "Data Source=" + Path.Combine(_dir, "Students.db");
+            ApplicationApp.ActiveViewDataProvider = null;
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(_dir, true); } catch (IOException) { }
+        }
+
+        public class StudentProvider : SQLDataProvider
+        {
+            public StudentProvider(string connectionString, string selectSql) : base(connectionString, selectSql)
+            {
+                TableName = "Students";
+            }
+        }
+
+        public class StudentView : GridExView
+        {
+            public StudentView()
+            {
+                GridEXLayout layout = new GridEXLayout();
+                layout.Key = "Students";
+                gridEX.Layouts.AddRange(new GridEXLayout[] { layout });
+            }
+
+            protected override void OnFolderViewChanged()
+            {
+                base.OnFolderViewChanged();
+                gridEX.FindLayout(FolderView.LayoutName).SetDataBinding(DataSource, "Students");
+            }
+        }
+
+        public class StudentFolder : ApplicationFolder
+        {
+            private readonly ContentViewType _gridType;
+
+            public StudentFolder(string name, ContentViewType gridType)
+            {
+                FolderName = name;
+                _gridType = gridType;
+            }
+
+            protected override Type GetTypeOfView(ContentViewType viewType)
+            {
+                return viewType == _gridType ? typeof(StudentView) : base.GetTypeOfView(viewType);
+            }
+
+            protected override DataProvider CreateDataProvider()
+            {
+                return new StudentProvider(_conn, "SELECT * FROM Students");
+            }
+
+            public ContentViewControl ViewFor(ContentViewType viewType)
+            {
+                return CreateContentViewControl(viewType);
+            }
+        }
+
+        public class StudentRoot : RootFolder
+        {
+            protected override void AddChildFolders()
+            {
+                AddChildFolder(new StudentFolder("学生表格", ContentViewType.GridView));
+                AddChildFolder(new StudentFolder("学生列表", ContentViewType.List));
+            }
+        }
+
+        public class StudentForm : frmData
+        {
+            public StudentForm()
+            {
+                DataMember = "Students";
+            }
+
+            protected override Type GetTypeOfProvider()
+            {
+                return typeof(StudentProvider);
+            }
+
+            protected override object[] GetProviderParams()
+            {
+                return new object[] { _conn, "SELECT * FROM Students" };
+            }
+
+            public void ClickSave()
+            {
+                btnOK.PerformClick();
+            }
+        }
+
+        public class StudentExport : ExportToExcel
+        {
+            public StudentExport(GridEX grid) : base(grid, "学生")
+            {
+            }
+
+            public void Write(string file)
+            {
+                ExportDataAspose(file);
+            }
+        }
+
+        // LoadFolderViews asks for the five types; a folder mapping GridView and one mapping List
+        // (another name of the same type) each get exactly their grid view.
+        [Fact]
+        public void RootFolderFindsChildrenAndTheFiveViewTypesReachTheGridView()
+        {
+            StudentRoot root = new StudentRoot();
+            Assert.Null(root.Find("无此文件夹"));
+            foreach (string name in new string[] { "学生表格", "学生列表" })
+            {
+                StudentFolder folder = (StudentFolder)root.Find(name);
+                Assert.Same(root, folder.ParentFolder);
+                Assert.IsType<StudentView>(folder.ViewFor(ContentViewType.GridView));
+                foreach (ContentViewType other in new ContentViewType[] { ContentViewType.DashBoard, ContentViewType.ScheduleView, ContentViewType.TimelineView, ContentViewType.OnlyDialog })
+                {
+                    Assert.Null(folder.ViewFor(other));
+                }
+                Assert.Equal(1, folder.Views.Count);
+                Assert.IsType<StudentView>(folder.CurrentContentView);
+            }
+        }
+
+        [Fact]
+        public void GridShowsTheRowsAndARowDeletedInItIsGoneAfterUpdateData()
+        {
+            ShowStudents(delegate(StudentFolder folder, StudentView view)
+            {
+                Assert.Equal(2, view.ItemCount);
+                view.GridEXCtrl.Row = 0;
+                view.Delete();
+                Assert.True(folder.UpdateData());
+            });
+            Assert.Equal("2=李四;", ReadStudents());
+        }
+
+        [Fact]
+        public void DataFormSavesAnEditedRowThroughItsProvider()
+        {
+            using (StudentForm form = new StudentForm())
+            {
+                form.StartEdition(form.DataProvider.DataSet.Tables["Students"].Rows[1]);
+                ((DataRowView)form.CurrencyManager.Current)["Name"] = "王五";
+                form.Show();
+                DismissDialogs(form.ClickSave);
+                Assert.True(form.CommitState);
+            }
+            Assert.Equal("1=张三;2=王五;", ReadStudents());
+        }
+
+        [Fact]
+        public void ExportWritesTheVisibleColumnsToAnXlsFile()
+        {
+            string file = Path.Combine(_dir, "学生.xls");
+            ShowStudents(delegate(StudentFolder folder, StudentView view)
+            {
+                foreach (GridEXColumn column in view.GridEXCtrl.RootTable.Columns)
+                {
+                    column.Visible = column.Caption != "Major";
+                }
+                DismissDialogs(delegate { new StudentExport(view.GridEXCtrl).Write(file); });
+            });
+            using (FileStream stream = File.OpenRead(file))
+            {
+                ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
+                Assert.Equal(2, sheet.GetRow(0).LastCellNum);
+                Assert.Equal("Name", sheet.GetRow(0).GetCell(1).StringCellValue);
+                Assert.Equal("李四", sheet.GetRow(2).GetCell(1).StringCellValue);
+            }
+        }
+
+        // The folder loads and its view is shown the way ApplicationForm shows the current folder.
+        private static void ShowStudents(Action<StudentFolder, StudentView> check)
+        {
+            StudentFolder folder = new StudentFolder("学生表格", ContentViewType.GridView);
+            folder.Load();
+            StudentView view = (StudentView)folder.CurrentContentView;
+            view.FolderView = folder.CurrentView;
+            using (Form form = new Form())
+            {
+                view.Dock = DockStyle.Fill;
+                form.Controls.Add(view);
+                form.Show();
+                check(folder, view);
+            }
+        }
+
+        private static string ReadStudents()
+        {
+            StudentProvider provider = new StudentProvider(_conn, "SELECT * FROM Students ORDER BY Id");
+            provider.FillDataSet(false);
+            string text = string.Empty;
+            foreach (DataRow row in provider.DataSet.Tables["Students"].Rows)
+            {
+                text += string.Format("{0}={1};", row["Id"], row["Name"]);
+            }
+            return text;
+        }
+
+        // Closes the message boxes the code shows ("数据保存成功！") so the test goes on.
+        private static void DismissDialogs(MethodInvoker action)
+        {
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    foreach (Form open in new ArrayList(Application.OpenForms))
+                    {
+                        if (open.Modal)
+                        {
+                            open.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+    }
+}

@@ -1,0 +1,182 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using ApplicationComponentUI.ApplicationFolder;
+using ApplicationComponentUI.View;
+using Janus.Windows.GridEX;
+using ServerPluginContract;
+using SystemBackend.Action;
+using SystemBackend.Entity;
+using SvrSystemPlugin;
+using Xunit;
+
+namespace Tests
+{
+    // 014 through its folders and views as the host drives them (Load, then FolderView), with the
+    // context of sys.config and the schema-built StudentPlatform database; every run uses new keys.
+    public class SvrSystemPluginTests
+    {
+        private class Host : IAppContext
+        {
+            public object AppContext { get; set; }
+            public string Changed;
+            public object FindFolder(string folderName) { return null; }
+            public void ChangeCurrentFolder(string folderName) { Changed = folderName; }
+            public void RecordLog(ServerPluginContract.Entity.LogDataEntity log) { }
+        }
+
+        private static readonly Host _host = new Host();
+        private static readonly RootFolder _root = CreateRoot();
+
+        private static RootFolder CreateRoot()
+        {
+            DataComponent.AppContext context = new DataComponent.AppContext();
+            context.InitParam();
+            _host.AppContext = context;
+            return (RootFolder)new SvrSystemPlugin.SvrSystemPlugin { App = _host }.ApplicationsFolders;
+        }
+
+        private static string NewKey()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static ContentViewControl Open(ApplicationFolder folder)
+        {
+            folder.Unload();
+            folder.Load();
+            ContentViewControl view = folder.CurrentContentView;
+            new Form { Controls = { view } }.Show();
+            view.FolderView = folder.CurrentView;
+            return view;
+        }
+
+        private static DataTable Table(ApplicationFolder folder, string table)
+        {
+            Open(folder);
+            return folder.DataProvider.DataSet.Tables[table];
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        // Answers every message box with OK while the test runs.
+        private static Timer AnswerMessageBoxes()
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
+                    if (form.GetType().Name == "MessageBoxForm")
+                        form.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            return timer;
+        }
+
+        // The hidden folders: each grid adds a row, saves it, and deletes it again.
+        [Theory]
+        [InlineData("任职管理", "P_PositionIn")]
+        [InlineData("职位管理", "P_Position")]
+        [InlineData("任职方式管理", "P_PositionType")]
+        [InlineData("权限类型", "S_RightType")]
+        [InlineData("系统角色", "S_Role")]
+        [InlineData("模块权限分配", "S_ModuleRight")]
+        [InlineData("管理员管理", "S_HasRole")]
+        [InlineData("角色权限分配", "S_RoleModule")]
+        public void GridFolderSavesAddedRowAndDeletion(string folderName, string tableName)
+        {
+            ApplicationFolder folder = _root.Find(folderName);
+            DataTable table = Table(folder, tableName);
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns)
+                if (!column.AllowDBNull)
+                    row[column] = column.DataType == typeof(string) ? (object)NewKey() : Activator.CreateInstance(column.DataType);
+            object[] key = Array.ConvertAll(table.PrimaryKey, c => row[c]);
+            table.Rows.Add(row);
+            Assert.True(folder.UpdateData());
+
+            table = Table(folder, tableName);
+            table.Rows.Find(key).Delete();
+            Assert.True(folder.UpdateData());
+            Assert.Null(Table(folder, tableName).Rows.Find(key));
+        }
+
+        [Fact]
+        public void StaffManageAddsAndEditsStaffWithLookups()
+        {
+            ApplicationFolder folder = _root.Find("教职工管理");
+            string no = NewKey();
+            SystemBackend.SystemDataSet.P_StaffDataTable staff = (SystemBackend.SystemDataSet.P_StaffDataTable)Table(folder, "P_Staff");
+            staff.AddP_StaffRow(no, "李四", 1, DateTime.Today, null, null, null, null, 1, null, DateTime.Today, 1, null);
+            Assert.True(folder.UpdateData());
+
+            // The view binds the gender, status and type lookups as it opens.
+            Assert.Equal(folder.DataProvider.DataSet.Tables["P_Staff"].Rows.Count, Open(folder).ItemCount);
+            folder.DataProvider.DataSet.Tables["P_Staff"].Rows.Find(no)["StaffName"] = "王五";
+            Assert.True(folder.UpdateData());
+            Assert.Equal("王五", ActionPStaff.RetrieveAPStaff(no).StaffName);
+        }
+
+        [Fact]
+        public void DashboardReachesEveryHiddenFolder()
+        {
+            Control bar = Open(_root.Find("基础数据管理")).Controls[0];
+            int reached = 0;
+            foreach (Control link in bar.Controls)
+                if (link is LinkLabel)
+                {
+                    Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(((LinkLabel)link).Links[0]));
+                    Assert.False(_root.Find(_host.Changed).AddToNavigate);
+                    reached++;
+                }
+            Assert.Equal(11, reached);
+        }
+
+        [Fact]
+        public void SysSetupSavesParametersThatAppContextReads()
+        {
+            ContentViewControl view = Open(_root.Find("系统参数设置"));
+            string version = NewKey();
+            ((TextBox)view.GetType().GetField("txtVersion", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view)).Text = version;
+            using (AnswerMessageBoxes())
+                Call(view, "btnSave_Click", view, EventArgs.Empty);
+
+            Assert.Equal(version, ((DataComponent.AppContext)_host.AppContext).Params.Version);
+            DataComponent.AppContext fresh = new DataComponent.AppContext();
+            fresh.InitParam();
+            Assert.Equal(version, fresh.Params.Version);
+        }
+
+        // 设置为/取消公共模块 flips IfPublic of the selected module. (从插件导入功能模块 reads the plug-ins of
+        // the program's folder, which under the test host is the host's own: it is checked by use.)
+        [Fact]
+        public void SetPublicFlipsIfPublicOfSelectedModule()
+        {
+            string no = NewKey();
+            new SModule(no, null, "M" + no, "模块", null, false, null).Save();
+            ContentViewControl view = Open(_root.Find("功能模块"));
+            GridEX grid = (GridEX)typeof(GridExView).GetField("gridEX", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            grid.Row = Array.FindIndex(grid.GetRows(), r => (string)((DataRowView)r.DataRow)["ModuleNo"] == no);
+            using (AnswerMessageBoxes())
+                Call(view, "UICommand_Click", view, new Janus.Windows.UI.CommandBars.CommandEventArgs(new Janus.Windows.UI.CommandBars.UICommand("cmdSetPublic")));
+            Assert.True(ActionSModule.RetrieveASModule(no).IfPublic);
+        }
+
+        [Fact]
+        public void StaffRightListsRoleRightsAndUserLoginListsNoRows()
+        {
+            string staff = NewKey(), role = NewKey(), module = NewKey(), right = NewKey();
+            new SModule(module, null, "M" + module, "模块", null, false, null).Save();
+            new SRightType(right, "R" + right, "查询", null, null).Save();
+            new SHasRole(staff, role, null).Save();
+            new SRoleModule(role, module, right, true, null).Save();
+            Assert.Single(Table(_root.Find("管理员权限查看"), "V_StaffRight").Select(string.Format("Staffno = '{0}'", staff)));
+
+            Assert.Equal(0, Open(_root.Find("用户登录")).ItemCount);
+        }
+    }
+}
