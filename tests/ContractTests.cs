@@ -2,6 +2,9 @@ using System;
 using ServerPluginContract;
 using Xunit;
 
+// The tests share one database per store and the program's static state.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     public class ContractTests

@@ -62,14 +62,16 @@ namespace Tests
         {
             string dep = NewKey();
             Exec("StudentPlatForm", "INSERT INTO J_Department (DepNo, DepName) VALUES (@p0, @p1)", dep, "院" + dep);
-            Exec("StudentPlatForm", "INSERT INTO J_Major (MajorNo, DepNo, MajorName) VALUES (@p0, @p0, @p1)", dep, "专业" + dep);
+            Exec("StudentPlatForm", "INSERT INTO J_Major (MajorNo, DepNo, MajorName, IfUse) VALUES (@p0, @p0, @p1, 1)", dep, "专业" + dep);
             return dep;
         }
 
-        // An examinee admitted this year to the department's major; returns the exam number.
+        // An examinee imported and admitted this year to the department's major; returns the exam number.
         private static string Examinee(string dep, int ifEnroll)
         {
             string ksh = NewKey();
+            Exec("StudentPlatForm", "INSERT INTO ImpManage (IMPID, OriginalArea, EnrollYear) VALUES (@p0, '云南省', 2026)", ksh);
+            Exec("StudentPlatForm", "INSERT INTO ImpStudent (IMPID, KSH, EnrollYear) VALUES (@p0, @p0, 2026)", ksh);
             Exec("StudentPlatForm", "INSERT INTO ImpTDD (KSH, zkzh, xm) VALUES (@p0, @p0, '张三')", ksh);
             Exec("StudentPlatForm", "INSERT INTO ImpEnroll (KSH, MajorNo, EnrollYear, IfEnroll, EnrollFinish, IfReturnFile) VALUES (@p0, @p1, 2026, @p2, 0, 0)", ksh, dep, ifEnroll);
             return ksh;
@@ -117,6 +119,7 @@ namespace Tests
         // Selects the grid rows whose column holds one of the values.
         private static void Select(GridExView view, string column, params string[] values)
         {
+            Application.DoEvents();
             GridEX grid = (GridEX)Field(view, "gridEX");
             DataGridView rows = (DataGridView)grid.Controls[0];
             rows.ClearSelection();
@@ -218,7 +221,7 @@ namespace Tests
             Assert.Equal(1, stored.IfEnroll);
             Assert.Equal("王老师", stored.EnrollContactPerson);
             Assert.Equal(new DateTime(2026, 7, 20), stored.EnrollContactDate);
-            Assert.Equal(1, Rows(view, "V_EnrollExaminee", "KSH", ksh)[0]["IfEnroll"]);
+            Assert.Equal((short)1, Rows(view, "V_EnrollExaminee", "KSH", ksh)[0]["IfEnroll"]);
         }
 
         // 复制选中考生的考生号: one exam number a line.

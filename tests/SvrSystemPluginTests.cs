@@ -140,15 +140,19 @@ namespace Tests
         public void SysSetupSavesParametersThatAppContextReads()
         {
             ContentViewControl view = Open(_root.Find("系统参数设置"));
-            string version = NewKey();
-            ((TextBox)view.GetType().GetField("txtVersion", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view)).Text = version;
+            TextBox text = (TextBox)view.GetType().GetField("txtVersion", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            string version = text.Text;
+            text.Text = NewKey();
             using (AnswerMessageBoxes())
                 Call(view, "btnSave_Click", view, EventArgs.Empty);
 
-            Assert.Equal(version, ((DataComponent.AppContext)_host.AppContext).Params.Version);
+            Assert.Equal(text.Text, ((DataComponent.AppContext)_host.AppContext).Params.Version);
             DataComponent.AppContext fresh = new DataComponent.AppContext();
             fresh.InitParam();
-            Assert.Equal(version, fresh.Params.Version);
+            Assert.Equal(text.Text, fresh.Params.Version);
+            text.Text = version;
+            using (AnswerMessageBoxes())
+                Call(view, "btnSave_Click", view, EventArgs.Empty);
         }
 
         // 设置为/取消公共模块 flips IfPublic of the selected module. (从插件导入功能模块 reads the plug-ins of

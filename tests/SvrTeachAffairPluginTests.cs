@@ -81,7 +81,7 @@ namespace Tests
         {
             string dep = NewKey(), no = NewKey();
             ActionJDepartment.Save(new JDepartment(dep, null, "系" + dep, null, null));
-            ActionJMajor.Save(new JMajor(no, null, "软件工程", null, null, true, null, null, null, null));
+            ActionJMajor.Save(new JMajor(no, "D1", "软件工程", null, null, true, null, null, null, null));
             _form.CurrentFolder = _root.Find("专业管理");
             DataGridView grid = Find<DataGridView>(_form.CurrentFolder.CurrentContentView, g => true);
             foreach (DataGridViewRow row in grid.Rows)
@@ -103,7 +103,7 @@ namespace Tests
         public void PinyinCommandFillsAndSavesPymOfTheMajors()
         {
             string no = NewKey();
-            ActionJMajor.Save(new JMajor(no, null, "软件工程（中外合作）", null, null, true, null, null, null, null));
+            ActionJMajor.Save(new JMajor(no, "D1", "软件工程（中外合作）", null, null, true, null, null, null, null));
             _form.CurrentFolder = _root.Find("专业管理");
             Application.DoEvents();
             UIContextMenu menu = ((GridExView)_form.CurrentFolder.CurrentContentView).ControlCommandManager.ContextMenus["EditMenu"];

@@ -39,13 +39,15 @@ namespace SvrEnrollPlugin
 
         /// <summary>
         /// Binds only the columns the table holds: operators without the enrolment role get the
-        /// configured SelectItemsNotEnroll columns.
+        /// configured SelectItemsNotEnroll columns. Values go back to the row only in ValidateInput,
+        /// so viewing a record leaves the folder's data unchanged.
         /// </summary>
         private void Bind(Control control, string propertyName, string column)
         {
             if (this.DataSource != null && this.DataSource.Tables[__DataMember].Columns.Contains(column))
             {
                 this.AddBinding(control, propertyName, string.Format("{0}.{1}", __DataMember, column));
+                control.DataBindings[propertyName].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             }
         }
 

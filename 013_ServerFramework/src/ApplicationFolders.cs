@@ -57,7 +57,7 @@ namespace ServerFramework
             // depends on the System Setup section and reads the value each time a provider is
             // created.
             return new ServerFramework.DataSchema.LogDataBLL(ApplicationComponentUI.ApplicationApp.ConnectionString,
-                Views.SystemSteup.GetLogTopCount()); //创建一个用于显示列表的数据源
+                ServerFramework.Views.SystemSteup.GetLogTopCount()); //创建一个用于显示列表的数据源
         }
 
         protected override Type GetPreviewControlType

@@ -211,10 +211,10 @@ namespace SvrStatisticsPlugin.ViewCtrl
         private void ViewScoreStat_Load(object sender, EventArgs e)
         {
             //计算
-            cmdStat = new UICommand("cmdStat", "刷新统计", CommandType.Button);
+            cmdStat = new UICommand("cmdStat", "刷新统计", Janus.Windows.UI.CommandBars.CommandType.Button);
             cmdStat.Click += UICommand_Click;
 
-            cmdWhere = new UICommand("cmdWhere", "设置统计条件...", CommandType.Button);
+            cmdWhere = new UICommand("cmdWhere", "设置统计条件...", Janus.Windows.UI.CommandBars.CommandType.Button);
             cmdWhere.Click += UICommand_Click;
 
 
@@ -264,7 +264,7 @@ namespace SvrStatisticsPlugin.ViewCtrl
             frmSelectDataRow frmBatch = new frmSelectDataRow();
             frmBatch.Text = "设置统计批次条件";
             frmBatch.ShowEditMenu = false;
-            frmBatch.SlectFolder = (PluginRootFolder.Plugin.App.FindFolder("统计项目：批次") as ApplicationComponentUI.ApplicationFolder.ApplicationFolder);
+            frmBatch.SlectFolder = (((PluginRootFolder)SvrStatisticsPlugin.ApplicationsFolder).Plugin.App.FindFolder("统计项目：批次") as ApplicationComponentUI.ApplicationFolder.ApplicationFolder);
             frmBatch.LoadFolder(true, true);
 
             if (frmBatch.ShowDialog() == DialogResult.OK)

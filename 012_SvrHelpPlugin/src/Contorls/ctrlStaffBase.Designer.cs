@@ -99,7 +99,7 @@ namespace SvrHelpPlugin.Contorls
             this.edtStaffNo.Location = new System.Drawing.Point(116, 35);
             this.edtStaffNo.Name = "edtStaffNo";
             this.edtStaffNo.ReadOnly = true;
-            this.edtStaffNo.Size = new System.Drawing.Size(130, 23);
+            this.edtStaffNo.Size = new System.Drawing.Size(110, 23);
             this.edtStaffNo.TabIndex = 0;
             // 
             // edtStaffName
@@ -109,7 +109,7 @@ namespace SvrHelpPlugin.Contorls
             this.edtStaffName.Location = new System.Drawing.Point(116, 70);
             this.edtStaffName.Name = "edtStaffName";
             this.edtStaffName.ReadOnly = true;
-            this.edtStaffName.Size = new System.Drawing.Size(130, 23);
+            this.edtStaffName.Size = new System.Drawing.Size(110, 23);
             this.edtStaffName.TabIndex = 1;
             // 
             // mccGender
@@ -118,7 +118,7 @@ namespace SvrHelpPlugin.Contorls
             this.mccGender.Enabled = false;
             this.mccGender.Location = new System.Drawing.Point(116, 105);
             this.mccGender.Name = "mccGender";
-            this.mccGender.Size = new System.Drawing.Size(130, 23);
+            this.mccGender.Size = new System.Drawing.Size(110, 23);
             this.mccGender.TabIndex = 2;
             this.mccGender.Value = null;
             // 
@@ -129,16 +129,16 @@ namespace SvrHelpPlugin.Contorls
             this.edtBirthDate.Location = new System.Drawing.Point(116, 140);
             this.edtBirthDate.Name = "edtBirthDate";
             this.edtBirthDate.ReadOnly = true;
-            this.edtBirthDate.Size = new System.Drawing.Size(130, 23);
+            this.edtBirthDate.Size = new System.Drawing.Size(110, 23);
             this.edtBirthDate.TabIndex = 3;
             // 
             // mccStaffType
             // 
             this.mccStaffType.ComboStyle = Janus.Windows.GridEX.ComboStyle.DropDownList;
             this.mccStaffType.Enabled = false;
-            this.mccStaffType.Location = new System.Drawing.Point(367, 35);
+            this.mccStaffType.Location = new System.Drawing.Point(322, 35);
             this.mccStaffType.Name = "mccStaffType";
-            this.mccStaffType.Size = new System.Drawing.Size(140, 23);
+            this.mccStaffType.Size = new System.Drawing.Size(128, 23);
             this.mccStaffType.TabIndex = 4;
             this.mccStaffType.Value = null;
             // 
@@ -146,30 +146,30 @@ namespace SvrHelpPlugin.Contorls
             // 
             this.edtIDCard.AutoScrollMargin = new System.Drawing.Size(0, 0);
             this.edtIDCard.AutoScrollMinSize = new System.Drawing.Size(0, 0);
-            this.edtIDCard.Location = new System.Drawing.Point(367, 70);
+            this.edtIDCard.Location = new System.Drawing.Point(322, 70);
             this.edtIDCard.Name = "edtIDCard";
             this.edtIDCard.ReadOnly = true;
-            this.edtIDCard.Size = new System.Drawing.Size(140, 23);
+            this.edtIDCard.Size = new System.Drawing.Size(128, 23);
             this.edtIDCard.TabIndex = 5;
             // 
             // edtTelephone
             // 
             this.edtTelephone.AutoScrollMargin = new System.Drawing.Size(0, 0);
             this.edtTelephone.AutoScrollMinSize = new System.Drawing.Size(0, 0);
-            this.edtTelephone.Location = new System.Drawing.Point(367, 105);
+            this.edtTelephone.Location = new System.Drawing.Point(322, 105);
             this.edtTelephone.Name = "edtTelephone";
             this.edtTelephone.ReadOnly = true;
-            this.edtTelephone.Size = new System.Drawing.Size(140, 23);
+            this.edtTelephone.Size = new System.Drawing.Size(128, 23);
             this.edtTelephone.TabIndex = 6;
             // 
             // edtEMail
             // 
             this.edtEMail.AutoScrollMargin = new System.Drawing.Size(0, 0);
             this.edtEMail.AutoScrollMinSize = new System.Drawing.Size(0, 0);
-            this.edtEMail.Location = new System.Drawing.Point(367, 140);
+            this.edtEMail.Location = new System.Drawing.Point(322, 140);
             this.edtEMail.Name = "edtEMail";
             this.edtEMail.ReadOnly = true;
-            this.edtEMail.Size = new System.Drawing.Size(140, 23);
+            this.edtEMail.Size = new System.Drawing.Size(128, 23);
             this.edtEMail.TabIndex = 7;
             // 
             // edtAddress
@@ -179,7 +179,7 @@ namespace SvrHelpPlugin.Contorls
             this.edtAddress.Location = new System.Drawing.Point(116, 175);
             this.edtAddress.Name = "edtAddress";
             this.edtAddress.ReadOnly = true;
-            this.edtAddress.Size = new System.Drawing.Size(391, 23);
+            this.edtAddress.Size = new System.Drawing.Size(334, 23);
             this.edtAddress.TabIndex = 8;
             // 
             // edtRemark
@@ -190,7 +190,7 @@ namespace SvrHelpPlugin.Contorls
             this.edtRemark.Location = new System.Drawing.Point(116, 210);
             this.edtRemark.Name = "edtRemark";
             this.edtRemark.ReadOnly = true;
-            this.edtRemark.Size = new System.Drawing.Size(391, 60);
+            this.edtRemark.Size = new System.Drawing.Size(334, 60);
             this.edtRemark.TabIndex = 9;
             // 
             // label1
@@ -237,7 +237,7 @@ namespace SvrHelpPlugin.Contorls
             // 
             this.label5.AutoSize = true;
             this.label5.BackColor = System.Drawing.Color.Transparent;
-            this.label5.Location = new System.Drawing.Point(270, 39);
+            this.label5.Location = new System.Drawing.Point(240, 39);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(91, 14);
             this.label5.TabIndex = 14;
@@ -247,7 +247,7 @@ namespace SvrHelpPlugin.Contorls
             // 
             this.label6.AutoSize = true;
             this.label6.BackColor = System.Drawing.Color.Transparent;
-            this.label6.Location = new System.Drawing.Point(270, 74);
+            this.label6.Location = new System.Drawing.Point(240, 74);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(91, 14);
             this.label6.TabIndex = 15;
@@ -257,7 +257,7 @@ namespace SvrHelpPlugin.Contorls
             // 
             this.label7.AutoSize = true;
             this.label7.BackColor = System.Drawing.Color.Transparent;
-            this.label7.Location = new System.Drawing.Point(270, 109);
+            this.label7.Location = new System.Drawing.Point(240, 109);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(91, 14);
             this.label7.TabIndex = 16;
@@ -267,7 +267,7 @@ namespace SvrHelpPlugin.Contorls
             // 
             this.label8.AutoSize = true;
             this.label8.BackColor = System.Drawing.Color.Transparent;
-            this.label8.Location = new System.Drawing.Point(270, 144);
+            this.label8.Location = new System.Drawing.Point(240, 144);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(91, 14);
             this.label8.TabIndex = 17;

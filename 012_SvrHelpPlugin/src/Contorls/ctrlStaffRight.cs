@@ -22,7 +22,7 @@ namespace SvrHelpPlugin.Contorls
             cond.AddEqualTo(VStaffRight.__STAFFNO, staffNo);
             systemDataSet1.V_StaffRight.Clear();
             systemDataSet1.V_StaffRight.Merge(rc.AsDataTable());
-            this.gridEX.Refetch();
+            this.gridEX.SetDataBinding(systemDataSet1, "V_StaffRight");
         }
         #endregion 激活UI方法
     }

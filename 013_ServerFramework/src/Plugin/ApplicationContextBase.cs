@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ApplicationComponentUI;
 using System.IO;
-using ApplicationComponentUI.Setup;
 
 namespace ServerFramework.Plugin
 {

@@ -12,7 +12,6 @@ namespace ServerFramework.Views
     using ApplicationComponentUI.ApplicationFolder;
     using ApplicationComponent.DataProvider;
     using ApplicationComponentUI.DataForm;
-    using ApplicationComponentUI.Common.DataAccess;
 
     using ServerFramework;
     using ServerFramework.Plugin;

@@ -8,7 +8,6 @@ namespace ServerFramework.Views
 
 	using Janus.Windows.UI.Dock;
 	using Janus.Windows.GridEX;
-	using ApplicationComponentUI.Common.DataAccess;
 	using ApplicationComponentUI.ApplicationFolder;
 	using ApplicationComponentUI.View;
 	using ApplicationComponent.Common;

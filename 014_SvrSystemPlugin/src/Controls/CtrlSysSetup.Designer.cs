@@ -24,7 +24,6 @@ namespace SvrSystemPlugin.Controls
         private void InitializeComponent()
         {
             this.uiGroupBox1 = new Janus.Windows.EditControls.UIGroupBox();
-            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.numEnrollYear = new System.Windows.Forms.NumericUpDown();
             this.txtVersion = new System.Windows.Forms.TextBox();
             this.txtMajorEnrollErr = new System.Windows.Forms.TextBox();
@@ -39,26 +38,30 @@ namespace SvrSystemPlugin.Controls
             ((System.ComponentModel.ISupportInitialize)(this.uiGroupBox1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numEnrollYear)).BeginInit();
             this.uiGroupBox1.SuspendLayout();
-            this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
             // uiGroupBox1
             // 
-            this.uiGroupBox1.Controls.Add(this.tableLayoutPanel1);
             this.uiGroupBox1.Location = new System.Drawing.Point(12, 12);
             this.uiGroupBox1.Name = "uiGroupBox1";
             this.uiGroupBox1.Size = new System.Drawing.Size(600, 400);
             this.uiGroupBox1.TabIndex = 0;
             this.uiGroupBox1.Text = "系统参数";
             // 
-            // tableLayoutPanel1
+            // fields: a label and its editor per row
             // 
-            this.tableLayoutPanel1.ColumnCount = 2;
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.TabIndex = 0;
+            this.numEnrollYear.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
+            this.txtVersion.MaxLength = 20;
+            this.txtMajorEnrollErr.MaxLength = 20;
+            this.txtPosiEnrollNo.MaxLength = 50;
+            this.txtPosiConselorNo.MaxLength = 50;
+            this.txtPosiClassTeacherNo.MaxLength = 50;
+            this.txtRoleEnrollNo.MaxLength = 50;
+            this.txtSelectItemsNotEnroll.Multiline = true;
+            this.txtSelectItemsNotEnroll.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtSelectItemsNotEnroll.Height = 80;
+            this.txtVersionFile.MaxLength = 50;
+            this.txtDownloadURL.MaxLength = 512;
             AddField("招生年度", this.numEnrollYear);
             AddField("版本号", this.txtVersion);
             AddField("专业录取错误代码", this.txtMajorEnrollErr);
@@ -69,23 +72,6 @@ namespace SvrSystemPlugin.Controls
             AddField("非招生人员可见字段", this.txtSelectItemsNotEnroll);
             AddField("版本文件", this.txtVersionFile);
             AddField("下载地址", this.txtDownloadURL);
-            // 
-            // numEnrollYear
-            // 
-            this.numEnrollYear.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
-            // 
-            // txtVersion ... txtDownloadURL: the column lengths of S_SysSetup
-            // 
-            this.txtVersion.MaxLength = 20;
-            this.txtMajorEnrollErr.MaxLength = 20;
-            this.txtPosiEnrollNo.MaxLength = 50;
-            this.txtPosiConselorNo.MaxLength = 50;
-            this.txtPosiClassTeacherNo.MaxLength = 50;
-            this.txtRoleEnrollNo.MaxLength = 50;
-            this.txtSelectItemsNotEnroll.Multiline = true;
-            this.txtSelectItemsNotEnroll.Height = 80;
-            this.txtVersionFile.MaxLength = 50;
-            this.txtDownloadURL.MaxLength = 512;
             // 
             // btnSave
             // 
@@ -106,7 +92,6 @@ namespace SvrSystemPlugin.Controls
             this.Size = new System.Drawing.Size(640, 470);
             ((System.ComponentModel.ISupportInitialize)(this.uiGroupBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numEnrollYear)).EndInit();
-            this.tableLayoutPanel1.ResumeLayout(false);
             this.uiGroupBox1.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -117,20 +102,24 @@ namespace SvrSystemPlugin.Controls
         /// </summary>
         private void AddField(string caption, System.Windows.Forms.Control control)
         {
+            int top = 24;
+            foreach (System.Windows.Forms.Control field in this.uiGroupBox1.Controls)
+            {
+                top = System.Math.Max(top, field.Bottom + 8);
+            }
             System.Windows.Forms.Label label = new System.Windows.Forms.Label();
             label.Text = caption;
             label.AutoSize = true;
-            label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            control.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.tableLayoutPanel1.Controls.Add(label, 0, this.tableLayoutPanel1.RowCount);
-            this.tableLayoutPanel1.Controls.Add(control, 1, this.tableLayoutPanel1.RowCount);
-            this.tableLayoutPanel1.RowCount++;
+            label.Location = new System.Drawing.Point(16, top + 4);
+            control.Location = new System.Drawing.Point(160, top);
+            control.Width = 420;
+            this.uiGroupBox1.Controls.Add(label);
+            this.uiGroupBox1.Controls.Add(control);
         }
 
         #endregion
 
         private Janus.Windows.EditControls.UIGroupBox uiGroupBox1;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.NumericUpDown numEnrollYear;
         private System.Windows.Forms.TextBox txtVersion;
         private System.Windows.Forms.TextBox txtMajorEnrollErr;

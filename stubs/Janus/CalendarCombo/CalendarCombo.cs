@@ -1,4 +1,5 @@
 // Stand-in for Janus.Windows.CalendarCombo (written from the callers in this repo): a date picker.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -18,9 +19,41 @@ namespace Janus.Windows.CalendarCombo
 
     public class CalendarCombo : DateTimePicker
     {
+        private DateTime? _unset;
+
         public CalendarCombo()
         {
             DropDownCalendar = new DropDownCalendar();
+        }
+
+        /// <summary>
+        /// A date the picker cannot hold (DateTime.MinValue: a date never set) is kept as the value
+        /// and, in the custom format, shown blank; choosing a date replaces it.
+        /// </summary>
+        public new DateTime Value
+        {
+            get { return _unset.HasValue ? _unset.Value : base.Value; }
+            set
+            {
+                if (value < MinDate || value > MaxDate)
+                {
+                    _unset = value;
+                    CustomFormat = " ";
+                }
+                else
+                {
+                    base.Value = value;
+                    _unset = null;
+                    CustomFormat = null;
+                }
+            }
+        }
+
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            _unset = null;
+            CustomFormat = null;
+            base.OnValueChanged(eventargs);
         }
 
         public DateFormat DateFormat

@@ -328,6 +328,7 @@ namespace Janus.Windows.GridEX
             _rootTable.Columns.Items.Clear();
             _rootTable.Groups.Items.Clear();
             _rootTable.SortKeys.Items.Clear();
+            _rootTable.ColumnSets.Items.Clear();
             _rootTable.FormatConditions.Items.Clear();
             _rootTable.FilterCondition = null;
             if (table == null)
@@ -398,6 +399,35 @@ namespace Janus.Windows.GridEX
         {
             base.OnHandleCreated(e);
             EnsureRows();
+        }
+
+        /// <summary>Mono's DataGridView selects its current row alone again when the binding context
+        /// changes (the grid moved to another parent); the selected rows are kept across that.</summary>
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            List<DataGridViewRow> selected = new List<DataGridViewRow>();
+            foreach (DataGridViewRow row in _grid.SelectedRows)
+            {
+                selected.Add(row);
+            }
+            base.OnBindingContextChanged(e);
+            bool filling = _filling;
+            _filling = true;
+            try
+            {
+                _grid.ClearSelection();
+                foreach (DataGridViewRow row in selected)
+                {
+                    if (row.DataGridView == _grid)
+                    {
+                        row.Selected = true;
+                    }
+                }
+            }
+            finally
+            {
+                _filling = filling;
+            }
         }
 
         private void BuildRows()
@@ -1173,6 +1203,11 @@ namespace Janus.Windows.GridEX
             {
                 state.Add(new XElement("Sort", new XAttribute("Key", key.Column.Key), new XAttribute("Order", key.SortOrder.ToString())));
             }
+            foreach (GridEXColumnSet set in _rootTable.ColumnSets.Items)
+            {
+                state.Add(new XElement("ColumnSet", new XAttribute("Caption", set.Caption ?? string.Empty),
+                    new XAttribute("Columns", string.Join(",", set.Columns.ConvertAll(c => c.Key).ToArray()))));
+            }
             return state.ToString(SaveOptions.DisableFormatting);
         }
 
@@ -1210,6 +1245,25 @@ namespace Janus.Windows.GridEX
                 {
                     _rootTable.SortKeys.Items.Add(new GridEXSortKey(column, order));
                 }
+            }
+            foreach (GridEXColumnSet set in _rootTable.ColumnSets.Items)
+            {
+                set.Caption = null;
+            }
+            _rootTable.ColumnSets.Items.Clear();
+            foreach (XElement item in state.Elements("ColumnSet"))
+            {
+                GridEXColumnSet set = new GridEXColumnSet();
+                foreach (string key in ((string)item.Attribute("Columns")).Split(','))
+                {
+                    GridEXColumn column = _rootTable.Columns.Find(key);
+                    if (column != null)
+                    {
+                        set.Add(column);
+                    }
+                }
+                set.Caption = (string)item.Attribute("Caption");
+                _rootTable.ColumnSets.Items.Add(set);
             }
             MarkDirty();
         }

@@ -25,7 +25,7 @@ namespace Janus.Windows.GridEX
         public GridEXColumnCollection Columns { get; private set; }
         public GridEXGroupCollection Groups { get; private set; }
         public GridEXSortKeyCollection SortKeys { get; private set; }
-        /// <summary>Column sets came from layout strings, which this program does not have: always empty.</summary>
+        /// <summary>Column sets come from the layout string (ColumnSet elements).</summary>
         public GridEXColumnSetCollection ColumnSets { get; private set; }
         public GridEXFormatConditionCollection FormatConditions { get; private set; }
 
@@ -183,24 +183,59 @@ namespace Janus.Windows.GridEX
     {
     }
 
+    /// <summary>A band over some columns: its caption heads each of their headers, Visible shows or hides them.</summary>
     public class GridEXColumnSet
     {
-        public string Caption { get; set; }
-        public bool Visible { get; set; }
+        private string _caption;
+        private bool _visible = true;
+        internal readonly List<GridEXColumn> Columns = new List<GridEXColumn>();
+        private readonly List<string> _headers = new List<string>();
+
+        internal void Add(GridEXColumn column)
+        {
+            Columns.Add(column);
+            _headers.Add(column.GridColumn.HeaderText);
+        }
+
+        public string Caption
+        {
+            get { return _caption; }
+            set
+            {
+                _caption = value;
+                for (int i = 0; i < Columns.Count; i++)
+                {
+                    Columns[i].GridColumn.HeaderText = string.IsNullOrEmpty(value) ? _headers[i] : value + " " + _headers[i];
+                }
+            }
+        }
+
+        public bool Visible
+        {
+            get { return _visible; }
+            set
+            {
+                _visible = value;
+                foreach (GridEXColumn column in Columns)
+                {
+                    column.Visible = value;
+                }
+            }
+        }
     }
 
     public class GridEXColumnSetCollection
     {
-        private readonly List<GridEXColumnSet> _items = new List<GridEXColumnSet>();
+        internal readonly List<GridEXColumnSet> Items = new List<GridEXColumnSet>();
 
         public int Count
         {
-            get { return _items.Count; }
+            get { return Items.Count; }
         }
 
         public GridEXColumnSet this[int index]
         {
-            get { return _items[index]; }
+            get { return Items[index]; }
         }
     }
 

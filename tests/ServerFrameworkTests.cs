@@ -1,0 +1,72 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using ApplicationComponentUI;
+using ServerFramework;
+using ServerFramework.DataSchema;
+using ServerPluginContract.Entity;
+using Xunit;
+
+namespace Tests
+{
+    public class ServerFrameworkTests
+    {
+        private const string PluginDataConnection = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\Data\PluginData.mdb";
+
+        [Fact]
+        public void StartBuildsTheMainWindowOverTheServerFolders()
+        {
+            FormMain form = ServerFrameworkApp.Start(string.Empty);
+            Assert.Same(form, ServerFrameworkApp.MainForm);
+            foreach (string name in new[] { "日志查询", "插件管理", "系统设置" })
+                Assert.NotNull(ApplicationApp.FindFolder(name));
+        }
+
+        // The plug-in folder is the exe's own folder, so the program itself is started: a plug-in
+        // file without a PluginManage row gets one.
+        [Fact]
+        public void TheProgramRegistersThePluginsBesideIt()
+        {
+            string output = AppDomain.CurrentDomain.BaseDirectory;
+            string file = Path.GetFileName(Directory.GetFiles(output, "Svr*Plugin.dll")[0]);
+            PluginManageEntity entity = new PluginManageEntity();
+            if (new PluginManageBLL(PluginDataConnection).FindPlugin(file, ref entity))
+                new PluginManageBLL(PluginDataConnection).DeletePluginData(entity.Guid);
+            ProcessStartInfo info = new ProcessStartInfo("mono", "ServerFramework.exe");
+            info.WorkingDirectory = output;
+            info.UseShellExecute = false;
+            using (Process program = Process.Start(info))
+            {
+                bool found = false;
+                for (int i = 0; i < 120 && !found; i++)
+                {
+                    Thread.Sleep(500);
+                    found = new PluginManageBLL(PluginDataConnection).FindPlugin(file, ref entity);
+                }
+                program.Kill();
+                Assert.True(found, file);
+            }
+        }
+
+        [Fact]
+        public void LogListsTheNewestEntriesFirst()
+        {
+            string tag = Guid.NewGuid().ToString("N");
+            LogDataBLL writer = new LogDataBLL(PluginDataConnection, true);
+            for (int i = 0; i < 3; i++)
+            {
+                LogDataEntity log = new LogDataEntity();
+                log.ApplicationName = tag;
+                log.LogDate = DateTime.Now.AddYears(500).AddSeconds(i);
+                log.LogLevel = ServerPluginContract.LogLevel.Item(ServerPluginContract.LogLevel.Level.Info);
+                log.Content = i.ToString();
+                Assert.True(writer.InsertLogData(log));
+            }
+            PluginData.LogDataDataTable newest = (PluginData.LogDataDataTable)new LogDataBLL(PluginDataConnection, 2).DataSet.Tables["LogData"];
+            Assert.Equal(2, newest.Rows.Count);
+            Assert.Equal("2", ((PluginData.LogDataRow)newest.Rows[0]).content);
+            Assert.Equal("1", ((PluginData.LogDataRow)newest.Rows[1]).content);
+        }
+    }
+}

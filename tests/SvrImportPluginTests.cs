@@ -1,0 +1,214 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ApplicationComponent.Common;
+using ApplicationComponentUI.ApplicationFolder;
+using ApplicationComponentUI.View;
+using Mono.Data.Sqlite;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using ServerPluginContract;
+using SvrImportPlugin.DataViews;
+using SvrImportPlugin.Upload;
+using Xunit;
+
+namespace Tests
+{
+    // 010 through its folders, the import dialog and the major dialog, as the host drives them, against
+    // the schema-built StudentPlatform database; every run uses new exam numbers and a new major.
+    public class SvrImportPluginTests
+    {
+        private class Host : IAppContext
+        {
+            public object AppContext { get; set; }
+            public object FindFolder(string folderName) { return null; }
+            public void ChangeCurrentFolder(string folderName) { }
+            public void RecordLog(ServerPluginContract.Entity.LogDataEntity log) { }
+        }
+
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        private static readonly DataComponent.AppContext _context = new DataComponent.AppContext();
+        private static readonly RootFolder _root = CreateRoot();
+        private static readonly string _key = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        private static RootFolder CreateRoot()
+        {
+            _context.InitParam();
+            return (RootFolder)new SvrImportPlugin.SvrImportPlugin { App = new Host { AppContext = _context } }.ApplicationsFolders;
+        }
+
+        static SvrImportPluginTests()
+        {
+            // The import reads Config\ beside the program's exe, which under the test host is the host's folder.
+            string config = Path.Combine(Application.StartupPath, "Config"), shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config");
+            if (!string.Equals(Path.GetFullPath(config).TrimEnd('/'), Path.GetFullPath(shipped).TrimEnd('/')))
+            {
+                Directory.CreateDirectory(config);
+                foreach (string file in Directory.GetFiles(shipped))
+                    File.Copy(file, Path.Combine(config, Path.GetFileName(file)), true);
+            }
+            // A department with one major; the major cache of MajorUtility is emptied so the new one is seen.
+            Sql("INSERT INTO J_Department (DepNo, DepName) VALUES (@p0, @p1)", _key, "学院" + _key);
+            Sql("INSERT INTO J_Major (MajorNo, DepNo, MajorName, IfUse, pym) VALUES (@p0, @p0, @p1, 1, @p2)", _key, "软件工程" + _key, PinYin.GetAllPYLetters("软件工程" + _key).ToLower());
+            Sql("INSERT INTO J_RegistStatus (RegistCode, RegistName) VALUES (@p0, '统招')", _key);
+            Sql("INSERT INTO J_StudentType (TypeNo, TypeName) VALUES (@p0, '本科')", _key);
+            typeof(DataComponent.MajorUtility).GetField("_majors", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
+        private static object Sql(string sql, params object[] values)
+        {
+            using (SqlConnection conn = new SqlConnection(@"Data Source=Data\StudentPlatform.db"))
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand(sql, conn);
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.Add(new SqlParameter("@p" + i, values[i]));
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static ContentViewControl Open(string folderName)
+        {
+            ApplicationFolder folder = _root.Find(folderName);
+            folder.Unload();
+            folder.Load();
+            ContentViewControl view = folder.CurrentContentView;
+            new Form { Controls = { view } }.Show();
+            view.FolderView = folder.CurrentView;
+            return view;
+        }
+
+        private static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, Private).GetValue(target);
+        }
+
+        // Answers every message box with OK, keeping its text.
+        private static System.Windows.Forms.Timer AnswerMessageBoxes(System.Collections.Generic.List<string> texts)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        foreach (FieldInfo field in form.GetType().GetFields(Private))
+                            if (field.FieldType == typeof(string))
+                                texts.Add((string)field.GetValue(form));
+                        foreach (Control c in form.Controls)
+                            if (c.Text == "OK")
+                                ((Button)c).PerformClick();
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        // The source columns of the map: the 投档单 columns imported into ImpTDD.
+        private static string[] SourceColumns()
+        {
+            DataSet map = new DataSet();
+            map.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config/ImportMap.xml"));
+            return Array.ConvertAll(map.Tables["SrcField"].Select(), r => r["name"].ToString());
+        }
+
+        private static object Value(string column, string ksh, string lqzy)
+        {
+            switch (column)
+            {
+                case "KSH": return ksh;
+                case "lqzy": return lqzy;
+                case "csny": return "2006-05-01";
+                case "tdcj": return 600.5;
+                default: return column + ksh.Substring(ksh.Length - 2);
+            }
+        }
+
+        // Fills in the settings tab of 本年度录取导入 and presses 开始; returns the texts of the message boxes.
+        private static System.Collections.Generic.List<string> Import(string dataPath, string dataFile, string typeButton, bool updateEnroll)
+        {
+            ContentViewControl dialog = Open("本年度录取导入");
+            Application.DoEvents();
+            object ctrl = Field(dialog, "ctrlImport");
+            ((RadioButton)Field(ctrl, typeButton)).Checked = true;
+            ((TextBox)Field(ctrl, "txtDataPath")).Text = dataPath;
+            ((TextBox)Field(ctrl, "txtDataFile")).Text = dataFile;
+            ((TextBox)Field(ctrl, "txtProvince")).Text = "云南省";
+            ((ComboBox)Field(ctrl, "cboRegistStatus")).SelectedValue = _key;
+            ((ComboBox)Field(ctrl, "cboStudentType")).SelectedValue = _key;
+            ((CheckBox)Field(ctrl, "chkUpdateEnroll")).Checked = updateEnroll;
+            System.Collections.Generic.List<string> texts = new System.Collections.Generic.List<string>();
+            using (AnswerMessageBoxes(texts))
+            {
+                typeof(DlgDTSBase).GetMethod("btnAction_Click", Private).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+                Thread work = ((DlgDTSBase)dialog).WorkThread;
+                while (work != null && work.IsAlive)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+            }
+            return texts;
+        }
+
+        private static string Folder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "imp" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        [Fact]
+        public void ExcelImportFillsImpTablesAndUpdatesOnRequest()
+        {
+            string folder = Folder(), ksh1 = _key + "01", ksh2 = _key + "02";
+            Directory.CreateDirectory(Path.Combine(folder, "kszp"));
+            File.WriteAllBytes(Path.Combine(folder, "kszp", ksh1 + ".jpg"), new byte[] { 1, 2, 3 });
+            Directory.CreateDirectory(Path.Combine(folder, "bysdjb"));
+            File.WriteAllText(Path.Combine(folder, "bysdjb", ksh1 + ".txt"), "登记表");
+            string[] columns = SourceColumns();
+            IWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("Sheet1");
+            string[][] rows = { columns, new[] { ksh1, "01.软件工程" + _key }, new[] { ksh2, "无此专业" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < columns.Length; c++)
+                {
+                    object value = r == 0 ? columns[c] : Value(columns[c], rows[r][0], rows[r][1]);
+                    if (value is double)
+                        row.CreateCell(c).SetCellValue((double)value);
+                    else
+                        row.CreateCell(c).SetCellValue((string)value);
+                }
+            }
+            using (FileStream stream = File.Create(Path.Combine(folder, "tdd.xls")))
+                book.Write(stream);
+
+            // A data file that is not there is refused before anything is read.
+            Assert.Contains("录取数据文件不存在，请重新输入！", Import(folder, "none.xls", "rbExcelFile", false));
+
+            Import(folder, "tdd.xls", "rbExcelFile", false);
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT IMPCount FROM ImpManage WHERE SourcePath = @p0", folder)));
+            Assert.Equal("xm02", Sql("SELECT xm FROM ImpTDD WHERE KSH = @p0", ksh2));
+            Assert.Equal(_key, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0 AND RegistCode = @p1 AND TypeNo = @p1", ksh1, _key));
+            Assert.Equal(_context.Params.MajorEnrollErr, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0", ksh2));
+            Assert.Equal(new byte[] { 1, 2, 3 }, Sql("SELECT kszp FROM ImpStudent WHERE KSH = @p0", ksh1));
+            Assert.Equal("登记表", Sql("SELECT bysdjb FROM ImpStudent WHERE KSH = @p0", ksh1));
+            Assert.Equal(folder, new AppSettings(new string[0, 2]).GetString(DataComponent.KeyName.__IMP_PATH));
+
+            // A second import of the same file updates both rows when asked to; 导入管理 lists both batches.
+            Import(folder, "tdd.xls", "rbExcelFile", true);
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT SUM(UpdCount) FROM ImpManage WHERE SourcePath = @p0", folder)));
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ImpTDD WHERE KSH LIKE @p0", _key + "%")));
+            Assert.Equal(2, ((ViewImpManage)Open("导入管理")).DataProvider.DataSet.Tables["ImpManage"].Select(string.Format("SourcePath = '{0}'", folder)).Length);
+        }
+    }
+}
