@@ -2,9 +2,17 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Data;
+using System.Reflection;
 using ApplicationComponentUI;
+using ApplicationComponentUI.View;
+using Janus.Windows.GridEX;
+using Janus.Windows.UI.CommandBars;
 using ServerFramework;
 using ServerFramework.DataSchema;
+using ServerFramework.Plugin;
+using ServerFramework.Views;
+using ServerPluginContract;
 using ServerPluginContract.Entity;
 using Xunit;
 
@@ -67,6 +75,45 @@ namespace Tests
             Assert.Equal(2, newest.Rows.Count);
             Assert.Equal("2", ((PluginData.LogDataRow)newest.Rows[0]).content);
             Assert.Equal("1", ((PluginData.LogDataRow)newest.Rows[1]).content);
+        }
+
+        // 卸载 on a plug-in's row in 插件管理 unloads it and stores the new state in PluginManage.
+        [Fact]
+        public void UnloadOnAPluginRowIsStored()
+        {
+            FormMain form = ServerFrameworkApp.Start(string.Empty);
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            IPlugIn plugin = new ServerApplicationContext(dir).InstancePlugin(Path.Combine(dir, "SvrHelpPlugin.dll"));
+            typeof(FormMain).GetMethod("LoadPlugin", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(IPlugIn) }, null).Invoke(form, new object[] { plugin });
+            PluginManageBLL plugins = new PluginManageBLL(PluginDataConnection);
+            PluginManageEntity entity = new PluginManageEntity();
+            if (!plugins.FindPlugin(plugin.PluginFileName, ref entity))
+            {
+                entity.PluginFile = plugin.PluginFileName;
+                entity.ApplicationName = plugin.ApplicationName;
+                entity.StartupSort = new StartupSortBLL(PluginDataConnection).GetGuidByName(plugin.StartupSort);
+                plugins.InsertPluginData(entity);
+            }
+            entity.PluginState = new PluginStateBLL(PluginDataConnection).GetGuidByName(PluginState.State.Load);
+            plugins.UpdatePluginData(entity);
+
+            form.Show();
+            form.CurrentFolder = ApplicationApp.FindFolder("插件管理");
+            PluginManageView view = (PluginManageView)form.CurrentFolder.CurrentContentView;
+            GridEX grid = (GridEX)typeof(GridExView).GetField("gridEX", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+            for (int i = 0; i < grid.RecordCount; i++)
+            {
+                grid.Row = i;
+                if (((PluginData.PluginManageRow)((DataRowView)grid.GetRow().DataRow).Row).pluginFile == plugin.PluginFileName)
+                    break;
+            }
+            UICommand unload = (UICommand)typeof(PluginManageView).GetField("cmdUnload", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+            typeof(UICommand).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(unload, new object[] { null });
+
+            Assert.Null(form.GetPlugIn(plugin.PluginFileName));
+            new PluginManageBLL(PluginDataConnection).FindPlugin(plugin.PluginFileName, ref entity);
+            Assert.Equal(new PluginStateBLL(PluginDataConnection).GetGuidByName(PluginState.State.Unload), entity.PluginState);
+            form.Dispose();
         }
     }
 }

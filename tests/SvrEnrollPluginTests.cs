@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using ApplicationComponentUI;
 using ApplicationComponentUI.ApplicationFolder;
-using ApplicationComponentUI.DataForm;
 using ApplicationComponentUI.View;
 using EnrollBackend.Entity;
 using Janus.Windows.GridEX;
@@ -172,6 +171,7 @@ namespace Tests
             return timer;
         }
 
+        // Only answers message boxes.
         private static Timer User()
         {
             return User<MessageBoxOnly>(delegate { });
@@ -222,6 +222,7 @@ namespace Tests
             Assert.Equal("王老师", stored.EnrollContactPerson);
             Assert.Equal(new DateTime(2026, 7, 20), stored.EnrollContactDate);
             Assert.Equal((short)1, Rows(view, "V_EnrollExaminee", "KSH", ksh)[0]["IfEnroll"]);
+            Assert.True(_root.Find("录取电话确认").UpdateData());   // the host may leave the folder
         }
 
         // 复制选中考生的考生号: one exam number a line.
@@ -249,6 +250,7 @@ namespace Tests
                 view.Edit();
             Assert.True(Stored(ksh).EnrollFinish);
             Assert.Equal(true, Rows(view, "V_EnrollExaminee", "KSH", ksh)[0]["EnrollFinish"]);
+            Assert.True(_root.Find("录取确认审核").UpdateData());
         }
 
         // 审核选中已经电话咨询的考生 leaves the not-yet-phoned (-99), 审核选中尚未电话咨询的考生数据 takes only them.

@@ -56,6 +56,8 @@ namespace Tests
             Sql("INSERT INTO J_Major (MajorNo, DepNo, MajorName, IfUse, pym) VALUES (@p0, @p0, @p1, 1, @p2)", _key, "软件工程" + _key, PinYin.GetAllPYLetters("软件工程" + _key).ToLower());
             Sql("INSERT INTO J_RegistStatus (RegistCode, RegistName) VALUES (@p0, '统招')", _key);
             Sql("INSERT INTO J_StudentType (TypeNo, TypeName) VALUES (@p0, '本科')", _key);
+            // The major unmatched examinees are given (S_SysSetup.MajorEnrollErr), which the examinee views join to a department.
+            Sql("INSERT OR IGNORE INTO J_Major (MajorNo, DepNo, MajorName, IfUse) VALUES (@p0, @p1, '待定专业', 0)", _context.Params.MajorEnrollErr, _key);
             typeof(DataComponent.MajorUtility).GetField("_majors", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
@@ -85,6 +87,11 @@ namespace Tests
         private static object Field(object target, string name)
         {
             return target.GetType().GetField(name, Private).GetValue(target);
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, Private).Invoke(target, args);
         }
 
         // Answers every message box with OK, keeping its text.
@@ -135,7 +142,6 @@ namespace Tests
         private static System.Collections.Generic.List<string> Import(string dataPath, string dataFile, string typeButton, bool updateEnroll)
         {
             ContentViewControl dialog = Open("本年度录取导入");
-            Application.DoEvents();
             object ctrl = Field(dialog, "ctrlImport");
             ((RadioButton)Field(ctrl, typeButton)).Checked = true;
             ((TextBox)Field(ctrl, "txtDataPath")).Text = dataPath;
@@ -165,6 +171,47 @@ namespace Tests
             return folder;
         }
 
+        // An .xls workbook whose Sheet1 holds the 投档单 columns and one row per (KSH, lqzy).
+        private static void Workbook(string file, params string[] kshLqzy)
+        {
+            string[] columns = SourceColumns();
+            IWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("Sheet1");
+            for (int r = 0; r <= kshLqzy.Length / 2; r++)
+            {
+                IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < columns.Length; c++)
+                {
+                    object value = r == 0 ? columns[c] : Value(columns[c], kshLqzy[2 * r - 2], kshLqzy[2 * r - 1]);
+                    if (value is double)
+                        row.CreateCell(c).SetCellValue((double)value);
+                    else
+                        row.CreateCell(c).SetCellValue((string)value);
+                }
+            }
+            using (FileStream stream = File.Create(file))
+                book.Write(stream);
+        }
+
+        // A database file (the stand-in's SQLite file) holding the 投档单 table T_TDD with one examinee.
+        private static string DbFile(string ksh, string lqzy)
+        {
+            string file = Path.Combine(Folder(), "tdd.db");
+            string[] columns = SourceColumns();
+            using (SqliteConnection conn = new SqliteConnection("Data Source=" + file))
+            {
+                conn.Open();
+                SqliteCommand cmd = conn.CreateCommand();
+                cmd.CommandText = string.Format("CREATE TABLE T_TDD ({0})", string.Join(", ", columns));
+                cmd.ExecuteNonQuery();
+                cmd.CommandText = string.Format("INSERT INTO T_TDD VALUES (@{0})", string.Join(", @", columns));
+                foreach (string column in columns)
+                    cmd.Parameters.AddWithValue("@" + column, Value(column, ksh, lqzy));
+                cmd.ExecuteNonQuery();
+            }
+            return file;
+        }
+
         [Fact]
         public void ExcelImportFillsImpTablesAndUpdatesOnRequest()
         {
@@ -173,24 +220,7 @@ namespace Tests
             File.WriteAllBytes(Path.Combine(folder, "kszp", ksh1 + ".jpg"), new byte[] { 1, 2, 3 });
             Directory.CreateDirectory(Path.Combine(folder, "bysdjb"));
             File.WriteAllText(Path.Combine(folder, "bysdjb", ksh1 + ".txt"), "登记表");
-            string[] columns = SourceColumns();
-            IWorkbook book = new HSSFWorkbook();
-            ISheet sheet = book.CreateSheet("Sheet1");
-            string[][] rows = { columns, new[] { ksh1, "01.软件工程" + _key }, new[] { ksh2, "无此专业" } };
-            for (int r = 0; r < rows.Length; r++)
-            {
-                IRow row = sheet.CreateRow(r);
-                for (int c = 0; c < columns.Length; c++)
-                {
-                    object value = r == 0 ? columns[c] : Value(columns[c], rows[r][0], rows[r][1]);
-                    if (value is double)
-                        row.CreateCell(c).SetCellValue((double)value);
-                    else
-                        row.CreateCell(c).SetCellValue((string)value);
-                }
-            }
-            using (FileStream stream = File.Create(Path.Combine(folder, "tdd.xls")))
-                book.Write(stream);
+            Workbook(Path.Combine(folder, "tdd.xls"), ksh1, "01.软件工程" + _key, ksh2, "无此专业");
 
             // A data file that is not there is refused before anything is read.
             Assert.Contains("录取数据文件不存在，请重新输入！", Import(folder, "none.xls", "rbExcelFile", false));
@@ -204,11 +234,64 @@ namespace Tests
             Assert.Equal("登记表", Sql("SELECT bysdjb FROM ImpStudent WHERE KSH = @p0", ksh1));
             Assert.Equal(folder, new AppSettings(new string[0, 2]).GetString(DataComponent.KeyName.__IMP_PATH));
 
-            // A second import of the same file updates both rows when asked to; 导入管理 lists both batches.
+            // Imported again with a changed major and 覆盖 ticked: the row is updated, not added, and its major matched.
+            Workbook(Path.Combine(folder, "tdd.xls"), ksh1, "01.软件工程" + _key, ksh2, "软件工程" + _key);
             Import(folder, "tdd.xls", "rbExcelFile", true);
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT SUM(UpdCount) FROM ImpManage WHERE SourcePath = @p0", folder)));
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ImpTDD WHERE KSH LIKE @p0", _key + "%")));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT SUM(UpdCount) FROM ImpManage WHERE SourcePath = @p0", folder)));
+            Assert.Equal(_key, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0", ksh2));
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ImpTDD WHERE KSH LIKE @p0", _key + "0_")));
+
+            // 导入管理 lists both batches.
             Assert.Equal(2, ((ViewImpManage)Open("导入管理")).DataProvider.DataSet.Tables["ImpManage"].Select(string.Format("SourcePath = '{0}'", folder)).Length);
+        }
+
+        [Fact]
+        public void DatabaseFileImportFillsImpTables()
+        {
+            string ksh = _key + "11", file = DbFile(ksh, "软件工程" + _key);
+            Import(file, "", "rbDBFile", false);
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT IMPCount FROM ImpManage WHERE SourcePath = @p0", file)));
+            Assert.Equal(600.5m, Convert.ToDecimal(Sql("SELECT tdcj FROM ImpTDD WHERE KSH = @p0", ksh)));
+            Assert.Equal(_key, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0", ksh));
+            Assert.Equal(ksh, Sql("SELECT KSH FROM ImpStudent WHERE KSH = @p0", ksh));
+        }
+
+        // 录取专业调整 lists the unmatched examinee; the dialog gives it a major, also in the original record.
+        [Fact]
+        public void MajorAssignmentGivesUnmatchedExamineeAMajor()
+        {
+            string ksh = _key + "21";
+            Import(DbFile(ksh, "无此专业"), "", "rbDBFile", false);
+            DataTable listed = Open("录取专业调整").DataProvider.DataSet.Tables["V_SiteExaminee"];
+            DataTable selected = listed.Clone();
+            selected.ImportRow(Assert.Single(listed.Select(string.Format("KSH = '{0}'", ksh))));
+            DataSet dataSource = new DataSet();
+            dataSource.Tables.Add(selected);
+
+            frmAssignMajor form = new frmAssignMajor { DataSource = dataSource };
+            form.Show();
+            ((Janus.Windows.GridEX.EditControls.MultiColumnCombo)Field(form, "mccDep")).Value = _key;
+            ((Janus.Windows.GridEX.EditControls.MultiColumnCombo)Field(form, "mccMajor")).Value = _key;
+            ((CheckBox)Field(form, "chkAllow")).Checked = true;
+            using (AnswerMessageBoxes(new System.Collections.Generic.List<string>()))
+                Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.True(form.DoSuccess);
+            Assert.Equal(_key, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0", ksh));
+            Assert.Equal("软件工程" + _key, Sql("SELECT lqzy FROM ImpTDD WHERE KSH = @p0", ksh));
+        }
+
+        // 退档考生管理 lists the returned examinee; 复制所有退档考生的考生号 copies "KSH<tab>xm" lines.
+        [Fact]
+        public void ReturnedListCopiesAllExamNumbers()
+        {
+            string ksh = _key + "31";
+            Import(DbFile(ksh, "软件工程" + _key), "", "rbDBFile", false);
+            Sql("UPDATE ImpEnroll SET IfReturnFile = 1 WHERE KSH = @p0", ksh);
+            ContentViewControl view = Open("退档考生管理");
+            using (AnswerMessageBoxes(new System.Collections.Generic.List<string>()))
+                Call(view, "BatchCopyKSH");
+            Assert.Contains(ksh + "\txm31\n", Clipboard.GetText());
         }
     }
 }

@@ -160,7 +160,8 @@ namespace SvrImportPlugin.Upload
 		/// <param name="e"></param>
 		private void _dtsObj_Complete( object sender, UploadCompleteEventArgs e )
 		{
-			Complete( e.ErrorOccurred );
+			// 在界面线程上完成（切换标签页不能在工作线程中进行）
+			Invoke( new MethodInvoker( delegate { Complete( e.ErrorOccurred ); } ) );
 		}
 		/// <summary>
 		///  更新进度信息

@@ -284,8 +284,8 @@ namespace PlatformManagement
 			this.lblDataPath.Text = "数据文件夹：";
 			this.txtDataPath.Location = new System.Drawing.Point(110, 52);
 			this.txtDataPath.Size = new System.Drawing.Size(380, 21);
-			this.btnDataPath.Location = new System.Drawing.Point(496, 51);
-			this.btnDataPath.Size = new System.Drawing.Size(40, 23);
+			this.btnDataPath.Location = new System.Drawing.Point(496, 49);
+			this.btnDataPath.Size = new System.Drawing.Size(48, 26);
 			this.btnDataPath.Text = "...";
 			this.btnDataPath.Click += new EventHandler(this.btnDataPath_Click);
 			this.lblDataFile.Location = new System.Drawing.Point(12, 86);
@@ -293,8 +293,8 @@ namespace PlatformManagement
 			this.lblDataFile.Text = "数据文件：";
 			this.txtDataFile.Location = new System.Drawing.Point(110, 84);
 			this.txtDataFile.Size = new System.Drawing.Size(380, 21);
-			this.btnDataFile.Location = new System.Drawing.Point(496, 83);
-			this.btnDataFile.Size = new System.Drawing.Size(40, 23);
+			this.btnDataFile.Location = new System.Drawing.Point(496, 81);
+			this.btnDataFile.Size = new System.Drawing.Size(48, 26);
 			this.btnDataFile.Text = "...";
 			this.btnDataFile.Click += new EventHandler(this.btnDataFile_Click);
 			// 
