@@ -18,10 +18,10 @@ namespace Tests
             new JDepartment { DepNo = "D" + U, DepName = "院系" + U }.Save();
             new PStaff { StaffNo = "S" + U, StaffName = "张三" }.Save();
             new SHasRole { StaffNo = "S" + U, RoleNo = "R" + U }.Save();
-            new SModule { ModuleNo = "M" + U, EnglishName = "Mod" + U, IfPublic = true }.Save();
-            new SRightType { RightTypeNo = "T" + U, EnglishName = "Open" + U }.Save();
+            new SModule { ModuleNo = "M" + U, EnglishName = "Mod" + U, ChineseName = "模块", IfPublic = true }.Save();
+            new SRightType { RightTypeNo = "T" + U, EnglishName = "Open" + U, ChineseName = "打开" }.Save();
             new SRoleModule { RoleNo = "R" + U, ModuleNo = "M" + U, RightTypeNo = "T" + U, IfUse = true }.Save();
-            new PPositionIn { StaffNo = "S" + U, PosNo = "P" + U, DepNo = "D" + U }.Save();
+            new PPositionIn { StaffNo = "S" + U, PosNo = "P" + U, DepNo = "D" + U, PosTypeNo = "01" }.Save();
             DataComponent.AppContext context = new DataComponent.AppContext();
             context.InitParam();
             context.InitialLoginUser(staffNo);
@@ -67,7 +67,7 @@ namespace Tests
         public void WishesAndDistinctCategoriesOfAProvince()
         {
             string province = "省" + U;
-            new ImpManage { IMPID = "I" + U, OriginalArea = province, EnrollYear = 2026 }.Save();
+            new ImpManage { IMPID = "I" + U, OriginalArea = province, EnrollYear = 2026, IMPDate = DateTime.Now, SourcePath = "tdd.xls", HOST = "localhost" }.Save();
             string[] kldm = { "5", "1", "5", "" };
             for (int i = 0; i < kldm.Length; i++)
             {

@@ -69,7 +69,7 @@ namespace Tests
         private static string Examinee(string dep, int ifEnroll)
         {
             string ksh = NewKey();
-            Exec("StudentPlatForm", "INSERT INTO ImpManage (IMPID, OriginalArea, EnrollYear) VALUES (@p0, '云南省', 2026)", ksh);
+            Exec("StudentPlatForm", "INSERT INTO ImpManage (IMPID, IMPDate, SourcePath, EnrollCount, HOST, OriginalArea, IMPCount, EnrollYear) VALUES (@p0, '2026-09-01', 'tdd.xls', 0, 'localhost', '云南省', 0, 2026)", ksh);
             Exec("StudentPlatForm", "INSERT INTO ImpStudent (IMPID, KSH, EnrollYear) VALUES (@p0, @p0, 2026)", ksh);
             Exec("StudentPlatForm", "INSERT INTO ImpTDD (KSH, zkzh, xm) VALUES (@p0, @p0, '张三')", ksh);
             Exec("StudentPlatForm", "INSERT INTO ImpEnroll (KSH, MajorNo, EnrollYear, IfEnroll, EnrollFinish, IfReturnFile) VALUES (@p0, @p1, 2026, @p2, 0, 0)", ksh, dep, ifEnroll);
@@ -91,7 +91,7 @@ namespace Tests
             if (role)
                 Exec("StudentPlatForm", "INSERT INTO S_HasRole (StaffNo, RoleNo) VALUES (@p0, '01')", staff);
             if (dep != null)
-                Exec("StudentPlatForm", "INSERT INTO P_PositionIn (StaffNo, DepNo, PosNo) VALUES (@p0, @p1, '01')", staff, dep);
+                Exec("StudentPlatForm", "INSERT INTO P_PositionIn (StaffNo, DepNo, PosNo, PosTypeNo) VALUES (@p0, @p1, '01', '01')", staff, dep);
             DataComponent.AppContext context = new DataComponent.AppContext();
             context.InitParam();
             context.InitialLoginUser(staff);

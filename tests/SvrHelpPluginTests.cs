@@ -33,7 +33,7 @@ namespace Tests
         private static string NewStaff(string name, string role)
         {
             string no = Guid.NewGuid().ToString("N").Substring(0, 8);
-            new PStaff(no, name, 1, DateTime.Today, null, null, null, null, 1, Hash("old123"), DateTime.Today, 1, null).Save();
+            new PStaff(no, name, 1, DateTime.Today, null, null, null, null, 1, Hash("old123"), DateTime.MinValue, 1, null).Save();
             new SHasRole { StaffNo = no, RoleNo = role }.Save();
             return no;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -56,8 +57,6 @@ namespace Tests
             Sql("INSERT INTO J_Major (MajorNo, DepNo, MajorName, IfUse, pym) VALUES (@p0, @p0, @p1, 1, @p2)", _key, "软件工程" + _key, PinYin.GetAllPYLetters("软件工程" + _key).ToLower());
             Sql("INSERT INTO J_RegistStatus (RegistCode, RegistName) VALUES (@p0, '统招')", _key);
             Sql("INSERT INTO J_StudentType (TypeNo, TypeName) VALUES (@p0, '本科')", _key);
-            // The major unmatched examinees are given (S_SysSetup.MajorEnrollErr), which the examinee views join to a department.
-            Sql("INSERT OR IGNORE INTO J_Major (MajorNo, DepNo, MajorName, IfUse) VALUES (@p0, @p1, '待定专业', 0)", _context.Params.MajorEnrollErr, _key);
             typeof(DataComponent.MajorUtility).GetField("_majors", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
@@ -95,7 +94,7 @@ namespace Tests
         }
 
         // Answers every message box with OK, keeping its text.
-        private static System.Windows.Forms.Timer AnswerMessageBoxes(System.Collections.Generic.List<string> texts)
+        private static System.Windows.Forms.Timer AnswerMessageBoxes(List<string> texts)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
@@ -110,7 +109,6 @@ namespace Tests
                         foreach (Control c in form.Controls)
                             if (c.Text == "OK")
                                 ((Button)c).PerformClick();
-                        form.Close();
                     }
                 }
             };
@@ -139,7 +137,7 @@ namespace Tests
         }
 
         // Fills in the settings tab of 本年度录取导入 and presses 开始; returns the texts of the message boxes.
-        private static System.Collections.Generic.List<string> Import(string dataPath, string dataFile, string typeButton, bool updateEnroll)
+        private static List<string> Import(string dataPath, string dataFile, string typeButton, bool updateEnroll)
         {
             ContentViewControl dialog = Open("本年度录取导入");
             object ctrl = Field(dialog, "ctrlImport");
@@ -150,7 +148,7 @@ namespace Tests
             ((ComboBox)Field(ctrl, "cboRegistStatus")).SelectedValue = _key;
             ((ComboBox)Field(ctrl, "cboStudentType")).SelectedValue = _key;
             ((CheckBox)Field(ctrl, "chkUpdateEnroll")).Checked = updateEnroll;
-            System.Collections.Generic.List<string> texts = new System.Collections.Generic.List<string>();
+            List<string> texts = new List<string>();
             using (AnswerMessageBoxes(texts))
             {
                 typeof(DlgDTSBase).GetMethod("btnAction_Click", Private).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
@@ -240,9 +238,6 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Sql("SELECT SUM(UpdCount) FROM ImpManage WHERE SourcePath = @p0", folder)));
             Assert.Equal(_key, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0", ksh2));
             Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ImpTDD WHERE KSH LIKE @p0", _key + "0_")));
-
-            // 导入管理 lists both batches.
-            Assert.Equal(2, ((ViewImpManage)Open("导入管理")).DataProvider.DataSet.Tables["ImpManage"].Select(string.Format("SourcePath = '{0}'", folder)).Length);
         }
 
         [Fact]
@@ -254,6 +249,14 @@ namespace Tests
             Assert.Equal(600.5m, Convert.ToDecimal(Sql("SELECT tdcj FROM ImpTDD WHERE KSH = @p0", ksh)));
             Assert.Equal(_key, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0", ksh));
             Assert.Equal(ksh, Sql("SELECT KSH FROM ImpStudent WHERE KSH = @p0", ksh));
+        }
+
+        [Fact]
+        public void ImportManageListsTheBatch()
+        {
+            string file = DbFile(_key + "41", "软件工程" + _key);
+            Import(file, "", "rbDBFile", false);
+            Assert.Single(((ViewImpManage)Open("导入管理")).DataProvider.DataSet.Tables["ImpManage"].Select(string.Format("SourcePath = '{0}'", file)));
         }
 
         // 录取专业调整 lists the unmatched examinee; the dialog gives it a major, also in the original record.
@@ -273,7 +276,7 @@ namespace Tests
             ((Janus.Windows.GridEX.EditControls.MultiColumnCombo)Field(form, "mccDep")).Value = _key;
             ((Janus.Windows.GridEX.EditControls.MultiColumnCombo)Field(form, "mccMajor")).Value = _key;
             ((CheckBox)Field(form, "chkAllow")).Checked = true;
-            using (AnswerMessageBoxes(new System.Collections.Generic.List<string>()))
+            using (AnswerMessageBoxes(new List<string>()))
                 Call(form, "btnOK_Click", form, EventArgs.Empty);
 
             Assert.True(form.DoSuccess);
@@ -289,7 +292,7 @@ namespace Tests
             Import(DbFile(ksh, "软件工程" + _key), "", "rbDBFile", false);
             Sql("UPDATE ImpEnroll SET IfReturnFile = 1 WHERE KSH = @p0", ksh);
             ContentViewControl view = Open("退档考生管理");
-            using (AnswerMessageBoxes(new System.Collections.Generic.List<string>()))
+            using (AnswerMessageBoxes(new List<string>()))
                 Call(view, "BatchCopyKSH");
             Assert.Contains(ksh + "\txm31\n", Clipboard.GetText());
         }

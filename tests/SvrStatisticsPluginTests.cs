@@ -51,7 +51,7 @@ namespace Tests
         private static void Examinee(string major, string kldm, string pcdm, decimal tdcj, string zydh1)
         {
             string ksh = Guid.NewGuid().ToString("N").Substring(0, 12);
-            Exec("INSERT INTO ImpManage (IMPID, OriginalArea, EnrollYear) VALUES (@p0, '云南省', 2026)", ksh);
+            Exec("INSERT INTO ImpManage (IMPID, IMPDate, SourcePath, EnrollCount, HOST, OriginalArea, IMPCount, EnrollYear) VALUES (@p0, '2026-09-01', 'tdd.xls', 0, 'localhost', '云南省', 0, 2026)", ksh);
             Exec("INSERT INTO ImpStudent (IMPID, KSH, EnrollYear) VALUES (@p0, @p0, 2026)", ksh);
             Exec("INSERT INTO ImpTDD (KSH, kldm, pcdm, tdcj, lqzy, zydh1) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)", ksh, kldm, pcdm, tdcj, major, zydh1);
             Exec("INSERT INTO ImpEnroll (KSH, MajorNo, EnrollYear) VALUES (@p0, @p1, 2026)", ksh, major);
