@@ -74,7 +74,7 @@ namespace Tests
                 string ksh = i + U;
                 new ImpTDD { KSH = ksh, Kldm = kldm[i] }.Save();
                 new ImpStudent { KSH = ksh, IMPID = "I" + U, EnrollYear = 2026 }.Save();
-                new ImpEnroll { KSH = ksh, EnrollYear = 2026 }.Save();
+                new ImpEnroll { KSH = ksh, MajorNo = "9999", EnrollYear = 2026 }.Save();
             }
             Assert.Equal(4, StatsUtility.QueryWish(2026, province).Rows.Count);
             Assert.Equal(0, StatsUtility.QueryWish(2025, province).Rows.Count);

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Data;
 using System.Reflection;
 using ApplicationComponentUI;
+using ApplicationComponentUI.ApplicationFolder;
 using ApplicationComponentUI.View;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
@@ -82,20 +83,15 @@ namespace Tests
         public void UnloadOnAPluginRowIsStored()
         {
             FormMain form = ServerFrameworkApp.Start(string.Empty);
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            IPlugIn plugin = new ServerApplicationContext(dir).InstancePlugin(Path.Combine(dir, "SvrHelpPlugin.dll"));
+            TestPlugin plugin = new TestPlugin();
+            plugin.App = new ServerApplicationContext(AppDomain.CurrentDomain.BaseDirectory);
             typeof(FormMain).GetMethod("LoadPlugin", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(IPlugIn) }, null).Invoke(form, new object[] { plugin });
-            PluginManageBLL plugins = new PluginManageBLL(PluginDataConnection);
             PluginManageEntity entity = new PluginManageEntity();
-            if (!plugins.FindPlugin(plugin.PluginFileName, ref entity))
-            {
-                entity.PluginFile = plugin.PluginFileName;
-                entity.ApplicationName = plugin.ApplicationName;
-                entity.StartupSort = new StartupSortBLL(PluginDataConnection).GetGuidByName(plugin.StartupSort);
-                plugins.InsertPluginData(entity);
-            }
+            entity.PluginFile = plugin.PluginFileName;
+            entity.ApplicationName = plugin.ApplicationName;
+            entity.StartupSort = new StartupSortBLL(PluginDataConnection).GetGuidByName(plugin.StartupSort);
             entity.PluginState = new PluginStateBLL(PluginDataConnection).GetGuidByName(PluginState.State.Load);
-            plugins.UpdatePluginData(entity);
+            new PluginManageBLL(PluginDataConnection).InsertPluginData(entity);
 
             form.Show();
             form.CurrentFolder = ApplicationApp.FindFolder("插件管理");
@@ -113,7 +109,24 @@ namespace Tests
             Assert.Null(form.GetPlugIn(plugin.PluginFileName));
             new PluginManageBLL(PluginDataConnection).FindPlugin(plugin.PluginFileName, ref entity);
             Assert.Equal(new PluginStateBLL(PluginDataConnection).GetGuidByName(PluginState.State.Unload), entity.PluginState);
+            new PluginManageBLL(PluginDataConnection).DeletePluginData(entity.Guid);
             form.Dispose();
+        }
+
+        // A plug-in of the test's own, so that no real plug-in's static root is taken over.
+        private class TestPlugin : IPlugIn
+        {
+            private readonly RootFolder _root = new RootFolder();
+            public string ApplicationName { get { return "测试插件"; } }
+            public string Description { get { return string.Empty; } }
+            public string PluginFileName { get; set; } = "SvrTestPlugin.dll";
+            public IAppContext App { get; set; }
+            public object ApplicationsFolders { get { return _root; } }
+            public object SmallImage { get { return null; } }
+            public object LargeImage { get { return null; } }
+            public object ImageList { get { return null; } }
+            public StartupSort.Sort StartupSort { get { return ServerPluginContract.StartupSort.Sort.Dynamic; } }
+            public void DoAction(PluginState.State state) { }
         }
     }
 }

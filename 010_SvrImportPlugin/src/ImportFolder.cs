@@ -186,8 +186,8 @@ namespace SvrImportPlugin
         {
             // Selects this year's students whose MajorNo equals the MajorEnrollErr parameter, that
             // is, the students recorded under that major code, which this folder's view adjusts.
-            // MajorNo is text and goes in quoted; the year goes in as a number.
-            string selectQuery = string.Format("SELECT * FROM {0} WHERE {1}='{2}' and {3}={4}",
+            // Both values go in unquoted, as numbers.
+            string selectQuery = string.Format("SELECT * FROM {0} WHERE {1}={2} and {3}={4}",
                                                "V_SiteExaminee", "MajorNo", ImportFolder.AppContext.Params.MajorEnrollErr,
                                                "EnrollYear", ImportFolder.AppContext.Params.EnrollYear);
             return new ProviderVSiteExaminee(ImportFolder.AppContext.ConnectionString(DatabaseName.StudentPlatForm), selectQuery);

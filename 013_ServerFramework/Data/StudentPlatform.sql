@@ -500,7 +500,7 @@ CREATE TABLE Stu_PreEnroll (
 -- Examinees: ImpEnroll joined to their ImpTDD row, the major's department, and the import batch's
 -- OriginalArea (through ImpStudent.IMPID).
 CREATE VIEW V_EnrollExaminee AS
-SELECT COALESCE(m.DepNo, '') AS DepNo, COALESCE(e.MajorNo, '') AS MajorNo, e.IfEnroll, e.EnrollContactPerson, e.EnrollContactDetail, e.EnrollContactPhone, e.EnrollContactDate, e.EnrollFinish, e.EnrollYear, e.RegistCode, e.TypeNo,
+SELECT COALESCE(m.DepNo, '') AS DepNo, e.MajorNo, e.IfEnroll, e.EnrollContactPerson, e.EnrollContactDetail, e.EnrollContactPhone, e.EnrollContactDate, e.EnrollFinish, e.EnrollYear, e.RegistCode, e.TypeNo,
     e.KSH, COALESCE(i.OriginalArea, '') AS OriginalArea, t.zkzh, t.xm, t.xbdm, t.csny, t.sfzh, t.zzmmdm, t.mzdm, t.kslbdm, t.zxmc, t.dqdm, t.jtdz, t.lxdh, t.pcdm, t.kldm, t.lqzy, t.bh, t.tdcj, t.zydh1, t.zydh2, t.zydh3, t.zydh4, e.TDPC
 FROM ImpEnroll e
 JOIN ImpTDD t ON t.KSH = e.KSH
@@ -508,7 +508,7 @@ LEFT JOIN J_Major m ON m.MajorNo = e.MajorNo
 LEFT JOIN ImpStudent s ON s.KSH = e.KSH
 LEFT JOIN ImpManage i ON i.IMPID = s.IMPID;
 CREATE VIEW V_RegistStudent AS
-SELECT COALESCE(m.DepNo, '') AS DepNo, COALESCE(e.MajorNo, '') AS MajorNo, e.IfRegist, e.RegistContactPerson, e.RegistContactDetail, e.RegistContactPhone, e.RegistContactDate, e.IfComing, e.EnrollYear, e.RegistCode, e.TypeNo,
+SELECT COALESCE(m.DepNo, '') AS DepNo, e.MajorNo, e.IfRegist, e.RegistContactPerson, e.RegistContactDetail, e.RegistContactPhone, e.RegistContactDate, e.IfComing, e.EnrollYear, e.RegistCode, e.TypeNo,
     e.KSH, COALESCE(i.OriginalArea, '') AS OriginalArea, t.zkzh, t.xm, t.xbdm, t.csny, t.sfzh, t.zzmmdm, t.mzdm, t.kslbdm, t.zxmc, t.dqdm, t.jtdz, t.lxdh, t.pcdm, t.kldm, t.lqzy, t.bh, t.tdcj, t.zydh1, t.zydh2, t.zydh3, t.zydh4, e.TDPC
 FROM ImpEnroll e
 JOIN ImpTDD t ON t.KSH = e.KSH
@@ -517,7 +517,7 @@ LEFT JOIN ImpStudent s ON s.KSH = e.KSH
 LEFT JOIN ImpManage i ON i.IMPID = s.IMPID;
 -- Returned files (退档): IfReturnFile set.
 CREATE VIEW V_ReturnExaminee AS
-SELECT COALESCE(m.DepNo, '') AS DepNo, COALESCE(e.MajorNo, '') AS MajorNo, e.IfEnroll, e.EnrollContactPerson, e.EnrollContactDetail, e.EnrollContactPhone, e.EnrollContactDate, e.EnrollFinish, e.EnrollYear, e.RegistCode, e.TypeNo, e.Remark AS remark,
+SELECT COALESCE(m.DepNo, '') AS DepNo, e.MajorNo, e.IfEnroll, e.EnrollContactPerson, e.EnrollContactDetail, e.EnrollContactPhone, e.EnrollContactDate, e.EnrollFinish, e.EnrollYear, e.RegistCode, e.TypeNo, e.Remark AS remark,
     e.KSH, COALESCE(i.OriginalArea, '') AS OriginalArea, t.zkzh, t.xm, t.xbdm, t.csny, t.sfzh, t.zzmmdm, t.mzdm, t.kslbdm, t.zxmc, t.dqdm, t.jtdz, t.lxdh, t.pcdm, t.kldm, t.lqzy, t.bh, t.tdcj, t.zydh1, t.zydh2, t.zydh3, t.zydh4, e.TDPC
 FROM ImpEnroll e
 JOIN ImpTDD t ON t.KSH = e.KSH
@@ -526,7 +526,7 @@ LEFT JOIN ImpStudent s ON s.KSH = e.KSH
 LEFT JOIN ImpManage i ON i.IMPID = s.IMPID
 WHERE e.IfReturnFile = 1;
 CREATE VIEW V_SiteExaminee AS
-SELECT COALESCE(m.DepNo, '') AS DepNo, COALESCE(e.MajorNo, '') AS MajorNo, e.SiteNo, e.IfEnroll, e.EnrollFinish, e.EnrollYear, e.RegistCode, e.TypeNo, e.Remark AS remark,
+SELECT COALESCE(m.DepNo, '') AS DepNo, e.MajorNo, e.SiteNo, e.IfEnroll, e.EnrollFinish, e.EnrollYear, e.RegistCode, e.TypeNo, e.Remark AS remark,
     e.KSH, COALESCE(i.OriginalArea, '') AS OriginalArea, t.zkzh, t.xm, t.xbdm, t.csny, t.sfzh, t.zzmmdm, t.mzdm, t.kslbdm, t.zxmc, t.dqdm, t.jtdz, t.lxdh, t.pcdm, t.kldm, t.lqzy, t.bh, t.tdcj, t.zydh1, t.zydh2, t.zydh3, t.zydh4
 FROM ImpEnroll e
 JOIN ImpTDD t ON t.KSH = e.KSH
@@ -534,7 +534,7 @@ LEFT JOIN J_Major m ON m.MajorNo = e.MajorNo
 LEFT JOIN ImpStudent s ON s.KSH = e.KSH
 LEFT JOIN ImpManage i ON i.IMPID = s.IMPID;
 CREATE VIEW V_EnrollWish AS
-SELECT COALESCE(m.DepNo, '') AS DepNo, COALESCE(e.MajorNo, '') AS MajorNo, e.EnrollYear, e.RegistCode, e.TypeNo, e.KSH, COALESCE(i.OriginalArea, '') AS OriginalArea, t.zkzh, t.xm, t.csny, t.sfzh, t.zxmc, t.jtdz, t.lxdh, t.tdcj, t.xbdm, t.zzmmdm, t.mzdm, t.kslbdm, t.pcdm, t.kldm, t.lqzy,
+SELECT COALESCE(m.DepNo, '') AS DepNo, e.MajorNo, e.EnrollYear, e.RegistCode, e.TypeNo, e.KSH, COALESCE(i.OriginalArea, '') AS OriginalArea, t.zkzh, t.xm, t.csny, t.sfzh, t.zxmc, t.jtdz, t.lxdh, t.tdcj, t.xbdm, t.zzmmdm, t.mzdm, t.kslbdm, t.pcdm, t.kldm, t.lqzy,
     t.zydh1, t.zydh2, t.zydh3, t.zydh4, t.zydh5, t.zydh6, t.dqdm, st.TypeName, rs.RegistName
 FROM ImpEnroll e
 JOIN ImpTDD t ON t.KSH = e.KSH
