@@ -42,7 +42,7 @@ namespace SvrEnrollPlugin
         protected override void StartEdition()
         {
             this.controlEnrollAffirm1.DataSource = this.DataProvider.DataSet;
-            this.controlEnrollAffirm1.IsAddNew = this.EditMode.Equals(DataFormEditMode.Add);
+            this.controlEnrollAffirm1.IsAddNew = this.EditMode.Equals(DataFormEditMode.NewRow);
 
             this.Text = "录取电话确认";
             this.controlEnrollAffirm1.Select();

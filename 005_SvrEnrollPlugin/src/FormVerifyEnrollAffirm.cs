@@ -43,7 +43,7 @@ namespace SvrEnrollPlugin
 		{
 
 			controlEnrollAffirm1.DataSource = DataProvider.DataSet;
-			controlEnrollAffirm1.IsAddNew = (EditMode.Equals(DataFormEditMode.Add));
+			controlEnrollAffirm1.IsAddNew = (EditMode.Equals(DataFormEditMode.NewRow));
 			this.Text = "录取确认审核";
 
 			controlEnrollAffirm1.Select();

@@ -6,7 +6,6 @@ namespace ApplicationComponentUI.DataForm
     public enum DataFormEditMode
     {
         NewRow,
-        EditRow,
-        Add = NewRow
+        EditRow
     }
 }
