@@ -33,10 +33,6 @@ namespace ServerPluginContract.Entity
         public string Guid;
         public string Name;
 
-        public PluginStateEntity()
-        {
-        }
-
         public PluginStateEntity(string guid, string name)
         {
             this.Guid = guid;

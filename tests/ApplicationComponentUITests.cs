@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
@@ -13,6 +12,7 @@ using Janus.Windows.GridEX;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -113,23 +113,6 @@ namespace Tests
             {
                 return new object[] { _conn, "SELECT * FROM Students" };
             }
-
-            public void ClickSave()
-            {
-                btnOK.PerformClick();
-            }
-        }
-
-        public class StudentExport : ExportToExcel
-        {
-            public StudentExport(GridEX grid) : base(grid, "学生")
-            {
-            }
-
-            public void Write(string file)
-            {
-                ExportDataAspose(file);
-            }
         }
 
         // LoadFolderViews asks for the five types; a folder mapping GridView and one mapping List
@@ -156,13 +139,12 @@ namespace Tests
         [Fact]
         public void GridShowsTheRowsAndARowDeletedInItIsGoneAfterUpdateData()
         {
-            ShowStudents(delegate(StudentFolder folder, StudentView view)
-            {
-                Assert.Equal(2, view.ItemCount);
-                view.GridEXCtrl.Row = 0;
-                view.Delete();
-                Assert.True(folder.UpdateData());
-            });
+            StudentFolder folder = new StudentFolder("学生表格", ContentViewType.GridView);
+            StudentView view = (StudentView)Open(folder);
+            Assert.Equal(2, view.ItemCount);
+            view.GridEXCtrl.Row = 0;
+            view.Delete();
+            Assert.True(folder.UpdateData());
             Assert.Equal("2=李四;", ReadStudents());
         }
 
@@ -174,7 +156,8 @@ namespace Tests
                 form.StartEdition(form.DataProvider.DataSet.Tables["Students"].Rows[1]);
                 ((DataRowView)form.CurrencyManager.Current)["Name"] = "王五";
                 form.Show();
-                DismissDialogs(form.ClickSave);
+                using (User())
+                    Field<Button>(form, "btnOK").PerformClick();
                 Assert.True(form.CommitState);
             }
             Assert.Equal("1=张三;2=王五;", ReadStudents());
@@ -184,36 +167,19 @@ namespace Tests
         public void ExportWritesTheVisibleColumnsToAnXlsFile()
         {
             string file = Path.Combine(_dir, "学生.xls");
-            ShowStudents(delegate(StudentFolder folder, StudentView view)
+            StudentView view = (StudentView)Open(new StudentFolder("学生表格", ContentViewType.GridView));
+            foreach (GridEXColumn column in view.GridEXCtrl.RootTable.Columns)
             {
-                foreach (GridEXColumn column in view.GridEXCtrl.RootTable.Columns)
-                {
-                    column.Visible = column.Caption != "Major";
-                }
-                DismissDialogs(delegate { new StudentExport(view.GridEXCtrl).Write(file); });
-            });
+                column.Visible = column.Caption != "Major";
+            }
+            using (User())
+                Call(new ExportToExcel(view.GridEXCtrl, "学生"), "ExportDataAspose", file);
             using (FileStream stream = File.OpenRead(file))
             {
                 ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
                 Assert.Equal(2, sheet.GetRow(0).LastCellNum);
                 Assert.Equal("Name", sheet.GetRow(0).GetCell(1).StringCellValue);
                 Assert.Equal("李四", sheet.GetRow(2).GetCell(1).StringCellValue);
-            }
-        }
-
-        // The folder loads and its view is shown the way ApplicationForm shows the current folder.
-        private static void ShowStudents(Action<StudentFolder, StudentView> check)
-        {
-            StudentFolder folder = new StudentFolder("学生表格", ContentViewType.GridView);
-            folder.Load();
-            StudentView view = (StudentView)folder.CurrentContentView;
-            view.FolderView = folder.CurrentView;
-            using (Form form = new Form())
-            {
-                view.Dock = DockStyle.Fill;
-                form.Controls.Add(view);
-                form.Show();
-                check(folder, view);
             }
         }
 
@@ -227,27 +193,6 @@ namespace Tests
                 text += string.Format("{0}={1};", row["Id"], row["Name"]);
             }
             return text;
-        }
-
-        // Closes the message boxes the code shows ("数据保存成功！") so the test goes on.
-        private static void DismissDialogs(MethodInvoker action)
-        {
-            using (Timer timer = new Timer())
-            {
-                timer.Interval = 100;
-                timer.Tick += delegate
-                {
-                    foreach (Form open in new ArrayList(Application.OpenForms))
-                    {
-                        if (open.Modal)
-                        {
-                            open.Close();
-                        }
-                    }
-                };
-                timer.Start();
-                action();
-            }
         }
     }
 }

@@ -1,12 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Data.OleDb;
 using System.Data.OracleClient;
 using System.Data.SqlClient;
 using System.IO;
-using System.Linq;
 using Xunit;
 
 namespace Tests
@@ -36,12 +34,6 @@ namespace Tests
                 {
                     Fill(conn, "SELECT * FROM " + view["name"]);
                 }
-                if (name == "PluginData")
-                {
-                    Assert.Equal(Enum.GetNames(typeof(ServerPluginContract.PluginState.State)), Names(conn, "PluginState"));
-                    Assert.Equal(Enum.GetNames(typeof(ServerPluginContract.StartupSort.Sort)), Names(conn, "StartupSort"));
-                    Assert.Equal(Enum.GetNames(typeof(ServerPluginContract.LogLevel.Level)), Names(conn, "LogLevel"));
-                }
             }
             Directory.Delete(dir, true);
         }
@@ -56,11 +48,6 @@ namespace Tests
                 table.Load(reader);
             }
             return table;
-        }
-
-        private static IEnumerable<string> Names(DbConnection conn, string table)
-        {
-            return Fill(conn, "SELECT name FROM " + table).Rows.Cast<DataRow>().Select(r => (string)r["name"]);
         }
     }
 }

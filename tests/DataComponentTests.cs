@@ -10,7 +10,7 @@ namespace Tests
 {
     public class DataComponentTests
     {
-        private readonly string U = Guid.NewGuid().ToString("N").Substring(0, 8);
+        private readonly string U = TestHost.NewKey(8);
 
         // A staff member with one role that grants one right on one public module, and one appointment.
         private DataComponent.AppContext LoggedIn(string staffNo)
@@ -22,10 +22,7 @@ namespace Tests
             new SRightType { RightTypeNo = "T" + U, EnglishName = "Open" + U, ChineseName = "打开" }.Save();
             new SRoleModule { RoleNo = "R" + U, ModuleNo = "M" + U, RightTypeNo = "T" + U, IfUse = true }.Save();
             new PPositionIn { StaffNo = "S" + U, PosNo = "P" + U, DepNo = "D" + U, PosTypeNo = "01" }.Save();
-            DataComponent.AppContext context = new DataComponent.AppContext();
-            context.InitParam();
-            context.InitialLoginUser(staffNo);
-            return context;
+            return TestHost.Login(staffNo);
         }
 
         [Fact]

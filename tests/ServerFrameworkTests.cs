@@ -3,10 +3,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Data;
-using System.Reflection;
 using ApplicationComponentUI;
 using ApplicationComponentUI.ApplicationFolder;
-using ApplicationComponentUI.View;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
 using ServerFramework;
@@ -16,6 +14,7 @@ using ServerFramework.Views;
 using ServerPluginContract;
 using ServerPluginContract.Entity;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -85,7 +84,7 @@ namespace Tests
             FormMain form = ServerFrameworkApp.Start(string.Empty);
             TestPlugin plugin = new TestPlugin();
             plugin.App = new ServerApplicationContext(AppDomain.CurrentDomain.BaseDirectory);
-            typeof(FormMain).GetMethod("LoadPlugin", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(IPlugIn) }, null).Invoke(form, new object[] { plugin });
+            Join(form, plugin);
             PluginManageEntity entity = new PluginManageEntity();
             entity.PluginFile = plugin.PluginFileName;
             entity.ApplicationName = plugin.ApplicationName;
@@ -96,19 +95,20 @@ namespace Tests
             form.Show();
             form.CurrentFolder = ApplicationApp.FindFolder("插件管理");
             PluginManageView view = (PluginManageView)form.CurrentFolder.CurrentContentView;
-            GridEX grid = (GridEX)typeof(GridExView).GetField("gridEX", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+            GridEX grid = view.GridEXCtrl;
             for (int i = 0; i < grid.RecordCount; i++)
             {
                 grid.Row = i;
                 if (((PluginData.PluginManageRow)((DataRowView)grid.GetRow().DataRow).Row).pluginFile == plugin.PluginFileName)
                     break;
             }
-            UICommand unload = (UICommand)typeof(PluginManageView).GetField("cmdUnload", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
-            typeof(UICommand).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(unload, new object[] { null });
+            Call(Field<UICommand>(view, "cmdUnload"), "PerformClick", (object)null);
 
             Assert.Null(form.GetPlugIn(plugin.PluginFileName));
             new PluginManageBLL(PluginDataConnection).FindPlugin(plugin.PluginFileName, ref entity);
-            Assert.Equal(new PluginStateBLL(PluginDataConnection).GetGuidByName(PluginState.State.Unload), entity.PluginState);
+            string unload = new PluginStateBLL(PluginDataConnection).GetGuidByName(PluginState.State.Unload);
+            Assert.NotEqual(string.Empty, unload);
+            Assert.Equal(unload, entity.PluginState);
             new PluginManageBLL(PluginDataConnection).DeletePluginData(entity.Guid);
             form.Dispose();
         }

@@ -1,18 +1,11 @@
 using System;
-using System.Collections;
-using System.Configuration;
 using System.Data;
-using System.Data.Common;
-using System.Reflection;
 using System.Windows.Forms;
-using ApplicationComponentUI;
-using ApplicationComponentUI.ApplicationFolder;
 using ApplicationComponentUI.View;
 using EnrollBackend.Entity;
-using Janus.Windows.GridEX;
-using Janus.Windows.UI.CommandBars;
-using ServerPluginContract;
+using Janus.Windows.GridEX.EditControls;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -20,59 +13,27 @@ namespace Tests
     // StudentPlatform and welcome-system databases; S_SysSetup gives year 2026, role and post '01'.
     public class SvrEnrollPluginTests
     {
-        private class Host : IAppContext
-        {
-            public object AppContext { get; set; }
-            public object FindFolder(string folderName) { return null; }
-            public void ChangeCurrentFolder(string folderName) { }
-            public void RecordLog(ServerPluginContract.Entity.LogDataEntity log) { }
-        }
-
-        private static readonly Host _host = new Host();
-        private static readonly RootFolder _root = (RootFolder)new SvrEnrollPlugin.SvrEnrollPlugin { App = _host }.ApplicationsFolders;
+        private static readonly Host _host = new Host(new SvrEnrollPlugin.SvrEnrollPlugin(), null);
 
         #region data and user
-
-        private static string NewKey()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 12);
-        }
-
-        private static object Exec(string db, string sql, params object[] values)
-        {
-            using (System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(ConfigurationManager.ConnectionStrings[db].ConnectionString))
-            {
-                conn.Open();
-                DbCommand cmd = conn.CreateCommand();
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    DbParameter p = cmd.CreateParameter();
-                    p.ParameterName = "@p" + i;
-                    p.Value = values[i];
-                    cmd.Parameters.Add(p);
-                }
-                return cmd.ExecuteScalar();
-            }
-        }
 
         // A department with one major; returns the department number (its name is "院" + number).
         private static string Department()
         {
-            string dep = NewKey();
-            Exec("StudentPlatForm", "INSERT INTO J_Department (DepNo, DepName) VALUES (@p0, @p1)", dep, "院" + dep);
-            Exec("StudentPlatForm", "INSERT INTO J_Major (MajorNo, DepNo, MajorName, IfUse) VALUES (@p0, @p0, @p1, 1)", dep, "专业" + dep);
+            string dep = NewKey(12);
+            Sql("INSERT INTO J_Department (DepNo, DepName) VALUES (@p0, @p1)", dep, "院" + dep);
+            Sql("INSERT INTO J_Major (MajorNo, DepNo, MajorName, IfUse) VALUES (@p0, @p0, @p1, 1)", dep, "专业" + dep);
             return dep;
         }
 
         // An examinee imported and admitted this year to the department's major; returns the exam number.
         private static string Examinee(string dep, int ifEnroll)
         {
-            string ksh = NewKey();
-            Exec("StudentPlatForm", "INSERT INTO ImpManage (IMPID, IMPDate, SourcePath, EnrollCount, HOST, OriginalArea, IMPCount, EnrollYear) VALUES (@p0, '2026-09-01', 'tdd.xls', 0, 'localhost', '云南省', 0, 2026)", ksh);
-            Exec("StudentPlatForm", "INSERT INTO ImpStudent (IMPID, KSH, EnrollYear) VALUES (@p0, @p0, 2026)", ksh);
-            Exec("StudentPlatForm", "INSERT INTO ImpTDD (KSH, zkzh, xm) VALUES (@p0, @p0, '张三')", ksh);
-            Exec("StudentPlatForm", "INSERT INTO ImpEnroll (KSH, MajorNo, EnrollYear, IfEnroll, EnrollFinish, IfReturnFile) VALUES (@p0, @p1, 2026, @p2, 0, 0)", ksh, dep, ifEnroll);
+            string ksh = NewKey(12);
+            Sql("INSERT INTO ImpManage (IMPID, IMPDate, SourcePath, EnrollCount, HOST, OriginalArea, IMPCount, EnrollYear) VALUES (@p0, '2026-09-01', 'tdd.xls', 0, 'localhost', '云南省', 0, 2026)", ksh);
+            Sql("INSERT INTO ImpStudent (IMPID, KSH, EnrollYear) VALUES (@p0, @p0, 2026)", ksh);
+            Sql("INSERT INTO ImpTDD (KSH, zkzh, xm) VALUES (@p0, @p0, '张三')", ksh);
+            Sql("INSERT INTO ImpEnroll (KSH, MajorNo, EnrollYear, IfEnroll, EnrollFinish, IfReturnFile) VALUES (@p0, @p1, 2026, @p2, 0, 0)", ksh, dep, ifEnroll);
             return ksh;
         }
 
@@ -87,98 +48,22 @@ namespace Tests
         // Logs a new operator in, holding the enrolment role or the enrolment post in a department.
         private static void Login(bool role, string dep)
         {
-            string staff = NewKey();
+            string staff = NewKey(12);
             if (role)
-                Exec("StudentPlatForm", "INSERT INTO S_HasRole (StaffNo, RoleNo) VALUES (@p0, '01')", staff);
+                Sql("INSERT INTO S_HasRole (StaffNo, RoleNo) VALUES (@p0, '01')", staff);
             if (dep != null)
-                Exec("StudentPlatForm", "INSERT INTO P_PositionIn (StaffNo, DepNo, PosNo, PosTypeNo) VALUES (@p0, @p1, '01', '01')", staff, dep);
-            DataComponent.AppContext context = new DataComponent.AppContext();
-            context.InitParam();
-            context.InitialLoginUser(staff);
-            _host.AppContext = context;
+                Sql("INSERT INTO P_PositionIn (StaffNo, DepNo, PosNo, PosTypeNo) VALUES (@p0, @p1, '01', '01')", staff, dep);
+            _host.AppContext = TestHost.Login(staff);
         }
 
         private static GridExView Open(string folderName)
         {
-            ApplicationFolder folder = _root.Find(folderName);
-            folder.Unload();
-            folder.Load();
-            GridExView view = (GridExView)folder.CurrentContentView;
-            new Form { Controls = { view } }.Show();
-            view.FolderView = folder.CurrentView;
-            ApplicationApp.ActiveViewDataProvider = folder.DataProvider;
-            return view;
+            return (GridExView)_host.Open(folderName);
         }
 
         private static DataRow[] Rows(GridExView view, string table, string column, string value)
         {
             return view.DataSource.Tables[table].Select(string.Format("{0} = '{1}'", column, value));
-        }
-
-        // Selects the grid rows whose column holds one of the values.
-        private static void Select(GridExView view, string column, params string[] values)
-        {
-            Application.DoEvents();
-            GridEX grid = (GridEX)Field(view, "gridEX");
-            DataGridView rows = (DataGridView)grid.Controls[0];
-            rows.ClearSelection();
-            foreach (DataGridViewRow row in rows.Rows)
-            {
-                DataRowView data = ((GridEXRow)row.Tag).DataRow as DataRowView;
-                row.Selected = data != null && Array.IndexOf(values, Convert.ToString(data[column])) >= 0;
-            }
-        }
-
-        private static void Command(GridExView view, string key)
-        {
-            MethodInfo click = view.GetType().GetMethod("UICommand_Click", BindingFlags.NonPublic | BindingFlags.Instance);
-            click.Invoke(view, new object[] { view, new CommandEventArgs(new UICommand(key)) });
-        }
-
-        private static object Field(object target, string name)
-        {
-            for (Type type = target.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (field != null)
-                    return field.GetValue(target);
-            }
-            throw new MissingFieldException(name);
-        }
-
-        // Plays the user: answers message boxes with OK, and once a dialog of type T shows, fills it
-        // with act and presses its OK button.
-        private static Timer User<T>(Action<T> act) where T : Form
-        {
-            ArrayList done = new ArrayList();
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form form in new ArrayList(Application.OpenForms))
-                {
-                    if (form.GetType().Name == "MessageBoxForm")
-                        form.DialogResult = DialogResult.OK;
-                    else if (form is T && form.Visible && !done.Contains(form))
-                    {
-                        done.Add(form);
-                        act((T)form);
-                        Button ok = (Button)Field(form, "btnOK");
-                        form.BeginInvoke((MethodInvoker)delegate { ok.PerformClick(); });
-                    }
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
-        // Only answers message boxes.
-        private static Timer User()
-        {
-            return User<MessageBoxOnly>(delegate { });
-        }
-
-        private class MessageBoxOnly : Form
-        {
         }
 
         #endregion
@@ -210,10 +95,10 @@ namespace Tests
 
             using (User<SvrEnrollPlugin.FormEnrollAffirm>(form =>
             {
-                object control = Field(form, "controlEnrollAffirm1");
-                ((Janus.Windows.GridEX.EditControls.MultiColumnCombo)Field(control, "mccIfEnroll")).Value = (short)1;
-                ((Control)Field(control, "editPerson")).Text = "王老师";
-                ((DateTimePicker)Field(control, "ccDate")).Value = new DateTime(2026, 7, 20);
+                object control = Field<object>(form, "controlEnrollAffirm1");
+                Field<MultiColumnCombo>(control, "mccIfEnroll").Value = (short)1;
+                Field<Control>(control, "editPerson").Text = "王老师";
+                Field<DateTimePicker>(control, "ccDate").Value = new DateTime(2026, 7, 20);
             }))
                 view.Edit();
 
@@ -222,7 +107,7 @@ namespace Tests
             Assert.Equal("王老师", stored.EnrollContactPerson);
             Assert.Equal(new DateTime(2026, 7, 20), stored.EnrollContactDate);
             Assert.Equal((short)1, Rows(view, "V_EnrollExaminee", "KSH", ksh)[0]["IfEnroll"]);
-            Assert.True(_root.Find("录取电话确认").UpdateData());   // the host may leave the folder
+            Assert.True(_host.Root.Find("录取电话确认").UpdateData());   // the host may leave the folder
         }
 
         // 复制选中考生的考生号: one exam number a line.
@@ -250,7 +135,7 @@ namespace Tests
                 view.Edit();
             Assert.True(Stored(ksh).EnrollFinish);
             Assert.Equal(true, Rows(view, "V_EnrollExaminee", "KSH", ksh)[0]["EnrollFinish"]);
-            Assert.True(_root.Find("录取确认审核").UpdateData());
+            Assert.True(_host.Root.Find("录取确认审核").UpdateData());
         }
 
         // 审核选中已经电话咨询的考生 leaves the not-yet-phoned (-99), 审核选中尚未电话咨询的考生数据 takes only them.
@@ -299,15 +184,15 @@ namespace Tests
         [Fact]
         public void StudentTypeDialogChangesEntryLevelOfSelected()
         {
-            string type = NewKey();
-            Exec("StudentPlatForm", "INSERT INTO J_StudentType (TypeNo, TypeName) VALUES (@p0, '专升本')", type);
+            string type = NewKey(12);
+            Sql("INSERT INTO J_StudentType (TypeNo, TypeName) VALUES (@p0, '专升本')", type);
             string dep = Department();
             string chosen = Examinee(dep, 1), other = Examinee(dep, 1);
             Login(true, null);
             GridExView view = Open("录取确认审核");
             Select(view, "KSH", chosen);
             using (User<SvrEnrollPlugin.DataView.frmStudentType>(form =>
-                ((Janus.Windows.GridEX.EditControls.MultiColumnCombo)Field(form, "mccStuType")).Value = type))
+                Field<MultiColumnCombo>(form, "mccStuType").Value = type))
                 Command(view, "cmdStudentType");
             Assert.Equal(type, Stored(chosen).TypeNo);
             Assert.NotEqual(type, Stored(other).TypeNo);
@@ -318,11 +203,11 @@ namespace Tests
         // A college of the welcome system named as the department, with one class and one student in it.
         private static string Arrival(string dep, out string bjdm)
         {
-            string ksh = NewKey();
-            bjdm = NewKey();
-            Exec("YXGLXT", "INSERT INTO YX_XTGL_BMDMB (BMDM, BMMC, BMLX) VALUES (@p0, @p1, '5')", dep, "院" + dep);
-            Exec("YXGLXT", "INSERT INTO YX_XTGL_BJDMB (BJDM, BJMC, XYDM, ZYDM, YXND, BJMCRS) VALUES (@p0, @p0, @p1, @p1, '2026', @p0)", bjdm, dep);
-            Exec("YXGLXT", "INSERT INTO YX_XTGL_XSXX (LQH, KSH, SFZH, ZSND, XM, XYDM, ZYDM, XBDM, BJDM) VALUES (@p0, @p0, @p0, '2026', '李四', @p1, @p1, '1', @p2)", ksh, dep, bjdm);
+            string ksh = NewKey(12);
+            bjdm = NewKey(12);
+            SqlOn("YXXtglBackend.Properties.Settings.ConnectionString", "INSERT INTO YX_XTGL_BMDMB (BMDM, BMMC, BMLX) VALUES (@p0, @p1, '5')", dep, "院" + dep);
+            SqlOn("YXXtglBackend.Properties.Settings.ConnectionString", "INSERT INTO YX_XTGL_BJDMB (BJDM, BJMC, XYDM, ZYDM, YXND, BJMCRS) VALUES (@p0, @p0, @p1, @p1, '2026', @p0)", bjdm, dep);
+            SqlOn("YXXtglBackend.Properties.Settings.ConnectionString", "INSERT INTO YX_XTGL_XSXX (LQH, KSH, SFZH, ZSND, XM, XYDM, ZYDM, XBDM, BJDM) VALUES (@p0, @p0, @p0, '2026', '李四', @p1, @p1, '1', @p2)", ksh, dep, bjdm);
             return ksh;
         }
 
@@ -353,11 +238,11 @@ namespace Tests
             Select(view, "考生号", ksh);
             using (User<SvrEnrollPlugin.DataView.FrmModifyClass>(form =>
             {
-                ((Janus.Windows.GridEX.EditControls.MultiColumnCombo)Field(form, "mccDep")).Value = other;
-                ((Janus.Windows.GridEX.EditControls.MultiColumnCombo)Field(form, "mccClass")).Value = newClass;
+                Field<MultiColumnCombo>(form, "mccDep").Value = other;
+                Field<MultiColumnCombo>(form, "mccClass").Value = newClass;
             }))
                 Command(view, "cmdClass");
-            Assert.Equal(newClass, Exec("YXGLXT", "SELECT BJDM FROM YX_XTGL_XSXX WHERE KSH = @p0", ksh));
+            Assert.Equal(newClass, SqlOn("YXXtglBackend.Properties.Settings.ConnectionString", "SELECT BJDM FROM YX_XTGL_XSXX WHERE KSH = @p0", ksh));
             Assert.Equal(newClass, Rows(view, "V_YX_BDQK", "考生号", ksh)[0]["班级名称"]);
         }
 

@@ -1,21 +1,20 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ApplicationComponent.Common;
-using ApplicationComponentUI.ApplicationFolder;
 using ApplicationComponentUI.View;
 using Mono.Data.Sqlite;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using ServerPluginContract;
 using SvrImportPlugin.DataViews;
 using SvrImportPlugin.Upload;
+using Janus.Windows.GridEX.EditControls;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -23,24 +22,9 @@ namespace Tests
     // the schema-built StudentPlatform database; every run uses new exam numbers and a new major.
     public class SvrImportPluginTests
     {
-        private class Host : IAppContext
-        {
-            public object AppContext { get; set; }
-            public object FindFolder(string folderName) { return null; }
-            public void ChangeCurrentFolder(string folderName) { }
-            public void RecordLog(ServerPluginContract.Entity.LogDataEntity log) { }
-        }
-
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-        private static readonly DataComponent.AppContext _context = new DataComponent.AppContext();
-        private static readonly RootFolder _root = CreateRoot();
-        private static readonly string _key = Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        private static RootFolder CreateRoot()
-        {
-            _context.InitParam();
-            return (RootFolder)new SvrImportPlugin.SvrImportPlugin { App = new Host { AppContext = _context } }.ApplicationsFolders;
-        }
+        private static readonly DataComponent.AppContext _context = Login("");
+        private static readonly Host _host = new Host(new SvrImportPlugin.SvrImportPlugin(), _context);
+        private static readonly string _key = NewKey(8);
 
         static SvrImportPluginTests()
         {
@@ -58,62 +42,6 @@ namespace Tests
             Sql("INSERT INTO J_RegistStatus (RegistCode, RegistName) VALUES (@p0, '统招')", _key);
             Sql("INSERT INTO J_StudentType (TypeNo, TypeName) VALUES (@p0, '本科')", _key);
             typeof(DataComponent.MajorUtility).GetField("_majors", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
-
-        private static object Sql(string sql, params object[] values)
-        {
-            using (SqlConnection conn = new SqlConnection(@"Data Source=Data\StudentPlatform.db"))
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.Add(new SqlParameter("@p" + i, values[i]));
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        private static ContentViewControl Open(string folderName)
-        {
-            ApplicationFolder folder = _root.Find(folderName);
-            folder.Unload();
-            folder.Load();
-            ContentViewControl view = folder.CurrentContentView;
-            new Form { Controls = { view } }.Show();
-            view.FolderView = folder.CurrentView;
-            return view;
-        }
-
-        private static object Field(object target, string name)
-        {
-            return target.GetType().GetField(name, Private).GetValue(target);
-        }
-
-        private static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, Private).Invoke(target, args);
-        }
-
-        // Answers every message box with OK, keeping its text.
-        private static System.Windows.Forms.Timer AnswerMessageBoxes(List<string> texts)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
-                {
-                    if (form.GetType().Name == "MessageBoxForm")
-                    {
-                        foreach (FieldInfo field in form.GetType().GetFields(Private))
-                            if (field.FieldType == typeof(string))
-                                texts.Add((string)field.GetValue(form));
-                        foreach (Control c in form.Controls)
-                            if (c.Text == "OK")
-                                ((Button)c).PerformClick();
-                    }
-                }
-            };
-            timer.Start();
-            return timer;
         }
 
         // The source columns of the map: the 投档单 columns imported into ImpTDD.
@@ -139,19 +67,19 @@ namespace Tests
         // Fills in the settings tab of 本年度录取导入 and presses 开始; returns the texts of the message boxes.
         private static List<string> Import(string dataPath, string dataFile, string typeButton, bool updateEnroll)
         {
-            ContentViewControl dialog = Open("本年度录取导入");
-            object ctrl = Field(dialog, "ctrlImport");
-            ((RadioButton)Field(ctrl, typeButton)).Checked = true;
-            ((TextBox)Field(ctrl, "txtDataPath")).Text = dataPath;
-            ((TextBox)Field(ctrl, "txtDataFile")).Text = dataFile;
-            ((TextBox)Field(ctrl, "txtProvince")).Text = "云南省";
-            ((ComboBox)Field(ctrl, "cboRegistStatus")).SelectedValue = _key;
-            ((ComboBox)Field(ctrl, "cboStudentType")).SelectedValue = _key;
-            ((CheckBox)Field(ctrl, "chkUpdateEnroll")).Checked = updateEnroll;
+            ContentViewControl dialog = _host.Open("本年度录取导入");
+            object ctrl = Field<object>(dialog, "ctrlImport");
+            Field<RadioButton>(ctrl, typeButton).Checked = true;
+            Field<TextBox>(ctrl, "txtDataPath").Text = dataPath;
+            Field<TextBox>(ctrl, "txtDataFile").Text = dataFile;
+            Field<TextBox>(ctrl, "txtProvince").Text = "云南省";
+            Field<ComboBox>(ctrl, "cboRegistStatus").SelectedValue = _key;
+            Field<ComboBox>(ctrl, "cboStudentType").SelectedValue = _key;
+            Field<CheckBox>(ctrl, "chkUpdateEnroll").Checked = updateEnroll;
             List<string> texts = new List<string>();
-            using (AnswerMessageBoxes(texts))
+            using (User(texts))
             {
-                typeof(DlgDTSBase).GetMethod("btnAction_Click", Private).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+                Call(dialog, "btnAction_Click", dialog, EventArgs.Empty);
                 Thread work = ((DlgDTSBase)dialog).WorkThread;
                 while (work != null && work.IsAlive)
                 {
@@ -256,7 +184,7 @@ namespace Tests
         {
             string file = DbFile(_key + "41", "软件工程" + _key);
             Import(file, "", "rbDBFile", false);
-            Assert.Single(((ViewImpManage)Open("导入管理")).DataProvider.DataSet.Tables["ImpManage"].Select(string.Format("SourcePath = '{0}'", file)));
+            Assert.Single(((ViewImpManage)_host.Open("导入管理")).DataProvider.DataSet.Tables["ImpManage"].Select(string.Format("SourcePath = '{0}'", file)));
         }
 
         // 录取专业调整 lists the unmatched examinee; the dialog gives it a major, also in the original record.
@@ -265,7 +193,7 @@ namespace Tests
         {
             string ksh = _key + "21";
             Import(DbFile(ksh, "无此专业"), "", "rbDBFile", false);
-            DataTable listed = Open("录取专业调整").DataProvider.DataSet.Tables["V_SiteExaminee"];
+            DataTable listed = _host.Open("录取专业调整").DataProvider.DataSet.Tables["V_SiteExaminee"];
             DataTable selected = listed.Clone();
             selected.ImportRow(Assert.Single(listed.Select(string.Format("KSH = '{0}'", ksh))));
             DataSet dataSource = new DataSet();
@@ -273,10 +201,10 @@ namespace Tests
 
             frmAssignMajor form = new frmAssignMajor { DataSource = dataSource };
             form.Show();
-            ((Janus.Windows.GridEX.EditControls.MultiColumnCombo)Field(form, "mccDep")).Value = _key;
-            ((Janus.Windows.GridEX.EditControls.MultiColumnCombo)Field(form, "mccMajor")).Value = _key;
-            ((CheckBox)Field(form, "chkAllow")).Checked = true;
-            using (AnswerMessageBoxes(new List<string>()))
+            Field<MultiColumnCombo>(form, "mccDep").Value = _key;
+            Field<MultiColumnCombo>(form, "mccMajor").Value = _key;
+            Field<CheckBox>(form, "chkAllow").Checked = true;
+            using (User())
                 Call(form, "btnOK_Click", form, EventArgs.Empty);
 
             Assert.True(form.DoSuccess);
@@ -291,8 +219,8 @@ namespace Tests
             string ksh = _key + "31";
             Import(DbFile(ksh, "软件工程" + _key), "", "rbDBFile", false);
             Sql("UPDATE ImpEnroll SET IfReturnFile = 1 WHERE KSH = @p0", ksh);
-            ContentViewControl view = Open("退档考生管理");
-            using (AnswerMessageBoxes(new List<string>()))
+            ContentViewControl view = _host.Open("退档考生管理");
+            using (User())
                 Call(view, "BatchCopyKSH");
             Assert.Contains(ksh + "\txm31\n", Clipboard.GetText());
         }

@@ -1,15 +1,13 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using ApplicationComponentUI.ApplicationFolder;
 using ApplicationComponentUI.View;
 using Janus.Windows.GridEX;
-using ServerPluginContract;
 using SystemBackend.Action;
 using SystemBackend.Entity;
-using SvrSystemPlugin;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -17,64 +15,13 @@ namespace Tests
     // context of sys.config and the schema-built StudentPlatform database; every run uses new keys.
     public class SvrSystemPluginTests
     {
-        private class Host : IAppContext
-        {
-            public object AppContext { get; set; }
-            public string Changed;
-            public object FindFolder(string folderName) { return null; }
-            public void ChangeCurrentFolder(string folderName) { Changed = folderName; }
-            public void RecordLog(ServerPluginContract.Entity.LogDataEntity log) { }
-        }
-
-        private static readonly Host _host = new Host();
-        private static readonly RootFolder _root = CreateRoot();
-
-        private static RootFolder CreateRoot()
-        {
-            DataComponent.AppContext context = new DataComponent.AppContext();
-            context.InitParam();
-            _host.AppContext = context;
-            return (RootFolder)new SvrSystemPlugin.SvrSystemPlugin { App = _host }.ApplicationsFolders;
-        }
-
-        private static string NewKey()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
-        private static ContentViewControl Open(ApplicationFolder folder)
-        {
-            folder.Unload();
-            folder.Load();
-            ContentViewControl view = folder.CurrentContentView;
-            new Form { Controls = { view } }.Show();
-            view.FolderView = folder.CurrentView;
-            return view;
-        }
+        private static readonly Host _host = new Host(new SvrSystemPlugin.SvrSystemPlugin(), Login(""));
+        private static readonly RootFolder _root = _host.Root;
 
         private static DataTable Table(ApplicationFolder folder, string table)
         {
             Open(folder);
             return folder.DataProvider.DataSet.Tables[table];
-        }
-
-        private static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
-        }
-
-        // Answers every message box with OK while the test runs.
-        private static Timer AnswerMessageBoxes()
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
-                    if (form.GetType().Name == "MessageBoxForm")
-                        form.DialogResult = DialogResult.OK;
-            };
-            timer.Start();
-            return timer;
         }
 
         // The hidden folders: each grid adds a row, saves it, and deletes it again.
@@ -94,7 +41,7 @@ namespace Tests
             DataRow row = table.NewRow();
             foreach (DataColumn column in table.Columns)
                 if (!column.AllowDBNull)
-                    row[column] = column.DataType == typeof(string) ? (object)NewKey() : Activator.CreateInstance(column.DataType);
+                    row[column] = column.DataType == typeof(string) ? (object)NewKey(8) : Activator.CreateInstance(column.DataType);
             object[] key = Array.ConvertAll(table.PrimaryKey, c => row[c]);
             table.Rows.Add(row);
             Assert.True(folder.UpdateData());
@@ -109,7 +56,7 @@ namespace Tests
         public void StaffManageAddsAndEditsStaffWithLookups()
         {
             ApplicationFolder folder = _root.Find("教职工管理");
-            string no = NewKey();
+            string no = NewKey(8);
             SystemBackend.SystemDataSet.P_StaffDataTable staff = (SystemBackend.SystemDataSet.P_StaffDataTable)Table(folder, "P_Staff");
             staff.AddP_StaffRow(no, "李四", 1, DateTime.Today, null, null, null, null, 1, null, DateTime.Today, 1, null);
             Assert.True(folder.UpdateData());
@@ -140,10 +87,10 @@ namespace Tests
         public void SysSetupSavesParametersThatAppContextReads()
         {
             ContentViewControl view = Open(_root.Find("系统参数设置"));
-            TextBox text = (TextBox)view.GetType().GetField("txtVersion", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            TextBox text = Field<TextBox>(view, "txtVersion");
             string version = text.Text;
-            text.Text = NewKey();
-            using (AnswerMessageBoxes())
+            text.Text = NewKey(8);
+            using (User())
                 Call(view, "btnSave_Click", view, EventArgs.Empty);
 
             Assert.Equal(text.Text, ((DataComponent.AppContext)_host.AppContext).Params.Version);
@@ -151,7 +98,7 @@ namespace Tests
             fresh.InitParam();
             Assert.Equal(text.Text, fresh.Params.Version);
             text.Text = version;
-            using (AnswerMessageBoxes())
+            using (User())
                 Call(view, "btnSave_Click", view, EventArgs.Empty);
         }
 
@@ -160,20 +107,20 @@ namespace Tests
         [Fact]
         public void SetPublicFlipsIfPublicOfSelectedModule()
         {
-            string no = NewKey();
+            string no = NewKey(8);
             new SModule(no, null, "M" + no, "模块", null, false, null).Save();
             ContentViewControl view = Open(_root.Find("功能模块"));
-            GridEX grid = (GridEX)typeof(GridExView).GetField("gridEX", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            GridEX grid = ((GridExView)view).GridEXCtrl;
             grid.Row = Array.FindIndex(grid.GetRows(), r => (string)((DataRowView)r.DataRow)["ModuleNo"] == no);
-            using (AnswerMessageBoxes())
-                Call(view, "UICommand_Click", view, new Janus.Windows.UI.CommandBars.CommandEventArgs(new Janus.Windows.UI.CommandBars.UICommand("cmdSetPublic")));
+            using (User())
+                Command(view, "cmdSetPublic");
             Assert.True(ActionSModule.RetrieveASModule(no).IfPublic);
         }
 
         [Fact]
         public void StaffRightListsRoleRightsAndUserLoginListsNoRows()
         {
-            string staff = NewKey(), role = NewKey(), module = NewKey(), right = NewKey();
+            string staff = NewKey(8), role = NewKey(8), module = NewKey(8), right = NewKey(8);
             new SModule(module, null, "M" + module, "模块", null, false, null).Save();
             new SRightType(right, "R" + right, "查询", null, null).Save();
             new SHasRole(staff, role, null).Save();

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using ApplicationComponentUI.ApplicationFolder;
 using ApplicationComponentUI.View;
@@ -11,6 +10,7 @@ using ServerPluginContract;
 using TeachAffairBackend.Action;
 using TeachAffairBackend.Entity;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -28,11 +28,8 @@ namespace Tests
             _form = ServerFrameworkApp.Start("");
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             IPlugIn plugin = new ServerApplicationContext(dir).InstancePlugin(Path.Combine(dir, "SvrTeachAffairPlugin.dll"));
-            typeof(FormMain).GetMethod("LoadPlugin", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(IPlugIn) }, null).Invoke(_form, new object[] { plugin });
-            DataComponent.AppContext context = new DataComponent.AppContext();
-            context.InitParam();
-            context.InitialLoginUser("");
-            _form.SetPlugInAppContext(context);
+            Join(_form, plugin);
+            _form.SetPlugInAppContext(Login(""));
             _form.InitializePannel();
             _form.Show();
             _root = (ApplicationFolder)plugin.ApplicationsFolders;
@@ -41,11 +38,6 @@ namespace Tests
         public void Dispose()
         {
             _form.Dispose();
-        }
-
-        private static string NewKey()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 20);
         }
 
         private static T Find<T>(Control parent, Predicate<T> match) where T : Control
@@ -70,7 +62,7 @@ namespace Tests
         {
             _form.CurrentFolder = _root.Find("基础数据管理");
             LinkLabel item = Find<LinkLabel>(_form.CurrentFolder.CurrentContentView, l => l.Text == "专业设置");
-            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { new LinkLabelLinkClickedEventArgs(item.Links[0]) });
+            Call(item, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(item.Links[0]));
 
             Assert.Same(_root.Find("专业管理"), _form.CurrentFolder);
             Assert.Equal("ViewJMajor", _form.CurrentFolder.CurrentContentView.GetType().Name);
@@ -79,7 +71,7 @@ namespace Tests
         [Fact]
         public void MajorEditedInTheGridReachesJMajorWhenTheFolderIsLeft()
         {
-            string dep = NewKey(), no = NewKey();
+            string dep = NewKey(20), no = NewKey(20);
             ActionJDepartment.Save(new JDepartment(dep, null, "系" + dep, null, null));
             ActionJMajor.Save(new JMajor(no, "D1", "软件工程", null, null, true, null, null, null, null));
             _form.CurrentFolder = _root.Find("专业管理");
@@ -102,7 +94,7 @@ namespace Tests
         [Fact]
         public void PinyinCommandFillsAndSavesPymOfTheMajors()
         {
-            string no = NewKey();
+            string no = NewKey(20);
             ActionJMajor.Save(new JMajor(no, "D1", "软件工程（中外合作）", null, null, true, null, null, null, null));
             _form.CurrentFolder = _root.Find("专业管理");
             Application.DoEvents();
@@ -110,22 +102,8 @@ namespace Tests
             UICommand command = menu.Commands["cmdGeneratePYM"];
 
             // Both message boxes of the command (confirm, done) are answered OK.
-            using (Timer answer = new Timer())
-            {
-                answer.Interval = 200;
-                answer.Tick += delegate
-                {
-                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
-                    {
-                        if (open.Modal)
-                        {
-                            open.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                answer.Start();
-                typeof(UICommand).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(command, new object[] { menu });
-            }
+            using (User())
+                Call(command, "PerformClick", menu);
 
             Assert.Equal("rjgczwhz", ActionJMajor.RetrieveAJMajor(no).Pym);
         }

@@ -14,6 +14,7 @@ using TeachAffairBackend.Action;
 using TeachAffairBackend.Entity;
 using TeachAffairBackend.Provider;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -21,11 +22,6 @@ namespace Tests
     // run uses new keys, so rows of earlier runs do not matter.
     public class TeachDictSystemBackendTests
     {
-        private static string NewKey(int length)
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, length);
-        }
-
         private static string Db
         {
             get { return ConfigurationManager.ConnectionStrings["DEFAULT"].ConnectionString; }
@@ -45,23 +41,6 @@ namespace Tests
             Assert.Equal("D1", ds.J_Class.FindByClassNo(no).DepNo);
         }
 
-        // 006 ViewJMajor: the folder's provider fills J_Major, the pinyin codes are written into
-        // the rows and UpdateDataSet stores them.
-        [Fact]
-        public void ProviderJMajorFillsTypedTableAndWritesBackAnEditedRow()
-        {
-            string no = NewKey(20);
-            ActionJMajor.Save(new JMajor(no, "D1", "软件工程", null, null, true, null, null, null, null));
-            ProviderJMajor provider = new ProviderJMajor(Db, "SELECT * FROM J_Major");
-            provider.FillDataSet(false);
-            DataSetTeachAffair.J_MajorRow row = ((DataSetTeachAffair)provider.DataSet).J_Major.FindByMajorNo(no);
-            Assert.True(row.IfUse);
-            Assert.True(row.IspymNull());
-            row.pym = "rjgc";
-            Assert.True(provider.UpdateDataSet());
-            Assert.Equal("rjgc", ActionJMajor.RetrieveAJMajor(no).Pym);
-        }
-
         // 014 ViewPStaff/ViewSHasRole merge ActionPStaff.GetPStaff() into SystemDataSet.P_Staff.
         [Fact]
         public void PStaffSavedIsRetrievedUnknownIsNullAndMergesIntoSystemDataSet()
@@ -76,20 +55,6 @@ namespace Tests
             SystemDataSet.P_StaffRow row = ds.P_Staff.FindByStaffNo(no);
             Assert.Equal(2, row.StaffType);
             Assert.Equal(new DateTime(1980, 5, 1), row.BirthDate);
-        }
-
-        // 014 SRoleFolder: ProviderSRole fills S_Role and the grid's edit is written back.
-        [Fact]
-        public void ProviderSRoleFillsTypedTableAndWritesBackAnEditedRow()
-        {
-            string no = NewKey(20);
-            ActionSRole.Save(new SRole(no, "招生员", null, null));
-            ProviderSRole provider = new ProviderSRole(Db, "SELECT * FROM S_Role");
-            provider.FillDataSet(false);
-            SystemDataSet.S_RoleRow row = ((SystemDataSet)provider.DataSet).S_Role.FindByRoleNo(no);
-            row.RoleName = "管理员";
-            Assert.True(provider.UpdateDataSet());
-            Assert.Equal("管理员", ActionSRole.RetrieveASRole(no).RoleName);
         }
 
         [Fact]

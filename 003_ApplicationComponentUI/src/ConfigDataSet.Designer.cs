@@ -313,13 +313,6 @@ namespace ApplicationComponentUI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ViewNameColumn {
-                get {
-                    return this.columnViewName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LayoutColumn {
                 get {
                     return this.columnLayout;
@@ -600,16 +593,6 @@ namespace ApplicationComponentUI {
             internal ContentViewSettingsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContentViewSettings = ((ContentViewSettingsDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ViewName {
-                get {
-                    return ((string)(this[this.tableContentViewSettings.ViewNameColumn]));
-                }
-                set {
-                    this[this.tableContentViewSettings.ViewNameColumn] = value;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

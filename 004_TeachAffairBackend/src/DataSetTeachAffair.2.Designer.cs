@@ -66,105 +66,6 @@ namespace TeachAffairBackend {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_ClassDataTable J_Class {
-            get {
-                return this.tableJ_Class;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_StudentTypeDataTable J_StudentType {
-            get {
-                return this.tableJ_StudentType;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_ClassInDataTable J_ClassIn {
-            get {
-                return this.tableJ_ClassIn;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_DepartmentDataTable J_Department {
-            get {
-                return this.tableJ_Department;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_GradeDataTable J_Grade {
-            get {
-                return this.tableJ_Grade;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_MajorInDataTable J_MajorIn {
-            get {
-                return this.tableJ_MajorIn;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_RegistStatusDataTable J_RegistStatus {
-            get {
-                return this.tableJ_RegistStatus;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_StudentDataTable J_Student {
-            get {
-                return this.tableJ_Student;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_MajorDataTable J_Major {
-            get {
-                return this.tableJ_Major;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_SchoolSiteDataTable J_SchoolSite {
-            get {
-                return this.tableJ_SchoolSite;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public YesNoDataTable YesNo {
-            get {
-                return this.tableYesNo;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             DataSetTeachAffair cln = ((DataSetTeachAffair)(base.Clone()));
             cln.InitVars();
@@ -368,7 +269,7 @@ namespace TeachAffairBackend {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_ClassDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_ClassDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnClassNo;
 
@@ -424,58 +325,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassRow this[int index] {
-                get {
-                    return ((J_ClassRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_ClassRowChangeEventHandler J_ClassRowChanging;
-
-            public event J_ClassRowChangeEventHandler J_ClassRowChanged;
-
-            public event J_ClassRowChangeEventHandler J_ClassRowDeleting;
-
-            public event J_ClassRowChangeEventHandler J_ClassRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_ClassRow(J_ClassRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassRow AddJ_ClassRow(string ClassNo, string GradeNo, string DepNo, string ClassName, string Remark) {
-                J_ClassRow rowJ_ClassRow = ((J_ClassRow)(this.NewRow()));
-                rowJ_ClassRow.ItemArray = new object[] {
-                            ClassNo,
-                            GradeNo,
-                            DepNo,
-                            ClassName,
-                            Remark};
-                this.Rows.Add(rowJ_ClassRow);
-                return rowJ_ClassRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassRow FindByClassNo(string ClassNo) {
-                return ((J_ClassRow)(this.Rows.Find(new object[] {
-                            ClassNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 J_ClassDataTable cln = ((J_ClassDataTable)(base.Clone()));
                 cln.InitVars();
@@ -522,11 +371,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassRow NewJ_ClassRow() {
-                return ((J_ClassRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_ClassRow(builder);
             }
@@ -535,50 +379,13 @@ namespace TeachAffairBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_ClassRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_ClassRowChanged != null)) {
-                    this.J_ClassRowChanged(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_ClassRowChanging != null)) {
-                    this.J_ClassRowChanging(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_ClassRowDeleted != null)) {
-                    this.J_ClassRowDeleted(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_ClassRowDeleting != null)) {
-                    this.J_ClassRowDeleting(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_ClassRow(J_ClassRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_StudentTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_StudentTypeDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnTypeNo;
 
@@ -613,56 +420,6 @@ namespace TeachAffairBackend {
                 get {
                     return this.columnRemark;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentTypeRow this[int index] {
-                get {
-                    return ((J_StudentTypeRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowChanging;
-
-            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowChanged;
-
-            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowDeleting;
-
-            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_StudentTypeRow(J_StudentTypeRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentTypeRow AddJ_StudentTypeRow(string TypeNo, string TypeName, string Remark) {
-                J_StudentTypeRow rowJ_StudentTypeRow = ((J_StudentTypeRow)(this.NewRow()));
-                rowJ_StudentTypeRow.ItemArray = new object[] {
-                            TypeNo,
-                            TypeName,
-                            Remark};
-                this.Rows.Add(rowJ_StudentTypeRow);
-                return rowJ_StudentTypeRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentTypeRow FindByTypeNo(string TypeNo) {
-                return ((J_StudentTypeRow)(this.Rows.Find(new object[] {
-                            TypeNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -702,11 +459,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentTypeRow NewJ_StudentTypeRow() {
-                return ((J_StudentTypeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_StudentTypeRow(builder);
             }
@@ -715,50 +467,13 @@ namespace TeachAffairBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_StudentTypeRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_StudentTypeRowChanged != null)) {
-                    this.J_StudentTypeRowChanged(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_StudentTypeRowChanging != null)) {
-                    this.J_StudentTypeRowChanging(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_StudentTypeRowDeleted != null)) {
-                    this.J_StudentTypeRowDeleted(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_StudentTypeRowDeleting != null)) {
-                    this.J_StudentTypeRowDeleting(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_StudentTypeRow(J_StudentTypeRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_ClassInDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_ClassInDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnClassNo;
 
@@ -805,58 +520,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassInRow this[int index] {
-                get {
-                    return ((J_ClassInRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_ClassInRowChangeEventHandler J_ClassInRowChanging;
-
-            public event J_ClassInRowChangeEventHandler J_ClassInRowChanged;
-
-            public event J_ClassInRowChangeEventHandler J_ClassInRowDeleting;
-
-            public event J_ClassInRowChangeEventHandler J_ClassInRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_ClassInRow(J_ClassInRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassInRow AddJ_ClassInRow(string ClassNo, string StuNo, bool IfInClass, string Remark) {
-                J_ClassInRow rowJ_ClassInRow = ((J_ClassInRow)(this.NewRow()));
-                rowJ_ClassInRow.ItemArray = new object[] {
-                            ClassNo,
-                            StuNo,
-                            IfInClass,
-                            Remark};
-                this.Rows.Add(rowJ_ClassInRow);
-                return rowJ_ClassInRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassInRow FindByClassNoStuNo(string ClassNo, string StuNo) {
-                return ((J_ClassInRow)(this.Rows.Find(new object[] {
-                            ClassNo,
-                            StuNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 J_ClassInDataTable cln = ((J_ClassInDataTable)(base.Clone()));
                 cln.InitVars();
@@ -897,11 +560,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassInRow NewJ_ClassInRow() {
-                return ((J_ClassInRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_ClassInRow(builder);
             }
@@ -910,50 +568,13 @@ namespace TeachAffairBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_ClassInRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_ClassInRowChanged != null)) {
-                    this.J_ClassInRowChanged(this, new J_ClassInRowChangeEvent(((J_ClassInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_ClassInRowChanging != null)) {
-                    this.J_ClassInRowChanging(this, new J_ClassInRowChangeEvent(((J_ClassInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_ClassInRowDeleted != null)) {
-                    this.J_ClassInRowDeleted(this, new J_ClassInRowChangeEvent(((J_ClassInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_ClassInRowDeleting != null)) {
-                    this.J_ClassInRowDeleting(this, new J_ClassInRowChangeEvent(((J_ClassInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_ClassInRow(J_ClassInRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_DepartmentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_DepartmentDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnDepNo;
 
@@ -1009,58 +630,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow this[int index] {
-                get {
-                    return ((J_DepartmentRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowChanging;
-
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowChanged;
-
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowDeleting;
-
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_DepartmentRow(J_DepartmentRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow AddJ_DepartmentRow(string DepNo, string ParentNo, string DepName, string DepAbbr, string Remark) {
-                J_DepartmentRow rowJ_DepartmentRow = ((J_DepartmentRow)(this.NewRow()));
-                rowJ_DepartmentRow.ItemArray = new object[] {
-                            DepNo,
-                            ParentNo,
-                            DepName,
-                            DepAbbr,
-                            Remark};
-                this.Rows.Add(rowJ_DepartmentRow);
-                return rowJ_DepartmentRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow FindByDepNo(string DepNo) {
-                return ((J_DepartmentRow)(this.Rows.Find(new object[] {
-                            DepNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 J_DepartmentDataTable cln = ((J_DepartmentDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1105,11 +674,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow NewJ_DepartmentRow() {
-                return ((J_DepartmentRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_DepartmentRow(builder);
             }
@@ -1118,50 +682,13 @@ namespace TeachAffairBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_DepartmentRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_DepartmentRowChanged != null)) {
-                    this.J_DepartmentRowChanged(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_DepartmentRowChanging != null)) {
-                    this.J_DepartmentRowChanging(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_DepartmentRowDeleted != null)) {
-                    this.J_DepartmentRowDeleted(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_DepartmentRowDeleting != null)) {
-                    this.J_DepartmentRowDeleting(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_DepartmentRow(J_DepartmentRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_GradeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_GradeDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnGradeNo;
 
@@ -1196,56 +723,6 @@ namespace TeachAffairBackend {
                 get {
                     return this.columnRemark;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_GradeRow this[int index] {
-                get {
-                    return ((J_GradeRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_GradeRowChangeEventHandler J_GradeRowChanging;
-
-            public event J_GradeRowChangeEventHandler J_GradeRowChanged;
-
-            public event J_GradeRowChangeEventHandler J_GradeRowDeleting;
-
-            public event J_GradeRowChangeEventHandler J_GradeRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_GradeRow(J_GradeRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_GradeRow AddJ_GradeRow(string GradeNo, string GradeName, string Remark) {
-                J_GradeRow rowJ_GradeRow = ((J_GradeRow)(this.NewRow()));
-                rowJ_GradeRow.ItemArray = new object[] {
-                            GradeNo,
-                            GradeName,
-                            Remark};
-                this.Rows.Add(rowJ_GradeRow);
-                return rowJ_GradeRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_GradeRow FindByGradeNo(string GradeNo) {
-                return ((J_GradeRow)(this.Rows.Find(new object[] {
-                            GradeNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1285,11 +762,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_GradeRow NewJ_GradeRow() {
-                return ((J_GradeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_GradeRow(builder);
             }
@@ -1298,50 +770,13 @@ namespace TeachAffairBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_GradeRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_GradeRowChanged != null)) {
-                    this.J_GradeRowChanged(this, new J_GradeRowChangeEvent(((J_GradeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_GradeRowChanging != null)) {
-                    this.J_GradeRowChanging(this, new J_GradeRowChangeEvent(((J_GradeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_GradeRowDeleted != null)) {
-                    this.J_GradeRowDeleted(this, new J_GradeRowChangeEvent(((J_GradeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_GradeRowDeleting != null)) {
-                    this.J_GradeRowDeleting(this, new J_GradeRowChangeEvent(((J_GradeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_GradeRow(J_GradeRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_MajorInDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_MajorInDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnMajorNo;
 
@@ -1388,58 +823,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorInRow this[int index] {
-                get {
-                    return ((J_MajorInRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_MajorInRowChangeEventHandler J_MajorInRowChanging;
-
-            public event J_MajorInRowChangeEventHandler J_MajorInRowChanged;
-
-            public event J_MajorInRowChangeEventHandler J_MajorInRowDeleting;
-
-            public event J_MajorInRowChangeEventHandler J_MajorInRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_MajorInRow(J_MajorInRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorInRow AddJ_MajorInRow(string MajorNo, string StuNo, bool IfInMajor, string Remark) {
-                J_MajorInRow rowJ_MajorInRow = ((J_MajorInRow)(this.NewRow()));
-                rowJ_MajorInRow.ItemArray = new object[] {
-                            MajorNo,
-                            StuNo,
-                            IfInMajor,
-                            Remark};
-                this.Rows.Add(rowJ_MajorInRow);
-                return rowJ_MajorInRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorInRow FindByMajorNoStuNo(string MajorNo, string StuNo) {
-                return ((J_MajorInRow)(this.Rows.Find(new object[] {
-                            MajorNo,
-                            StuNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 J_MajorInDataTable cln = ((J_MajorInDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1480,11 +863,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorInRow NewJ_MajorInRow() {
-                return ((J_MajorInRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_MajorInRow(builder);
             }
@@ -1493,50 +871,13 @@ namespace TeachAffairBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_MajorInRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_MajorInRowChanged != null)) {
-                    this.J_MajorInRowChanged(this, new J_MajorInRowChangeEvent(((J_MajorInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_MajorInRowChanging != null)) {
-                    this.J_MajorInRowChanging(this, new J_MajorInRowChangeEvent(((J_MajorInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_MajorInRowDeleted != null)) {
-                    this.J_MajorInRowDeleted(this, new J_MajorInRowChangeEvent(((J_MajorInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_MajorInRowDeleting != null)) {
-                    this.J_MajorInRowDeleting(this, new J_MajorInRowChangeEvent(((J_MajorInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_MajorInRow(J_MajorInRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_RegistStatusDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_RegistStatusDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnRegistCode;
 
@@ -1571,56 +912,6 @@ namespace TeachAffairBackend {
                 get {
                     return this.columnRemark;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_RegistStatusRow this[int index] {
-                get {
-                    return ((J_RegistStatusRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowChanging;
-
-            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowChanged;
-
-            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowDeleting;
-
-            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_RegistStatusRow(J_RegistStatusRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_RegistStatusRow AddJ_RegistStatusRow(string RegistCode, string RegistName, string Remark) {
-                J_RegistStatusRow rowJ_RegistStatusRow = ((J_RegistStatusRow)(this.NewRow()));
-                rowJ_RegistStatusRow.ItemArray = new object[] {
-                            RegistCode,
-                            RegistName,
-                            Remark};
-                this.Rows.Add(rowJ_RegistStatusRow);
-                return rowJ_RegistStatusRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_RegistStatusRow FindByRegistCode(string RegistCode) {
-                return ((J_RegistStatusRow)(this.Rows.Find(new object[] {
-                            RegistCode})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1660,11 +951,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_RegistStatusRow NewJ_RegistStatusRow() {
-                return ((J_RegistStatusRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_RegistStatusRow(builder);
             }
@@ -1673,50 +959,13 @@ namespace TeachAffairBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_RegistStatusRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_RegistStatusRowChanged != null)) {
-                    this.J_RegistStatusRowChanged(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_RegistStatusRowChanging != null)) {
-                    this.J_RegistStatusRowChanging(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_RegistStatusRowDeleted != null)) {
-                    this.J_RegistStatusRowDeleted(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_RegistStatusRowDeleting != null)) {
-                    this.J_RegistStatusRowDeleting(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_RegistStatusRow(J_RegistStatusRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_StudentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_StudentDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnStuNo;
 
@@ -1808,62 +1057,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentRow this[int index] {
-                get {
-                    return ((J_StudentRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_StudentRowChangeEventHandler J_StudentRowChanging;
-
-            public event J_StudentRowChangeEventHandler J_StudentRowChanged;
-
-            public event J_StudentRowChangeEventHandler J_StudentRowDeleting;
-
-            public event J_StudentRowChangeEventHandler J_StudentRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_StudentRow(J_StudentRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentRow AddJ_StudentRow(string StuNo, string TypeNo, string RegistCode, string KSH, string StuName, string Gender, System.DateTime BirthDate, string IDCard, string Remark) {
-                J_StudentRow rowJ_StudentRow = ((J_StudentRow)(this.NewRow()));
-                rowJ_StudentRow.ItemArray = new object[] {
-                            StuNo,
-                            TypeNo,
-                            RegistCode,
-                            KSH,
-                            StuName,
-                            Gender,
-                            BirthDate,
-                            IDCard,
-                            Remark};
-                this.Rows.Add(rowJ_StudentRow);
-                return rowJ_StudentRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentRow FindByStuNo(string StuNo) {
-                return ((J_StudentRow)(this.Rows.Find(new object[] {
-                            StuNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 J_StudentDataTable cln = ((J_StudentDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1924,11 +1117,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentRow NewJ_StudentRow() {
-                return ((J_StudentRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_StudentRow(builder);
             }
@@ -1937,50 +1125,13 @@ namespace TeachAffairBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_StudentRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_StudentRowChanged != null)) {
-                    this.J_StudentRowChanged(this, new J_StudentRowChangeEvent(((J_StudentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_StudentRowChanging != null)) {
-                    this.J_StudentRowChanging(this, new J_StudentRowChangeEvent(((J_StudentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_StudentRowDeleted != null)) {
-                    this.J_StudentRowDeleted(this, new J_StudentRowChangeEvent(((J_StudentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_StudentRowDeleting != null)) {
-                    this.J_StudentRowDeleting(this, new J_StudentRowChangeEvent(((J_StudentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_StudentRow(J_StudentRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_MajorDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_MajorDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnMajorNo;
 
@@ -2022,119 +1173,6 @@ namespace TeachAffairBackend {
                 get {
                     return this.columnDepNo;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MajorNameColumn {
-                get {
-                    return this.columnMajorName;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MajorAbbrColumn {
-                get {
-                    return this.columnMajorAbbr;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MajorCodeColumn {
-                get {
-                    return this.columnMajorCode;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IfUseColumn {
-                get {
-                    return this.columnIfUse;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn pymColumn {
-                get {
-                    return this.columnpym;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RemarkColumn {
-                get {
-                    return this.columnRemark;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ZXNoColumn {
-                get {
-                    return this.columnZXNo;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LQZYColumn {
-                get {
-                    return this.columnLQZY;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow this[int index] {
-                get {
-                    return ((J_MajorRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_MajorRowChangeEventHandler J_MajorRowChanging;
-
-            public event J_MajorRowChangeEventHandler J_MajorRowChanged;
-
-            public event J_MajorRowChangeEventHandler J_MajorRowDeleting;
-
-            public event J_MajorRowChangeEventHandler J_MajorRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_MajorRow(J_MajorRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow AddJ_MajorRow(string MajorNo, string DepNo, string MajorName, string MajorAbbr, string MajorCode, bool IfUse, string pym, string Remark, string ZXNo, string LQZY) {
-                J_MajorRow rowJ_MajorRow = ((J_MajorRow)(this.NewRow()));
-                rowJ_MajorRow.ItemArray = new object[] {
-                            MajorNo,
-                            DepNo,
-                            MajorName,
-                            MajorAbbr,
-                            MajorCode,
-                            IfUse,
-                            pym,
-                            Remark,
-                            ZXNo,
-                            LQZY};
-                this.Rows.Add(rowJ_MajorRow);
-                return rowJ_MajorRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow FindByMajorNo(string MajorNo) {
-                return ((J_MajorRow)(this.Rows.Find(new object[] {
-                            MajorNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2203,11 +1241,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow NewJ_MajorRow() {
-                return ((J_MajorRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_MajorRow(builder);
             }
@@ -2216,50 +1249,13 @@ namespace TeachAffairBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_MajorRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_MajorRowChanged != null)) {
-                    this.J_MajorRowChanged(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_MajorRowChanging != null)) {
-                    this.J_MajorRowChanging(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_MajorRowDeleted != null)) {
-                    this.J_MajorRowDeleted(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_MajorRowDeleting != null)) {
-                    this.J_MajorRowDeleting(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_MajorRow(J_MajorRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_SchoolSiteDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_SchoolSiteDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnSiteNo;
 
@@ -2277,93 +1273,6 @@ namespace TeachAffairBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SiteNoColumn {
-                get {
-                    return this.columnSiteNo;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SiteNameColumn {
-                get {
-                    return this.columnSiteName;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SiteAbbrColumn {
-                get {
-                    return this.columnSiteAbbr;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn pymColumn {
-                get {
-                    return this.columnpym;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RemarkColumn {
-                get {
-                    return this.columnRemark;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_SchoolSiteRow this[int index] {
-                get {
-                    return ((J_SchoolSiteRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowChanging;
-
-            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowChanged;
-
-            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowDeleting;
-
-            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_SchoolSiteRow(J_SchoolSiteRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_SchoolSiteRow AddJ_SchoolSiteRow(string SiteNo, string SiteName, string SiteAbbr, string pym, string Remark) {
-                J_SchoolSiteRow rowJ_SchoolSiteRow = ((J_SchoolSiteRow)(this.NewRow()));
-                rowJ_SchoolSiteRow.ItemArray = new object[] {
-                            SiteNo,
-                            SiteName,
-                            SiteAbbr,
-                            pym,
-                            Remark};
-                this.Rows.Add(rowJ_SchoolSiteRow);
-                return rowJ_SchoolSiteRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_SchoolSiteRow FindBySiteNo(string SiteNo) {
-                return ((J_SchoolSiteRow)(this.Rows.Find(new object[] {
-                            SiteNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2411,11 +1320,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_SchoolSiteRow NewJ_SchoolSiteRow() {
-                return ((J_SchoolSiteRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_SchoolSiteRow(builder);
             }
@@ -2423,43 +1327,6 @@ namespace TeachAffairBackend {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(J_SchoolSiteRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_SchoolSiteRowChanged != null)) {
-                    this.J_SchoolSiteRowChanged(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_SchoolSiteRowChanging != null)) {
-                    this.J_SchoolSiteRowChanging(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_SchoolSiteRowDeleted != null)) {
-                    this.J_SchoolSiteRowDeleted(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_SchoolSiteRowDeleting != null)) {
-                    this.J_SchoolSiteRowDeleting(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_SchoolSiteRow(J_SchoolSiteRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -2474,13 +1341,7 @@ namespace TeachAffairBackend {
 
             private global::System.Data.DataColumn columnValue;
 
-            private YesNoRowChangeEventHandler ap;
-
-            private YesNoRowChangeEventHandler aq;
-
             private YesNoRowChangeEventHandler ar;
-
-            private YesNoRowChangeEventHandler at;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public YesNoDataTable() {
@@ -2488,86 +1349,6 @@ namespace TeachAffairBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
-                get {
-                    return this.columnName;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ValueColumn {
-                get {
-                    return this.columnValue;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public YesNoRow this[int index] {
-                get {
-                    return ((YesNoRow)(this.Rows[index]));
-                }
-            }
-
-            public event YesNoRowChangeEventHandler YesNoRowChanging {
-                add {
-                    this.ap += value;
-                }
-                remove {
-                    this.ap -= value;
-                }
-            }
-
-            public event YesNoRowChangeEventHandler YesNoRowChanged {
-                add {
-                    this.aq += value;
-                }
-                remove {
-                    this.aq -= value;
-                }
-            }
-
-            public event YesNoRowChangeEventHandler YesNoRowDeleting {
-                add {
-                    this.ar += value;
-                }
-                remove {
-                    this.ar -= value;
-                }
-            }
-
-            public event YesNoRowChangeEventHandler YesNoRowDeleted {
-                add {
-                    this.at += value;
-                }
-                remove {
-                    this.at -= value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddYesNoRow(YesNoRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public YesNoRow AddYesNoRow(string Name, bool Value) {
-                YesNoRow rowYesNoRow = ((YesNoRow)(this.NewRow()));
-                rowYesNoRow.ItemArray = new object[] {
-                            Name,
-                            Value};
-                this.Rows.Add(rowYesNoRow);
-                return rowYesNoRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2602,11 +1383,6 @@ namespace TeachAffairBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public YesNoRow NewYesNoRow() {
-                return ((YesNoRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new YesNoRow(builder);
             }
@@ -2614,123 +1390,6 @@ namespace TeachAffairBackend {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(YesNoRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.aq != null)) {
-                    this.aq(this, new YesNoRowChangeEvent(((YesNoRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ap != null)) {
-                    this.ap(this, new YesNoRowChangeEvent(((YesNoRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.at != null)) {
-                    this.at(this, new YesNoRowChangeEvent(((YesNoRow)(e.Row)), e.Action));
-                }
-            }
-        }
-
-        public partial class J_StudentRow : global::System.Data.DataRow {
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_RegistStatusRow J_RegistStatusRow {
-                get {
-                    return ((J_RegistStatusRow)(this.GetParentRow(this.Table.ParentRelations["FK_J_STUDEN_REGISTSTA_J_REGIST"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["FK_J_STUDEN_REGISTSTA_J_REGIST"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeNoNull() {
-                return this.IsNull(this.tableJ_Student.TypeNoColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTypeNoNull() {
-                this[this.tableJ_Student.TypeNoColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRegistCodeNull() {
-                return this.IsNull(this.tableJ_Student.RegistCodeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRegistCodeNull() {
-                this[this.tableJ_Student.RegistCodeColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGenderNull() {
-                return this.IsNull(this.tableJ_Student.GenderColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGenderNull() {
-                this[this.tableJ_Student.GenderColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsBirthDateNull() {
-                return this.IsNull(this.tableJ_Student.BirthDateColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetBirthDateNull() {
-                this[this.tableJ_Student.BirthDateColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIDCardNull() {
-                return this.IsNull(this.tableJ_Student.IDCardColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIDCardNull() {
-                this[this.tableJ_Student.IDCardColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRemarkNull() {
-                return this.IsNull(this.tableJ_Student.RemarkColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRemarkNull() {
-                this[this.tableJ_Student.RemarkColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassInRow[] GetJ_ClassInRows() {
-                if ((this.Table.ChildRelations["FK_J_CLASSI_J_CLASSIN_J_STUDEN"] == null)) {
-                    return new J_ClassInRow[0];
-                }
-                else {
-                    return ((J_ClassInRow[])(base.GetChildRows(this.Table.ChildRelations["FK_J_CLASSI_J_CLASSIN_J_STUDEN"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorInRow[] GetJ_MajorInRows() {
-                if ((this.Table.ChildRelations["FK_J_MAJORI_J_MAJORIN_J_STUDEN"] == null)) {
-                    return new J_MajorInRow[0];
-                }
-                else {
-                    return ((J_MajorInRow[])(base.GetChildRows(this.Table.ChildRelations["FK_J_MAJORI_J_MAJORIN_J_STUDEN"])));
-                }
             }
         }
 
@@ -2740,222 +1399,9 @@ namespace TeachAffairBackend {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class J_MajorRow : global::System.Data.DataRow {
 
-            private J_MajorDataTable tableJ_Major;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal J_MajorRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableJ_Major = ((J_MajorDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string MajorNo {
-                get {
-                    return ((string)(this[this.tableJ_Major.MajorNoColumn]));
-                }
-                set {
-                    this[this.tableJ_Major.MajorNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DepNo {
-                get {
-                    return ((string)(this[this.tableJ_Major.DepNoColumn]));
-                }
-                set {
-                    this[this.tableJ_Major.DepNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string MajorName {
-                get {
-                    return ((string)(this[this.tableJ_Major.MajorNameColumn]));
-                }
-                set {
-                    this[this.tableJ_Major.MajorNameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string MajorAbbr {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Major.MajorAbbrColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MajorAbbr\' in table \'J_Major\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Major.MajorAbbrColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string MajorCode {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Major.MajorCodeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MajorCode\' in table \'J_Major\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Major.MajorCodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IfUse {
-                get {
-                    return ((bool)(this[this.tableJ_Major.IfUseColumn]));
-                }
-                set {
-                    this[this.tableJ_Major.IfUseColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string pym {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Major.pymColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'pym\' in table \'J_Major\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Major.pymColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Remark {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Major.RemarkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_Major\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Major.RemarkColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ZXNo {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Major.ZXNoColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ZXNo\' in table \'J_Major\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Major.ZXNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LQZY {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Major.LQZYColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LQZY\' in table \'J_Major\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Major.LQZYColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow J_DepartmentRow {
-                get {
-                    return ((J_DepartmentRow)(this.GetParentRow(this.Table.ParentRelations["FK_J_MAJOR_HASMAJOR_J_DEPART"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["FK_J_MAJOR_HASMAJOR_J_DEPART"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsMajorAbbrNull() {
-                return this.IsNull(this.tableJ_Major.MajorAbbrColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetMajorAbbrNull() {
-                this[this.tableJ_Major.MajorAbbrColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsMajorCodeNull() {
-                return this.IsNull(this.tableJ_Major.MajorCodeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetMajorCodeNull() {
-                this[this.tableJ_Major.MajorCodeColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IspymNull() {
-                return this.IsNull(this.tableJ_Major.pymColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetpymNull() {
-                this[this.tableJ_Major.pymColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRemarkNull() {
-                return this.IsNull(this.tableJ_Major.RemarkColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRemarkNull() {
-                this[this.tableJ_Major.RemarkColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsZXNoNull() {
-                return this.IsNull(this.tableJ_Major.ZXNoColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetZXNoNull() {
-                this[this.tableJ_Major.ZXNoColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLQZYNull() {
-                return this.IsNull(this.tableJ_Major.LQZYColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLQZYNull() {
-                this[this.tableJ_Major.LQZYColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorInRow[] GetJ_MajorInRows() {
-                if ((this.Table.ChildRelations["FK_J_MAJORI_J_MAJORIN_J_MAJOR"] == null)) {
-                    return new J_MajorInRow[0];
-                }
-                else {
-                    return ((J_MajorInRow[])(base.GetChildRows(this.Table.ChildRelations["FK_J_MAJORI_J_MAJORIN_J_MAJOR"])));
-                }
             }
         }
 
@@ -2965,107 +1411,9 @@ namespace TeachAffairBackend {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class J_SchoolSiteRow : global::System.Data.DataRow {
 
-            private J_SchoolSiteDataTable tableJ_SchoolSite;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal J_SchoolSiteRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableJ_SchoolSite = ((J_SchoolSiteDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string SiteNo {
-                get {
-                    return ((string)(this[this.tableJ_SchoolSite.SiteNoColumn]));
-                }
-                set {
-                    this[this.tableJ_SchoolSite.SiteNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string SiteName {
-                get {
-                    return ((string)(this[this.tableJ_SchoolSite.SiteNameColumn]));
-                }
-                set {
-                    this[this.tableJ_SchoolSite.SiteNameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string SiteAbbr {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_SchoolSite.SiteAbbrColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SiteAbbr\' in table \'J_SchoolSite\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_SchoolSite.SiteAbbrColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string pym {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_SchoolSite.pymColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'pym\' in table \'J_SchoolSite\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_SchoolSite.pymColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Remark {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_SchoolSite.RemarkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_SchoolSite\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_SchoolSite.RemarkColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSiteAbbrNull() {
-                return this.IsNull(this.tableJ_SchoolSite.SiteAbbrColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSiteAbbrNull() {
-                this[this.tableJ_SchoolSite.SiteAbbrColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IspymNull() {
-                return this.IsNull(this.tableJ_SchoolSite.pymColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetpymNull() {
-                this[this.tableJ_SchoolSite.pymColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRemarkNull() {
-                return this.IsNull(this.tableJ_SchoolSite.RemarkColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRemarkNull() {
-                this[this.tableJ_SchoolSite.RemarkColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -3075,62 +1423,9 @@ namespace TeachAffairBackend {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class YesNoRow : global::System.Data.DataRow {
 
-            private YesNoDataTable tableYesNo;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal YesNoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableYesNo = ((YesNoDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableYesNo.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'YesNo\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableYesNo.NameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Value {
-                get {
-                    try {
-                        return ((bool)(this[this.tableYesNo.ValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'YesNo\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableYesNo.ValueColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableYesNo.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableYesNo.NameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsValueNull() {
-                return this.IsNull(this.tableYesNo.ValueColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetValueNull() {
-                this[this.tableYesNo.ValueColumn] = global::System.Convert.DBNull;
             }
         }
 

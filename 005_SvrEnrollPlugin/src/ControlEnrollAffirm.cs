@@ -119,15 +119,6 @@ namespace SvrEnrollPlugin
         #endregion
 
         #region 自动添加配置代码
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
@@ -288,8 +279,6 @@ namespace SvrEnrollPlugin
             this.ResumeLayout(false);
 
         }
-
-        private System.ComponentModel.IContainer components;
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;

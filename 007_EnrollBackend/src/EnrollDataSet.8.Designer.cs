@@ -41,8 +41,6 @@ namespace EnrollBackend {
         
         private global::System.Data.DataRelation relationFK_J_MAJOR_HASMAJOR_J_DEPART;
         
-        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
-        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public EnrollDataSet() {
             this.BeginInit();
@@ -54,334 +52,10 @@ namespace EnrollBackend {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected EnrollDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                base(info, context, false) {
-            if ((this.IsBinarySerialized(info, context) == true)) {
-                this.InitVars(false);
-                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-                this.Tables.CollectionChanged += schemaChangedHandler1;
-                this.Relations.CollectionChanged += schemaChangedHandler1;
-                return;
-            }
-            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
-            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
-                global::System.Data.DataSet ds = new global::System.Data.DataSet();
-                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-                if ((ds.Tables["J_Department"] != null)) {
-                    base.Tables.Add(new J_DepartmentDataTable(ds.Tables["J_Department"]));
-                }
-                if ((ds.Tables["J_Major"] != null)) {
-                    base.Tables.Add(new J_MajorDataTable(ds.Tables["J_Major"]));
-                }
-                if ((ds.Tables["J_RegistStatus"] != null)) {
-                    base.Tables.Add(new J_RegistStatusDataTable(ds.Tables["J_RegistStatus"]));
-                }
-                if ((ds.Tables["J_StudentType"] != null)) {
-                    base.Tables.Add(new J_StudentTypeDataTable(ds.Tables["J_StudentType"]));
-                }
-                if ((ds.Tables["V_SiteExaminee"] != null)) {
-                    base.Tables.Add(new V_SiteExamineeDataTable(ds.Tables["V_SiteExaminee"]));
-                }
-                if ((ds.Tables["J_SchoolSite"] != null)) {
-                    base.Tables.Add(new J_SchoolSiteDataTable(ds.Tables["J_SchoolSite"]));
-                }
-                if ((ds.Tables["SW_XSXXTab"] != null)) {
-                    base.Tables.Add(new SW_XSXXTabDataTable(ds.Tables["SW_XSXXTab"]));
-                }
-                if ((ds.Tables["Stu_PreEnroll"] != null)) {
-                    base.Tables.Add(new Stu_PreEnrollDataTable(ds.Tables["Stu_PreEnroll"]));
-                }
-                if ((ds.Tables["V_EnrollExaminee"] != null)) {
-                    base.Tables.Add(new V_EnrollExamineeDataTable(ds.Tables["V_EnrollExaminee"]));
-                }
-                if ((ds.Tables["V_RegistStudent"] != null)) {
-                    base.Tables.Add(new V_RegistStudentDataTable(ds.Tables["V_RegistStudent"]));
-                }
-                if ((ds.Tables["V_ReturnExaminee"] != null)) {
-                    base.Tables.Add(new V_ReturnExamineeDataTable(ds.Tables["V_ReturnExaminee"]));
-                }
-                if ((ds.Tables["ImpManage"] != null)) {
-                    base.Tables.Add(new ImpManageDataTable(ds.Tables["ImpManage"]));
-                }
-                if ((ds.Tables["AffirmType"] != null)) {
-                    base.Tables.Add(new AffirmTypeDataTable(ds.Tables["AffirmType"]));
-                }
-                if ((ds.Tables["VerifyType"] != null)) {
-                    base.Tables.Add(new VerifyTypeDataTable(ds.Tables["VerifyType"]));
-                }
-                if ((ds.Tables["Stu_Score"] != null)) {
-                    base.Tables.Add(new Stu_ScoreDataTable(ds.Tables["Stu_Score"]));
-                }
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-                this.InitVars();
-            }
-            else {
-                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-            }
-            this.GetSerializationData(info, context);
-            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-            base.Tables.CollectionChanged += schemaChangedHandler;
-            this.Relations.CollectionChanged += schemaChangedHandler;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_DepartmentDataTable J_Department {
-            get {
-                return this.tableJ_Department;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_MajorDataTable J_Major {
-            get {
-                return this.tableJ_Major;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_RegistStatusDataTable J_RegistStatus {
-            get {
-                return this.tableJ_RegistStatus;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_StudentTypeDataTable J_StudentType {
-            get {
-                return this.tableJ_StudentType;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public V_SiteExamineeDataTable V_SiteExaminee {
-            get {
-                return this.tableV_SiteExaminee;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_SchoolSiteDataTable J_SchoolSite {
-            get {
-                return this.tableJ_SchoolSite;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public SW_XSXXTabDataTable SW_XSXXTab {
-            get {
-                return this.tableSW_XSXXTab;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public Stu_PreEnrollDataTable Stu_PreEnroll {
-            get {
-                return this.tableStu_PreEnroll;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public V_EnrollExamineeDataTable V_EnrollExaminee {
-            get {
-                return this.tableV_EnrollExaminee;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public V_RegistStudentDataTable V_RegistStudent {
-            get {
-                return this.tableV_RegistStudent;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public V_ReturnExamineeDataTable V_ReturnExaminee {
-            get {
-                return this.tableV_ReturnExaminee;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ImpManageDataTable ImpManage {
-            get {
-                return this.tableImpManage;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public AffirmTypeDataTable AffirmType {
-            get {
-                return this.tableAffirmType;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public VerifyTypeDataTable VerifyType {
-            get {
-                return this.tableVerifyType;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public Stu_ScoreDataTable Stu_Score {
-            get {
-                return this.tableStu_Score;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
-        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
-            get {
-                return this._schemaSerializationMode;
-            }
-            set {
-                this._schemaSerializationMode = value;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public new global::System.Data.DataTableCollection Tables {
-            get {
-                return base.Tables;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public new global::System.Data.DataRelationCollection Relations {
-            get {
-                return base.Relations;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override void InitializeDerivedDataSet() {
-            this.BeginInit();
-            this.InitClass();
-            this.EndInit();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             EnrollDataSet cln = ((EnrollDataSet)(base.Clone()));
             cln.InitVars();
-            cln.SchemaSerializationMode = this.SchemaSerializationMode;
             return cln;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override bool ShouldSerializeTables() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override bool ShouldSerializeRelations() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
-            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
-                this.Reset();
-                global::System.Data.DataSet ds = new global::System.Data.DataSet();
-                ds.ReadXml(reader);
-                if ((ds.Tables["J_Department"] != null)) {
-                    base.Tables.Add(new J_DepartmentDataTable(ds.Tables["J_Department"]));
-                }
-                if ((ds.Tables["J_Major"] != null)) {
-                    base.Tables.Add(new J_MajorDataTable(ds.Tables["J_Major"]));
-                }
-                if ((ds.Tables["J_RegistStatus"] != null)) {
-                    base.Tables.Add(new J_RegistStatusDataTable(ds.Tables["J_RegistStatus"]));
-                }
-                if ((ds.Tables["J_StudentType"] != null)) {
-                    base.Tables.Add(new J_StudentTypeDataTable(ds.Tables["J_StudentType"]));
-                }
-                if ((ds.Tables["V_SiteExaminee"] != null)) {
-                    base.Tables.Add(new V_SiteExamineeDataTable(ds.Tables["V_SiteExaminee"]));
-                }
-                if ((ds.Tables["J_SchoolSite"] != null)) {
-                    base.Tables.Add(new J_SchoolSiteDataTable(ds.Tables["J_SchoolSite"]));
-                }
-                if ((ds.Tables["SW_XSXXTab"] != null)) {
-                    base.Tables.Add(new SW_XSXXTabDataTable(ds.Tables["SW_XSXXTab"]));
-                }
-                if ((ds.Tables["Stu_PreEnroll"] != null)) {
-                    base.Tables.Add(new Stu_PreEnrollDataTable(ds.Tables["Stu_PreEnroll"]));
-                }
-                if ((ds.Tables["V_EnrollExaminee"] != null)) {
-                    base.Tables.Add(new V_EnrollExamineeDataTable(ds.Tables["V_EnrollExaminee"]));
-                }
-                if ((ds.Tables["V_RegistStudent"] != null)) {
-                    base.Tables.Add(new V_RegistStudentDataTable(ds.Tables["V_RegistStudent"]));
-                }
-                if ((ds.Tables["V_ReturnExaminee"] != null)) {
-                    base.Tables.Add(new V_ReturnExamineeDataTable(ds.Tables["V_ReturnExaminee"]));
-                }
-                if ((ds.Tables["ImpManage"] != null)) {
-                    base.Tables.Add(new ImpManageDataTable(ds.Tables["ImpManage"]));
-                }
-                if ((ds.Tables["AffirmType"] != null)) {
-                    base.Tables.Add(new AffirmTypeDataTable(ds.Tables["AffirmType"]));
-                }
-                if ((ds.Tables["VerifyType"] != null)) {
-                    base.Tables.Add(new VerifyTypeDataTable(ds.Tables["VerifyType"]));
-                }
-                if ((ds.Tables["Stu_Score"] != null)) {
-                    base.Tables.Add(new Stu_ScoreDataTable(ds.Tables["Stu_Score"]));
-                }
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-                this.InitVars();
-            }
-            else {
-                this.ReadXml(reader);
-                this.InitVars();
-            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -541,140 +215,17 @@ namespace EnrollBackend {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeJ_Department() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeJ_Major() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeJ_RegistStatus() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeJ_StudentType() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeV_SiteExaminee() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeJ_SchoolSite() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeSW_XSXXTab() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeStu_PreEnroll() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeV_EnrollExaminee() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeV_RegistStudent() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeV_ReturnExaminee() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeImpManage() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeAffirmType() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeVerifyType() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeStu_Score() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-            EnrollDataSet ds = new EnrollDataSet();
-            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-            any.Namespace = ds.Namespace;
-            sequence.Items.Add(any);
-            type.Particle = sequence;
-            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-            if (xs.Contains(dsSchema.TargetNamespace)) {
-                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                try {
-                    global::System.Xml.Schema.XmlSchema schema = null;
-                    dsSchema.Write(s1);
-                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                        s2.SetLength(0);
-                        schema.Write(s2);
-                        if ((s1.Length == s2.Length)) {
-                            s1.Position = 0;
-                            s2.Position = 0;
-                            for (; ((s1.Position != s1.Length) 
-                                        && (s1.ReadByte() == s2.ReadByte())); ) {
-                                ;
-                            }
-                            if ((s1.Position == s1.Length)) {
-                                return type;
-                            }
-                        }
-                    }
-                }
-                finally {
-                    if ((s1 != null)) {
-                        s1.Close();
-                    }
-                    if ((s2 != null)) {
-                        s2.Close();
-                    }
-                }
-            }
-            xs.Add(dsSchema);
-            return type;
-        }
-        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_DepartmentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_DepartmentDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnDepNo;
             
@@ -695,28 +246,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal J_DepartmentDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected J_DepartmentDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepNoColumn {
                 get {
                     return this.columnDepNo;
@@ -731,80 +260,10 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DepNameColumn {
-                get {
-                    return this.columnDepName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DepAbbrColumn {
-                get {
-                    return this.columnDepAbbr;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RemarkColumn {
                 get {
                     return this.columnRemark;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow this[int index] {
-                get {
-                    return ((J_DepartmentRow)(this.Rows[index]));
-                }
-            }
-            
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowChanging;
-            
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowChanged;
-            
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowDeleting;
-            
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_DepartmentRow(J_DepartmentRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow AddJ_DepartmentRow(string DepNo, J_DepartmentRow parentJ_DepartmentRowByFK_J_DEPART_上级院_J_DEPART, string DepName, string DepAbbr, string Remark) {
-                J_DepartmentRow rowJ_DepartmentRow = ((J_DepartmentRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        DepNo,
-                        null,
-                        DepName,
-                        DepAbbr,
-                        Remark};
-                if ((parentJ_DepartmentRowByFK_J_DEPART_上级院_J_DEPART != null)) {
-                    columnValuesArray[1] = parentJ_DepartmentRowByFK_J_DEPART_上级院_J_DEPART[0];
-                }
-                rowJ_DepartmentRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowJ_DepartmentRow);
-                return rowJ_DepartmentRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow FindByDepNo(string DepNo) {
-                return ((J_DepartmentRow)(this.Rows.Find(new object[] {
-                            DepNo})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -853,11 +312,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow NewJ_DepartmentRow() {
-                return ((J_DepartmentRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_DepartmentRow(builder);
             }
@@ -866,114 +320,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_DepartmentRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_DepartmentRowChanged != null)) {
-                    this.J_DepartmentRowChanged(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_DepartmentRowChanging != null)) {
-                    this.J_DepartmentRowChanging(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_DepartmentRowDeleted != null)) {
-                    this.J_DepartmentRowDeleted(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_DepartmentRowDeleting != null)) {
-                    this.J_DepartmentRowDeleting(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_DepartmentRow(J_DepartmentRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "J_DepartmentDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_MajorDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_MajorDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnMajorNo;
             
@@ -995,28 +348,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal J_MajorDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected J_MajorDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1066,64 +397,6 @@ namespace EnrollBackend {
                 get {
                     return this.columnRemark;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow this[int index] {
-                get {
-                    return ((J_MajorRow)(this.Rows[index]));
-                }
-            }
-            
-            public event J_MajorRowChangeEventHandler J_MajorRowChanging;
-            
-            public event J_MajorRowChangeEventHandler J_MajorRowChanged;
-            
-            public event J_MajorRowChangeEventHandler J_MajorRowDeleting;
-            
-            public event J_MajorRowChangeEventHandler J_MajorRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_MajorRow(J_MajorRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow AddJ_MajorRow(string MajorNo, J_DepartmentRow parentJ_DepartmentRowByFK_J_MAJOR_HASMAJOR_J_DEPART, string MajorName, string MajorAbbr, string MajorCode, bool IfUse, string Remark) {
-                J_MajorRow rowJ_MajorRow = ((J_MajorRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        MajorNo,
-                        null,
-                        MajorName,
-                        MajorAbbr,
-                        MajorCode,
-                        IfUse,
-                        Remark};
-                if ((parentJ_DepartmentRowByFK_J_MAJOR_HASMAJOR_J_DEPART != null)) {
-                    columnValuesArray[1] = parentJ_DepartmentRowByFK_J_MAJOR_HASMAJOR_J_DEPART[0];
-                }
-                rowJ_MajorRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowJ_MajorRow);
-                return rowJ_MajorRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow FindByMajorNo(string MajorNo) {
-                return ((J_MajorRow)(this.Rows.Find(new object[] {
-                            MajorNo})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1181,11 +454,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow NewJ_MajorRow() {
-                return ((J_MajorRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_MajorRow(builder);
             }
@@ -1194,114 +462,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_MajorRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_MajorRowChanged != null)) {
-                    this.J_MajorRowChanged(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_MajorRowChanging != null)) {
-                    this.J_MajorRowChanging(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_MajorRowDeleted != null)) {
-                    this.J_MajorRowDeleted(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_MajorRowDeleting != null)) {
-                    this.J_MajorRowDeleting(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_MajorRow(J_MajorRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "J_MajorDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_RegistStatusDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_RegistStatusDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnRegistCode;
             
@@ -1315,28 +482,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal J_RegistStatusDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected J_RegistStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1358,57 +503,6 @@ namespace EnrollBackend {
                 get {
                     return this.columnRemark;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_RegistStatusRow this[int index] {
-                get {
-                    return ((J_RegistStatusRow)(this.Rows[index]));
-                }
-            }
-            
-            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowChanging;
-            
-            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowChanged;
-            
-            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowDeleting;
-            
-            public event J_RegistStatusRowChangeEventHandler J_RegistStatusRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_RegistStatusRow(J_RegistStatusRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_RegistStatusRow AddJ_RegistStatusRow(string RegistCode, string RegistName, string Remark) {
-                J_RegistStatusRow rowJ_RegistStatusRow = ((J_RegistStatusRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        RegistCode,
-                        RegistName,
-                        Remark};
-                rowJ_RegistStatusRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowJ_RegistStatusRow);
-                return rowJ_RegistStatusRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_RegistStatusRow FindByRegistCode(string RegistCode) {
-                return ((J_RegistStatusRow)(this.Rows.Find(new object[] {
-                            RegistCode})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1449,11 +543,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_RegistStatusRow NewJ_RegistStatusRow() {
-                return ((J_RegistStatusRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_RegistStatusRow(builder);
             }
@@ -1462,114 +551,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_RegistStatusRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_RegistStatusRowChanged != null)) {
-                    this.J_RegistStatusRowChanged(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_RegistStatusRowChanging != null)) {
-                    this.J_RegistStatusRowChanging(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_RegistStatusRowDeleted != null)) {
-                    this.J_RegistStatusRowDeleted(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_RegistStatusRowDeleting != null)) {
-                    this.J_RegistStatusRowDeleting(this, new J_RegistStatusRowChangeEvent(((J_RegistStatusRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_RegistStatusRow(J_RegistStatusRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "J_RegistStatusDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_StudentTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_StudentTypeDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnTypeNo;
             
@@ -1583,28 +571,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal J_StudentTypeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected J_StudentTypeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1626,57 +592,6 @@ namespace EnrollBackend {
                 get {
                     return this.columnRemark;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentTypeRow this[int index] {
-                get {
-                    return ((J_StudentTypeRow)(this.Rows[index]));
-                }
-            }
-            
-            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowChanging;
-            
-            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowChanged;
-            
-            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowDeleting;
-            
-            public event J_StudentTypeRowChangeEventHandler J_StudentTypeRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_StudentTypeRow(J_StudentTypeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentTypeRow AddJ_StudentTypeRow(string TypeNo, string TypeName, string Remark) {
-                J_StudentTypeRow rowJ_StudentTypeRow = ((J_StudentTypeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        TypeNo,
-                        TypeName,
-                        Remark};
-                rowJ_StudentTypeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowJ_StudentTypeRow);
-                return rowJ_StudentTypeRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentTypeRow FindByTypeNo(string TypeNo) {
-                return ((J_StudentTypeRow)(this.Rows.Find(new object[] {
-                            TypeNo})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1717,11 +632,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_StudentTypeRow NewJ_StudentTypeRow() {
-                return ((J_StudentTypeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_StudentTypeRow(builder);
             }
@@ -1730,114 +640,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_StudentTypeRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_StudentTypeRowChanged != null)) {
-                    this.J_StudentTypeRowChanged(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_StudentTypeRowChanging != null)) {
-                    this.J_StudentTypeRowChanging(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_StudentTypeRowDeleted != null)) {
-                    this.J_StudentTypeRowDeleted(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_StudentTypeRowDeleting != null)) {
-                    this.J_StudentTypeRowDeleting(this, new J_StudentTypeRowChangeEvent(((J_StudentTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_StudentTypeRow(J_StudentTypeRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "J_StudentTypeDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class V_SiteExamineeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class V_SiteExamineeDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnDepNo;
             
@@ -1909,28 +718,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal V_SiteExamineeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected V_SiteExamineeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2158,80 +945,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_SiteExamineeRow this[int index] {
-                get {
-                    return ((V_SiteExamineeRow)(this.Rows[index]));
-                }
-            }
-            
-            public event V_SiteExamineeRowChangeEventHandler V_SiteExamineeRowChanging;
-            
-            public event V_SiteExamineeRowChangeEventHandler V_SiteExamineeRowChanged;
-            
-            public event V_SiteExamineeRowChangeEventHandler V_SiteExamineeRowDeleting;
-            
-            public event V_SiteExamineeRowChangeEventHandler V_SiteExamineeRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddV_SiteExamineeRow(V_SiteExamineeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_SiteExamineeRow AddV_SiteExamineeRow(string DepNo, string MajorNo, string SiteNo, short IfEnroll, bool EnrollFinish, int EnrollYear, string RegistCode, string TypeNo, string remark, string KSH, string OriginalArea, string zkzh, string xm, string xbdm, System.DateTime csny, string sfzh, string zzmmdm, string mzdm, string kslbdm, string zxmc, string dqdm, string jtdz, string lxdh, string pcdm, string kldm, string lqzy, decimal bh, decimal tdcj, string zydh1, string zydh2, string zydh3, string zydh4) {
-                V_SiteExamineeRow rowV_SiteExamineeRow = ((V_SiteExamineeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        DepNo,
-                        MajorNo,
-                        SiteNo,
-                        IfEnroll,
-                        EnrollFinish,
-                        EnrollYear,
-                        RegistCode,
-                        TypeNo,
-                        remark,
-                        KSH,
-                        OriginalArea,
-                        zkzh,
-                        xm,
-                        xbdm,
-                        csny,
-                        sfzh,
-                        zzmmdm,
-                        mzdm,
-                        kslbdm,
-                        zxmc,
-                        dqdm,
-                        jtdz,
-                        lxdh,
-                        pcdm,
-                        kldm,
-                        lqzy,
-                        bh,
-                        tdcj,
-                        zydh1,
-                        zydh2,
-                        zydh3,
-                        zydh4};
-                rowV_SiteExamineeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowV_SiteExamineeRow);
-                return rowV_SiteExamineeRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 V_SiteExamineeDataTable cln = ((V_SiteExamineeDataTable)(base.Clone()));
                 cln.InitVars();
@@ -2379,11 +1092,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_SiteExamineeRow NewV_SiteExamineeRow() {
-                return ((V_SiteExamineeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new V_SiteExamineeRow(builder);
             }
@@ -2392,114 +1100,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(V_SiteExamineeRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.V_SiteExamineeRowChanged != null)) {
-                    this.V_SiteExamineeRowChanged(this, new V_SiteExamineeRowChangeEvent(((V_SiteExamineeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.V_SiteExamineeRowChanging != null)) {
-                    this.V_SiteExamineeRowChanging(this, new V_SiteExamineeRowChangeEvent(((V_SiteExamineeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.V_SiteExamineeRowDeleted != null)) {
-                    this.V_SiteExamineeRowDeleted(this, new V_SiteExamineeRowChangeEvent(((V_SiteExamineeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.V_SiteExamineeRowDeleting != null)) {
-                    this.V_SiteExamineeRowDeleting(this, new V_SiteExamineeRowChangeEvent(((V_SiteExamineeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveV_SiteExamineeRow(V_SiteExamineeRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "V_SiteExamineeDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_SchoolSiteDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class J_SchoolSiteDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnSiteNo;
             
@@ -2517,28 +1124,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal J_SchoolSiteDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected J_SchoolSiteDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2574,59 +1159,6 @@ namespace EnrollBackend {
                 get {
                     return this.columnRemark;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_SchoolSiteRow this[int index] {
-                get {
-                    return ((J_SchoolSiteRow)(this.Rows[index]));
-                }
-            }
-            
-            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowChanging;
-            
-            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowChanged;
-            
-            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowDeleting;
-            
-            public event J_SchoolSiteRowChangeEventHandler J_SchoolSiteRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_SchoolSiteRow(J_SchoolSiteRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_SchoolSiteRow AddJ_SchoolSiteRow(string SiteNo, string SiteName, string SiteAbbr, string pym, string Remark) {
-                J_SchoolSiteRow rowJ_SchoolSiteRow = ((J_SchoolSiteRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        SiteNo,
-                        SiteName,
-                        SiteAbbr,
-                        pym,
-                        Remark};
-                rowJ_SchoolSiteRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowJ_SchoolSiteRow);
-                return rowJ_SchoolSiteRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_SchoolSiteRow FindBySiteNo(string SiteNo) {
-                return ((J_SchoolSiteRow)(this.Rows.Find(new object[] {
-                            SiteNo})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2675,11 +1207,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_SchoolSiteRow NewJ_SchoolSiteRow() {
-                return ((J_SchoolSiteRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_SchoolSiteRow(builder);
             }
@@ -2688,114 +1215,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_SchoolSiteRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_SchoolSiteRowChanged != null)) {
-                    this.J_SchoolSiteRowChanged(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_SchoolSiteRowChanging != null)) {
-                    this.J_SchoolSiteRowChanging(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_SchoolSiteRowDeleted != null)) {
-                    this.J_SchoolSiteRowDeleted(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_SchoolSiteRowDeleting != null)) {
-                    this.J_SchoolSiteRowDeleting(this, new J_SchoolSiteRowChangeEvent(((J_SchoolSiteRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_SchoolSiteRow(J_SchoolSiteRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "J_SchoolSiteDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class SW_XSXXTabDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class SW_XSXXTabDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnSW_SFZH;
             
@@ -2845,28 +1271,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal SW_XSXXTabDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected SW_XSXXTabDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3017,69 +1421,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SW_XSXXTabRow this[int index] {
-                get {
-                    return ((SW_XSXXTabRow)(this.Rows[index]));
-                }
-            }
-            
-            public event SW_XSXXTabRowChangeEventHandler SW_XSXXTabRowChanging;
-            
-            public event SW_XSXXTabRowChangeEventHandler SW_XSXXTabRowChanged;
-            
-            public event SW_XSXXTabRowChangeEventHandler SW_XSXXTabRowDeleting;
-            
-            public event SW_XSXXTabRowChangeEventHandler SW_XSXXTabRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSW_XSXXTabRow(SW_XSXXTabRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SW_XSXXTabRow AddSW_XSXXTabRow(string SW_SFZH, string SW_XH, string SW_XM, string SW_XB, string SW_XJXZ, string SW_XY, string SW_ZY, string SW_NJ, string SW_BJ, string SW_XSQD, string SW_KH, System.DateTime SW_RXRQ, string SW_MZ, System.DateTime SW_CSRQ, string SW_ZZMM, string SW_SYD, string SW_BDZT, System.DateTime SW_BDRQ, string SW_CZY, byte[] SW_Image, byte SW_IMFlag) {
-                SW_XSXXTabRow rowSW_XSXXTabRow = ((SW_XSXXTabRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        SW_SFZH,
-                        SW_XH,
-                        SW_XM,
-                        SW_XB,
-                        SW_XJXZ,
-                        SW_XY,
-                        SW_ZY,
-                        SW_NJ,
-                        SW_BJ,
-                        SW_XSQD,
-                        SW_KH,
-                        SW_RXRQ,
-                        SW_MZ,
-                        SW_CSRQ,
-                        SW_ZZMM,
-                        SW_SYD,
-                        SW_BDZT,
-                        SW_BDRQ,
-                        SW_CZY,
-                        SW_Image,
-                        SW_IMFlag};
-                rowSW_XSXXTabRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowSW_XSXXTabRow);
-                return rowSW_XSXXTabRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SW_XSXXTabDataTable cln = ((SW_XSXXTabDataTable)(base.Clone()));
                 cln.InitVars();
@@ -3179,11 +1520,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SW_XSXXTabRow NewSW_XSXXTabRow() {
-                return ((SW_XSXXTabRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SW_XSXXTabRow(builder);
             }
@@ -3192,111 +1528,11 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(SW_XSXXTabRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SW_XSXXTabRowChanged != null)) {
-                    this.SW_XSXXTabRowChanged(this, new SW_XSXXTabRowChangeEvent(((SW_XSXXTabRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SW_XSXXTabRowChanging != null)) {
-                    this.SW_XSXXTabRowChanging(this, new SW_XSXXTabRowChangeEvent(((SW_XSXXTabRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SW_XSXXTabRowDeleted != null)) {
-                    this.SW_XSXXTabRowDeleted(this, new SW_XSXXTabRowChangeEvent(((SW_XSXXTabRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SW_XSXXTabRowDeleting != null)) {
-                    this.SW_XSXXTabRowDeleting(this, new SW_XSXXTabRowChangeEvent(((SW_XSXXTabRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveSW_XSXXTabRow(SW_XSXXTabRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "SW_XSXXTabDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Stu_PreEnrollDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -3349,28 +1585,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal Stu_PreEnrollDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected Stu_PreEnrollDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3490,102 +1704,6 @@ namespace EnrollBackend {
                 get {
                     return this.columnRemark;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Stu_PreEnrollRow this[int index] {
-                get {
-                    return ((Stu_PreEnrollRow)(this.Rows[index]));
-                }
-            }
-            
-            public event Stu_PreEnrollRowChangeEventHandler Stu_PreEnrollRowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ah += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ah -= value;
-                }
-            }
-            
-            public event Stu_PreEnrollRowChangeEventHandler Stu_PreEnrollRowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ai += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ai -= value;
-                }
-            }
-            
-            public event Stu_PreEnrollRowChangeEventHandler Stu_PreEnrollRowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.aj += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.aj -= value;
-                }
-            }
-            
-            public event Stu_PreEnrollRowChangeEventHandler Stu_PreEnrollRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ak += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ak -= value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddStu_PreEnrollRow(Stu_PreEnrollRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Stu_PreEnrollRow AddStu_PreEnrollRow(string ZKZH, string KSXM, decimal KSCJ, string KSXB, string KSLB, string YJDZY, string KSLXDH, string SBRXM, string SBRDW, string SBRLX, string SYD, System.DateTime BMSJ, string YJDLX, string SFZH, short IfEnroll, string Remark) {
-                Stu_PreEnrollRow rowStu_PreEnrollRow = ((Stu_PreEnrollRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        ZKZH,
-                        KSXM,
-                        KSCJ,
-                        KSXB,
-                        KSLB,
-                        YJDZY,
-                        KSLXDH,
-                        SBRXM,
-                        SBRDW,
-                        SBRLX,
-                        SYD,
-                        BMSJ,
-                        YJDLX,
-                        SFZH,
-                        IfEnroll,
-                        Remark};
-                rowStu_PreEnrollRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowStu_PreEnrollRow);
-                return rowStu_PreEnrollRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Stu_PreEnrollRow FindByNO(int NO) {
-                return ((Stu_PreEnrollRow)(this.Rows.Find(new object[] {
-                            NO})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3715,11 +1833,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_RegistStudentRow NewV_RegistStudentRow() {
-                return ((V_RegistStudentRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new V_RegistStudentRow(builder);
             }
@@ -3728,114 +1841,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(V_RegistStudentRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.V_RegistStudentRowChanged != null)) {
-                    this.V_RegistStudentRowChanged(this, new V_RegistStudentRowChangeEvent(((V_RegistStudentRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.V_RegistStudentRowChanging != null)) {
-                    this.V_RegistStudentRowChanging(this, new V_RegistStudentRowChangeEvent(((V_RegistStudentRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.V_RegistStudentRowDeleted != null)) {
-                    this.V_RegistStudentRowDeleted(this, new V_RegistStudentRowChangeEvent(((V_RegistStudentRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.V_RegistStudentRowDeleting != null)) {
-                    this.V_RegistStudentRowDeleting(this, new V_RegistStudentRowChangeEvent(((V_RegistStudentRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveV_RegistStudentRow(V_RegistStudentRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "V_RegistStudentDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class V_ReturnExamineeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class V_ReturnExamineeDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnDepNo;
             
@@ -3915,28 +1927,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal V_ReturnExamineeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected V_ReturnExamineeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4192,84 +2182,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_ReturnExamineeRow this[int index] {
-                get {
-                    return ((V_ReturnExamineeRow)(this.Rows[index]));
-                }
-            }
-            
-            public event V_ReturnExamineeRowChangeEventHandler V_ReturnExamineeRowChanging;
-            
-            public event V_ReturnExamineeRowChangeEventHandler V_ReturnExamineeRowChanged;
-            
-            public event V_ReturnExamineeRowChangeEventHandler V_ReturnExamineeRowDeleting;
-            
-            public event V_ReturnExamineeRowChangeEventHandler V_ReturnExamineeRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddV_ReturnExamineeRow(V_ReturnExamineeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_ReturnExamineeRow AddV_ReturnExamineeRow(string DepNo, string MajorNo, short IfEnroll, string EnrollContactPerson, string EnrollContactDetail, string EnrollContactPhone, System.DateTime EnrollContactDate, bool EnrollFinish, int EnrollYear, string RegistCode, string TypeNo, string remark, string KSH, string OriginalArea, string zkzh, string xm, string xbdm, System.DateTime csny, string sfzh, string zzmmdm, string mzdm, string kslbdm, string zxmc, string dqdm, string jtdz, string lxdh, string pcdm, string kldm, string lqzy, decimal bh, decimal tdcj, string zydh1, string zydh2, string zydh3, string zydh4, int TDPC) {
-                V_ReturnExamineeRow rowV_ReturnExamineeRow = ((V_ReturnExamineeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        DepNo,
-                        MajorNo,
-                        IfEnroll,
-                        EnrollContactPerson,
-                        EnrollContactDetail,
-                        EnrollContactPhone,
-                        EnrollContactDate,
-                        EnrollFinish,
-                        EnrollYear,
-                        RegistCode,
-                        TypeNo,
-                        remark,
-                        KSH,
-                        OriginalArea,
-                        zkzh,
-                        xm,
-                        xbdm,
-                        csny,
-                        sfzh,
-                        zzmmdm,
-                        mzdm,
-                        kslbdm,
-                        zxmc,
-                        dqdm,
-                        jtdz,
-                        lxdh,
-                        pcdm,
-                        kldm,
-                        lqzy,
-                        bh,
-                        tdcj,
-                        zydh1,
-                        zydh2,
-                        zydh3,
-                        zydh4,
-                        TDPC};
-                rowV_ReturnExamineeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowV_ReturnExamineeRow);
-                return rowV_ReturnExamineeRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 V_ReturnExamineeDataTable cln = ((V_ReturnExamineeDataTable)(base.Clone()));
                 cln.InitVars();
@@ -4431,11 +2343,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_ReturnExamineeRow NewV_ReturnExamineeRow() {
-                return ((V_ReturnExamineeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new V_ReturnExamineeRow(builder);
             }
@@ -4444,114 +2351,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(V_ReturnExamineeRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.V_ReturnExamineeRowChanged != null)) {
-                    this.V_ReturnExamineeRowChanged(this, new V_ReturnExamineeRowChangeEvent(((V_ReturnExamineeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.V_ReturnExamineeRowChanging != null)) {
-                    this.V_ReturnExamineeRowChanging(this, new V_ReturnExamineeRowChangeEvent(((V_ReturnExamineeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.V_ReturnExamineeRowDeleted != null)) {
-                    this.V_ReturnExamineeRowDeleted(this, new V_ReturnExamineeRowChangeEvent(((V_ReturnExamineeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.V_ReturnExamineeRowDeleting != null)) {
-                    this.V_ReturnExamineeRowDeleting(this, new V_ReturnExamineeRowChangeEvent(((V_ReturnExamineeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveV_ReturnExamineeRow(V_ReturnExamineeRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "V_ReturnExamineeDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class ImpManageDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class ImpManageDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnIMPID;
             
@@ -4581,28 +2387,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ImpManageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected ImpManageDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4683,65 +2467,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ImpManageRow this[int index] {
-                get {
-                    return ((ImpManageRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ImpManageRowChangeEventHandler ImpManageRowChanging;
-            
-            public event ImpManageRowChangeEventHandler ImpManageRowChanged;
-            
-            public event ImpManageRowChangeEventHandler ImpManageRowDeleting;
-            
-            public event ImpManageRowChangeEventHandler ImpManageRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddImpManageRow(ImpManageRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ImpManageRow AddImpManageRow(string IMPID, System.DateTime IMPDate, string SourcePath, int EnrollCount, string HOST, string OriginalArea, int IMPCount, int UpdCount, int EnrollYear, int TDPC, string Remark) {
-                ImpManageRow rowImpManageRow = ((ImpManageRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        IMPID,
-                        IMPDate,
-                        SourcePath,
-                        EnrollCount,
-                        HOST,
-                        OriginalArea,
-                        IMPCount,
-                        UpdCount,
-                        EnrollYear,
-                        TDPC,
-                        Remark};
-                rowImpManageRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowImpManageRow);
-                return rowImpManageRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ImpManageRow FindByIMPID(string IMPID) {
-                return ((ImpManageRow)(this.Rows.Find(new object[] {
-                            IMPID})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ImpManageDataTable cln = ((ImpManageDataTable)(base.Clone()));
                 cln.InitVars();
@@ -4811,11 +2536,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ImpManageRow NewImpManageRow() {
-                return ((ImpManageRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ImpManageRow(builder);
             }
@@ -4824,114 +2544,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(ImpManageRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ImpManageRowChanged != null)) {
-                    this.ImpManageRowChanged(this, new ImpManageRowChangeEvent(((ImpManageRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ImpManageRowChanging != null)) {
-                    this.ImpManageRowChanging(this, new ImpManageRowChangeEvent(((ImpManageRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ImpManageRowDeleted != null)) {
-                    this.ImpManageRowDeleted(this, new ImpManageRowChangeEvent(((ImpManageRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ImpManageRowDeleting != null)) {
-                    this.ImpManageRowDeleting(this, new ImpManageRowChangeEvent(((ImpManageRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveImpManageRow(ImpManageRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "ImpManageDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class AffirmTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class AffirmTypeDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnName;
             
@@ -4946,83 +2565,10 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal AffirmTypeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected AffirmTypeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ValueColumn {
-                get {
-                    return this.columnValue;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AffirmTypeRow this[int index] {
-                get {
-                    return ((AffirmTypeRow)(this.Rows[index]));
-                }
-            }
-            
-            public event AffirmTypeRowChangeEventHandler AffirmTypeRowChanging;
-            
-            public event AffirmTypeRowChangeEventHandler AffirmTypeRowChanged;
-            
-            public event AffirmTypeRowChangeEventHandler AffirmTypeRowDeleting;
-            
-            public event AffirmTypeRowChangeEventHandler AffirmTypeRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddAffirmTypeRow(AffirmTypeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AffirmTypeRow AddAffirmTypeRow(string Name, short Value) {
-                AffirmTypeRow rowAffirmTypeRow = ((AffirmTypeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Name,
-                        Value};
-                rowAffirmTypeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowAffirmTypeRow);
-                return rowAffirmTypeRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5052,11 +2598,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AffirmTypeRow NewAffirmTypeRow() {
-                return ((AffirmTypeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AffirmTypeRow(builder);
             }
@@ -5065,114 +2606,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(AffirmTypeRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.AffirmTypeRowChanged != null)) {
-                    this.AffirmTypeRowChanged(this, new AffirmTypeRowChangeEvent(((AffirmTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.AffirmTypeRowChanging != null)) {
-                    this.AffirmTypeRowChanging(this, new AffirmTypeRowChangeEvent(((AffirmTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.AffirmTypeRowDeleted != null)) {
-                    this.AffirmTypeRowDeleted(this, new AffirmTypeRowChangeEvent(((AffirmTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.AffirmTypeRowDeleting != null)) {
-                    this.AffirmTypeRowDeleting(this, new AffirmTypeRowChangeEvent(((AffirmTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveAffirmTypeRow(AffirmTypeRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "AffirmTypeDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class VerifyTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class VerifyTypeDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnName;
             
@@ -5184,86 +2624,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal VerifyTypeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected VerifyTypeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
-                get {
-                    return this.columnName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ValueColumn {
-                get {
-                    return this.columnValue;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VerifyTypeRow this[int index] {
-                get {
-                    return ((VerifyTypeRow)(this.Rows[index]));
-                }
-            }
-            
-            public event VerifyTypeRowChangeEventHandler VerifyTypeRowChanging;
-            
-            public event VerifyTypeRowChangeEventHandler VerifyTypeRowChanged;
-            
-            public event VerifyTypeRowChangeEventHandler VerifyTypeRowDeleting;
-            
-            public event VerifyTypeRowChangeEventHandler VerifyTypeRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddVerifyTypeRow(VerifyTypeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VerifyTypeRow AddVerifyTypeRow(string Name, bool Value) {
-                VerifyTypeRow rowVerifyTypeRow = ((VerifyTypeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Name,
-                        Value};
-                rowVerifyTypeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowVerifyTypeRow);
-                return rowVerifyTypeRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5293,11 +2653,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public VerifyTypeRow NewVerifyTypeRow() {
-                return ((VerifyTypeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new VerifyTypeRow(builder);
             }
@@ -5306,114 +2661,13 @@ namespace EnrollBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(VerifyTypeRow);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.VerifyTypeRowChanged != null)) {
-                    this.VerifyTypeRowChanged(this, new VerifyTypeRowChangeEvent(((VerifyTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.VerifyTypeRowChanging != null)) {
-                    this.VerifyTypeRowChanging(this, new VerifyTypeRowChangeEvent(((VerifyTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.VerifyTypeRowDeleted != null)) {
-                    this.VerifyTypeRowDeleted(this, new VerifyTypeRowChangeEvent(((VerifyTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.VerifyTypeRowDeleting != null)) {
-                    this.VerifyTypeRowDeleting(this, new VerifyTypeRowChangeEvent(((VerifyTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveVerifyTypeRow(VerifyTypeRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "VerifyTypeDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class Stu_ScoreDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class Stu_ScoreDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnScoreId;
             
@@ -5443,164 +2697,6 @@ namespace EnrollBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal Stu_ScoreDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected Stu_ScoreDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ScoreIdColumn {
-                get {
-                    return this.columnScoreId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ExamNoColumn {
-                get {
-                    return this.columnExamNo;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn StuNameColumn {
-                get {
-                    return this.columnStuName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SexColumn {
-                get {
-                    return this.columnSex;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ScoreColumn {
-                get {
-                    return this.columnScore;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn VolunteerColumn {
-                get {
-                    return this.columnVolunteer;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AdjustmentColumn {
-                get {
-                    return this.columnAdjustment;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SpecialtyColumn {
-                get {
-                    return this.columnSpecialty;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SourceColumn {
-                get {
-                    return this.columnSource;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn QueryCountColumn {
-                get {
-                    return this.columnQueryCount;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn YearColumn {
-                get {
-                    return this.columnYear;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Stu_ScoreRow this[int index] {
-                get {
-                    return ((Stu_ScoreRow)(this.Rows[index]));
-                }
-            }
-            
-            public event Stu_ScoreRowChangeEventHandler Stu_ScoreRowChanging;
-            
-            public event Stu_ScoreRowChangeEventHandler Stu_ScoreRowChanged;
-            
-            public event Stu_ScoreRowChangeEventHandler Stu_ScoreRowDeleting;
-            
-            public event Stu_ScoreRowChangeEventHandler Stu_ScoreRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddStu_ScoreRow(Stu_ScoreRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Stu_ScoreRow AddStu_ScoreRow(string ExamNo, string StuName, string Sex, decimal Score, int Volunteer, string Adjustment, string Specialty, string Source, int QueryCount, string Year) {
-                Stu_ScoreRow rowStu_ScoreRow = ((Stu_ScoreRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        ExamNo,
-                        StuName,
-                        Sex,
-                        Score,
-                        Volunteer,
-                        Adjustment,
-                        Specialty,
-                        Source,
-                        QueryCount,
-                        Year};
-                rowStu_ScoreRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowStu_ScoreRow);
-                return rowStu_ScoreRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Stu_ScoreRow FindByScoreId(int ScoreId) {
-                return ((Stu_ScoreRow)(this.Rows.Find(new object[] {
-                            ScoreId})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5670,11 +2766,6 @@ namespace EnrollBackend {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Stu_ScoreRow NewStu_ScoreRow() {
-                return ((Stu_ScoreRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Stu_ScoreRow(builder);
             }
@@ -5682,105 +2773,6 @@ namespace EnrollBackend {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(Stu_ScoreRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.Stu_ScoreRowChanged != null)) {
-                    this.Stu_ScoreRowChanged(this, new Stu_ScoreRowChangeEvent(((Stu_ScoreRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.Stu_ScoreRowChanging != null)) {
-                    this.Stu_ScoreRowChanging(this, new Stu_ScoreRowChangeEvent(((Stu_ScoreRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.Stu_ScoreRowDeleted != null)) {
-                    this.Stu_ScoreRowDeleted(this, new Stu_ScoreRowChangeEvent(((Stu_ScoreRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.Stu_ScoreRowDeleting != null)) {
-                    this.Stu_ScoreRowDeleting(this, new Stu_ScoreRowChangeEvent(((Stu_ScoreRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveStu_ScoreRow(Stu_ScoreRow row) {
-                this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                EnrollDataSet ds = new EnrollDataSet();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "Stu_ScoreDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
             }
         }
         
@@ -5797,139 +2789,6 @@ namespace EnrollBackend {
                     base(rb) {
                 this.tableJ_Department = ((J_DepartmentDataTable)(this.Table));
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DepNo {
-                get {
-                    return ((string)(this[this.tableJ_Department.DepNoColumn]));
-                }
-                set {
-                    this[this.tableJ_Department.DepNoColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ParentNo {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Department.ParentNoColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ParentNo\' in table \'J_Department\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Department.ParentNoColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DepName {
-                get {
-                    return ((string)(this[this.tableJ_Department.DepNameColumn]));
-                }
-                set {
-                    this[this.tableJ_Department.DepNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DepAbbr {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Department.DepAbbrColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DepAbbr\' in table \'J_Department\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Department.DepAbbrColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Remark {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Department.RemarkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_Department\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Department.RemarkColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow J_DepartmentRowParent {
-                get {
-                    return ((J_DepartmentRow)(this.GetParentRow(this.Table.ParentRelations["FK_J_DEPART_上级院_J_DEPART"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["FK_J_DEPART_上级院_J_DEPART"]);
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsParentNoNull() {
-                return this.IsNull(this.tableJ_Department.ParentNoColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetParentNoNull() {
-                this[this.tableJ_Department.ParentNoColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDepAbbrNull() {
-                return this.IsNull(this.tableJ_Department.DepAbbrColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDepAbbrNull() {
-                this[this.tableJ_Department.DepAbbrColumn] = global::System.Convert.DBNull;
-            }
-        }
-        
-        public partial class AffirmTypeRow : global::System.Data.DataRow {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Value {
-                get {
-                    try {
-                        return ((short)(this[this.tableAffirmType.ValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'AffirmType\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAffirmType.ValueColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableAffirmType.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableAffirmType.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsValueNull() {
-                return this.IsNull(this.tableAffirmType.ValueColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetValueNull() {
-                this[this.tableAffirmType.ValueColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
@@ -5938,62 +2797,9 @@ namespace EnrollBackend {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class VerifyTypeRow : global::System.Data.DataRow {
             
-            private VerifyTypeDataTable tableVerifyType;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal VerifyTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableVerifyType = ((VerifyTypeDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableVerifyType.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'VerifyType\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableVerifyType.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Value {
-                get {
-                    try {
-                        return ((bool)(this[this.tableVerifyType.ValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'VerifyType\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableVerifyType.ValueColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableVerifyType.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableVerifyType.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsValueNull() {
-                return this.IsNull(this.tableVerifyType.ValueColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetValueNull() {
-                this[this.tableVerifyType.ValueColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -6003,272 +2809,9 @@ namespace EnrollBackend {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Stu_ScoreRow : global::System.Data.DataRow {
             
-            private Stu_ScoreDataTable tableStu_Score;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Stu_ScoreRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableStu_Score = ((Stu_ScoreDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ScoreId {
-                get {
-                    return ((int)(this[this.tableStu_Score.ScoreIdColumn]));
-                }
-                set {
-                    this[this.tableStu_Score.ScoreIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ExamNo {
-                get {
-                    try {
-                        return ((string)(this[this.tableStu_Score.ExamNoColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ExamNo\' in table \'Stu_Score\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStu_Score.ExamNoColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StuName {
-                get {
-                    try {
-                        return ((string)(this[this.tableStu_Score.StuNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'StuName\' in table \'Stu_Score\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStu_Score.StuNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Sex {
-                get {
-                    try {
-                        return ((string)(this[this.tableStu_Score.SexColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sex\' in table \'Stu_Score\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStu_Score.SexColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal Score {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableStu_Score.ScoreColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Score\' in table \'Stu_Score\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStu_Score.ScoreColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Volunteer {
-                get {
-                    try {
-                        return ((int)(this[this.tableStu_Score.VolunteerColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Volunteer\' in table \'Stu_Score\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStu_Score.VolunteerColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Adjustment {
-                get {
-                    try {
-                        return ((string)(this[this.tableStu_Score.AdjustmentColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Adjustment\' in table \'Stu_Score\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStu_Score.AdjustmentColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Specialty {
-                get {
-                    try {
-                        return ((string)(this[this.tableStu_Score.SpecialtyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Specialty\' in table \'Stu_Score\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStu_Score.SpecialtyColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Source {
-                get {
-                    try {
-                        return ((string)(this[this.tableStu_Score.SourceColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Source\' in table \'Stu_Score\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStu_Score.SourceColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int QueryCount {
-                get {
-                    try {
-                        return ((int)(this[this.tableStu_Score.QueryCountColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'QueryCount\' in table \'Stu_Score\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStu_Score.QueryCountColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Year {
-                get {
-                    try {
-                        return ((string)(this[this.tableStu_Score.YearColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Year\' in table \'Stu_Score\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStu_Score.YearColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsExamNoNull() {
-                return this.IsNull(this.tableStu_Score.ExamNoColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetExamNoNull() {
-                this[this.tableStu_Score.ExamNoColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStuNameNull() {
-                return this.IsNull(this.tableStu_Score.StuNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStuNameNull() {
-                this[this.tableStu_Score.StuNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSexNull() {
-                return this.IsNull(this.tableStu_Score.SexColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSexNull() {
-                this[this.tableStu_Score.SexColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsScoreNull() {
-                return this.IsNull(this.tableStu_Score.ScoreColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetScoreNull() {
-                this[this.tableStu_Score.ScoreColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsVolunteerNull() {
-                return this.IsNull(this.tableStu_Score.VolunteerColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetVolunteerNull() {
-                this[this.tableStu_Score.VolunteerColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAdjustmentNull() {
-                return this.IsNull(this.tableStu_Score.AdjustmentColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetAdjustmentNull() {
-                this[this.tableStu_Score.AdjustmentColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSpecialtyNull() {
-                return this.IsNull(this.tableStu_Score.SpecialtyColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSpecialtyNull() {
-                this[this.tableStu_Score.SpecialtyColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSourceNull() {
-                return this.IsNull(this.tableStu_Score.SourceColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSourceNull() {
-                this[this.tableStu_Score.SourceColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsQueryCountNull() {
-                return this.IsNull(this.tableStu_Score.QueryCountColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetQueryCountNull() {
-                this[this.tableStu_Score.QueryCountColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYearNull() {
-                return this.IsNull(this.tableStu_Score.YearColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetYearNull() {
-                this[this.tableStu_Score.YearColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -5,24 +5,7 @@ namespace SvrSystemPlugin
     /// </summary>
     public class BoardDictionary : ApplicationComponentUI.View.DashboardView
     {
-        private System.ComponentModel.IContainer components;
-
         #region 视图域内代码
-
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
 
         #region 组件设计器生成的代码
         /// <summary>

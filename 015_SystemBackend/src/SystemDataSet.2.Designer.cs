@@ -75,90 +75,9 @@ namespace SystemBackend {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public S_ModuleRightDataTable S_ModuleRight {
-            get {
-                return this.tableS_ModuleRight;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public S_RightTypeDataTable S_RightType {
-            get {
-                return this.tableS_RightType;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public S_RoleDataTable S_Role {
-            get {
-                return this.tableS_Role;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public P_PositionInDataTable P_PositionIn {
-            get {
-                return this.tableP_PositionIn;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public S_RoleModuleDataTable S_RoleModule {
-            get {
-                return this.tableS_RoleModule;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public S_ModuleDataTable S_Module {
-            get {
-                return this.tableS_Module;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public V_StaffRightDataTable V_StaffRight {
             get {
                 return this.tableV_StaffRight;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_MajorDataTable J_Major {
-            get {
-                return this.tableJ_Major;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public S_HasRoleDataTable S_HasRole {
-            get {
-                return this.tableS_HasRole;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public J_DepartmentDataTable J_Department {
-            get {
-                return this.tableJ_Department;
             }
         }
 
@@ -181,63 +100,10 @@ namespace SystemBackend {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public P_PositionDataTable P_Position {
-            get {
-                return this.tableP_Position;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public P_PositionTypeDataTable P_PositionType {
-            get {
-                return this.tableP_PositionType;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public GenderTypeDataTable GenderType {
-            get {
-                return this.tableGenderType;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public UserStatusDataTable UserStatus {
-            get {
-                return this.tableUserStatus;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public StaffTypeDataTable StaffType {
-            get {
-                return this.tableStaffType;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             SystemDataSet cln = ((SystemDataSet)(base.Clone()));
             cln.InitVars();
             return cln;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
-            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
-            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
-            stream.Position = 0;
-            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -474,7 +340,7 @@ namespace SystemBackend {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class S_ModuleRightDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class S_ModuleRightDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnRightTypeNo;
@@ -508,69 +374,10 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IfUseColumn {
-                get {
-                    return this.columnIfUse;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RemarkColumn {
                 get {
                     return this.columnRemark;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_ModuleRightRow this[int index] {
-                get {
-                    return ((S_ModuleRightRow)(this.Rows[index]));
-                }
-            }
-
-            public event S_ModuleRightRowChangeEventHandler S_ModuleRightRowChanging;
-
-            public event S_ModuleRightRowChangeEventHandler S_ModuleRightRowChanged;
-
-            public event S_ModuleRightRowChangeEventHandler S_ModuleRightRowDeleting;
-
-            public event S_ModuleRightRowChangeEventHandler S_ModuleRightRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddS_ModuleRightRow(S_ModuleRightRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_ModuleRightRow AddS_ModuleRightRow(string RightTypeNo, string ModuleNo, bool IfUse, string Remark) {
-                S_ModuleRightRow rowS_ModuleRightRow = ((S_ModuleRightRow)(this.NewRow()));
-                rowS_ModuleRightRow.ItemArray = new object[] {
-                            RightTypeNo,
-                            ModuleNo,
-                            IfUse,
-                            Remark};
-                this.Rows.Add(rowS_ModuleRightRow);
-                return rowS_ModuleRightRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_ModuleRightRow FindByRightTypeNoModuleNo(string RightTypeNo, string ModuleNo) {
-                return ((S_ModuleRightRow)(this.Rows.Find(new object[] {
-                            RightTypeNo,
-                            ModuleNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -614,11 +421,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_ModuleRightRow NewS_ModuleRightRow() {
-                return ((S_ModuleRightRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new S_ModuleRightRow(builder);
             }
@@ -627,50 +429,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(S_ModuleRightRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.S_ModuleRightRowChanged != null)) {
-                    this.S_ModuleRightRowChanged(this, new S_ModuleRightRowChangeEvent(((S_ModuleRightRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.S_ModuleRightRowChanging != null)) {
-                    this.S_ModuleRightRowChanging(this, new S_ModuleRightRowChangeEvent(((S_ModuleRightRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.S_ModuleRightRowDeleted != null)) {
-                    this.S_ModuleRightRowDeleted(this, new S_ModuleRightRowChangeEvent(((S_ModuleRightRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.S_ModuleRightRowDeleting != null)) {
-                    this.S_ModuleRightRowDeleting(this, new S_ModuleRightRowChangeEvent(((S_ModuleRightRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveS_ModuleRightRow(S_ModuleRightRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class S_RightTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class S_RightTypeDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnRightTypeNo;
@@ -727,58 +492,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RightTypeRow this[int index] {
-                get {
-                    return ((S_RightTypeRow)(this.Rows[index]));
-                }
-            }
-
-            public event S_RightTypeRowChangeEventHandler S_RightTypeRowChanging;
-
-            public event S_RightTypeRowChangeEventHandler S_RightTypeRowChanged;
-
-            public event S_RightTypeRowChangeEventHandler S_RightTypeRowDeleting;
-
-            public event S_RightTypeRowChangeEventHandler S_RightTypeRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddS_RightTypeRow(S_RightTypeRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RightTypeRow AddS_RightTypeRow(string RightTypeNo, string EnglishName, string ChineseName, string RightDescription, string Remark) {
-                S_RightTypeRow rowS_RightTypeRow = ((S_RightTypeRow)(this.NewRow()));
-                rowS_RightTypeRow.ItemArray = new object[] {
-                            RightTypeNo,
-                            EnglishName,
-                            ChineseName,
-                            RightDescription,
-                            Remark};
-                this.Rows.Add(rowS_RightTypeRow);
-                return rowS_RightTypeRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RightTypeRow FindByRightTypeNo(string RightTypeNo) {
-                return ((S_RightTypeRow)(this.Rows.Find(new object[] {
-                            RightTypeNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 S_RightTypeDataTable cln = ((S_RightTypeDataTable)(base.Clone()));
                 cln.InitVars();
@@ -824,11 +537,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RightTypeRow NewS_RightTypeRow() {
-                return ((S_RightTypeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new S_RightTypeRow(builder);
             }
@@ -837,50 +545,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(S_RightTypeRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.S_RightTypeRowChanged != null)) {
-                    this.S_RightTypeRowChanged(this, new S_RightTypeRowChangeEvent(((S_RightTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.S_RightTypeRowChanging != null)) {
-                    this.S_RightTypeRowChanging(this, new S_RightTypeRowChangeEvent(((S_RightTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.S_RightTypeRowDeleted != null)) {
-                    this.S_RightTypeRowDeleted(this, new S_RightTypeRowChangeEvent(((S_RightTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.S_RightTypeRowDeleting != null)) {
-                    this.S_RightTypeRowDeleting(this, new S_RightTypeRowChangeEvent(((S_RightTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveS_RightTypeRow(S_RightTypeRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class S_RoleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class S_RoleDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnRoleNo;
@@ -928,57 +599,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RoleRow this[int index] {
-                get {
-                    return ((S_RoleRow)(this.Rows[index]));
-                }
-            }
-
-            public event S_RoleRowChangeEventHandler S_RoleRowChanging;
-
-            public event S_RoleRowChangeEventHandler S_RoleRowChanged;
-
-            public event S_RoleRowChangeEventHandler S_RoleRowDeleting;
-
-            public event S_RoleRowChangeEventHandler S_RoleRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddS_RoleRow(S_RoleRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RoleRow AddS_RoleRow(string RoleNo, string RoleName, string RoleDescription, string Remark) {
-                S_RoleRow rowS_RoleRow = ((S_RoleRow)(this.NewRow()));
-                rowS_RoleRow.ItemArray = new object[] {
-                            RoleNo,
-                            RoleName,
-                            RoleDescription,
-                            Remark};
-                this.Rows.Add(rowS_RoleRow);
-                return rowS_RoleRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RoleRow FindByRoleNo(string RoleNo) {
-                return ((S_RoleRow)(this.Rows.Find(new object[] {
-                            RoleNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 S_RoleDataTable cln = ((S_RoleDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1019,11 +639,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RoleRow NewS_RoleRow() {
-                return ((S_RoleRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new S_RoleRow(builder);
             }
@@ -1032,50 +647,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(S_RoleRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.S_RoleRowChanged != null)) {
-                    this.S_RoleRowChanged(this, new S_RoleRowChangeEvent(((S_RoleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.S_RoleRowChanging != null)) {
-                    this.S_RoleRowChanging(this, new S_RoleRowChangeEvent(((S_RoleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.S_RoleRowDeleted != null)) {
-                    this.S_RoleRowDeleted(this, new S_RoleRowChangeEvent(((S_RoleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.S_RoleRowDeleting != null)) {
-                    this.S_RoleRowDeleting(this, new S_RoleRowChangeEvent(((S_RoleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveS_RoleRow(S_RoleRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class P_PositionInDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class P_PositionInDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnStaffNo;
@@ -1159,63 +737,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionInRow this[int index] {
-                get {
-                    return ((P_PositionInRow)(this.Rows[index]));
-                }
-            }
-
-            public event P_PositionInRowChangeEventHandler P_PositionInRowChanging;
-
-            public event P_PositionInRowChangeEventHandler P_PositionInRowChanged;
-
-            public event P_PositionInRowChangeEventHandler P_PositionInRowDeleting;
-
-            public event P_PositionInRowChangeEventHandler P_PositionInRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddP_PositionInRow(P_PositionInRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionInRow AddP_PositionInRow(string StaffNo, string DepNo, string PosNo, string PosTypeNo, System.DateTime TakeDate, System.DateTime LeaveDate, string ClassNo, string Remark) {
-                P_PositionInRow rowP_PositionInRow = ((P_PositionInRow)(this.NewRow()));
-                rowP_PositionInRow.ItemArray = new object[] {
-                            StaffNo,
-                            DepNo,
-                            PosNo,
-                            PosTypeNo,
-                            TakeDate,
-                            LeaveDate,
-                            ClassNo,
-                            Remark};
-                this.Rows.Add(rowP_PositionInRow);
-                return rowP_PositionInRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionInRow FindByStaffNoDepNoPosNo(string StaffNo, string DepNo, string PosNo) {
-                return ((P_PositionInRow)(this.Rows.Find(new object[] {
-                            StaffNo,
-                            DepNo,
-                            PosNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 P_PositionInDataTable cln = ((P_PositionInDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1273,11 +794,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionInRow NewP_PositionInRow() {
-                return ((P_PositionInRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new P_PositionInRow(builder);
             }
@@ -1286,50 +802,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(P_PositionInRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.P_PositionInRowChanged != null)) {
-                    this.P_PositionInRowChanged(this, new P_PositionInRowChangeEvent(((P_PositionInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.P_PositionInRowChanging != null)) {
-                    this.P_PositionInRowChanging(this, new P_PositionInRowChangeEvent(((P_PositionInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.P_PositionInRowDeleted != null)) {
-                    this.P_PositionInRowDeleted(this, new P_PositionInRowChangeEvent(((P_PositionInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.P_PositionInRowDeleting != null)) {
-                    this.P_PositionInRowDeleting(this, new P_PositionInRowChangeEvent(((P_PositionInRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveP_PositionInRow(P_PositionInRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class S_RoleModuleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class S_RoleModuleDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnRoleNo;
@@ -1386,60 +865,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RoleModuleRow this[int index] {
-                get {
-                    return ((S_RoleModuleRow)(this.Rows[index]));
-                }
-            }
-
-            public event S_RoleModuleRowChangeEventHandler S_RoleModuleRowChanging;
-
-            public event S_RoleModuleRowChangeEventHandler S_RoleModuleRowChanged;
-
-            public event S_RoleModuleRowChangeEventHandler S_RoleModuleRowDeleting;
-
-            public event S_RoleModuleRowChangeEventHandler S_RoleModuleRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddS_RoleModuleRow(S_RoleModuleRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RoleModuleRow AddS_RoleModuleRow(string RoleNo, string ModuleNo, string RightTypeNo, bool IfUse, string Remark) {
-                S_RoleModuleRow rowS_RoleModuleRow = ((S_RoleModuleRow)(this.NewRow()));
-                rowS_RoleModuleRow.ItemArray = new object[] {
-                            RoleNo,
-                            ModuleNo,
-                            RightTypeNo,
-                            IfUse,
-                            Remark};
-                this.Rows.Add(rowS_RoleModuleRow);
-                return rowS_RoleModuleRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RoleModuleRow FindByRoleNoModuleNoRightTypeNo(string RoleNo, string ModuleNo, string RightTypeNo) {
-                return ((S_RoleModuleRow)(this.Rows.Find(new object[] {
-                            RoleNo,
-                            ModuleNo,
-                            RightTypeNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 S_RoleModuleDataTable cln = ((S_RoleModuleDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1486,11 +911,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RoleModuleRow NewS_RoleModuleRow() {
-                return ((S_RoleModuleRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new S_RoleModuleRow(builder);
             }
@@ -1499,50 +919,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(S_RoleModuleRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.S_RoleModuleRowChanged != null)) {
-                    this.S_RoleModuleRowChanged(this, new S_RoleModuleRowChangeEvent(((S_RoleModuleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.S_RoleModuleRowChanging != null)) {
-                    this.S_RoleModuleRowChanging(this, new S_RoleModuleRowChangeEvent(((S_RoleModuleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.S_RoleModuleRowDeleted != null)) {
-                    this.S_RoleModuleRowDeleted(this, new S_RoleModuleRowChangeEvent(((S_RoleModuleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.S_RoleModuleRowDeleting != null)) {
-                    this.S_RoleModuleRowDeleting(this, new S_RoleModuleRowChangeEvent(((S_RoleModuleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveS_RoleModuleRow(S_RoleModuleRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class S_ModuleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class S_ModuleDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnModuleNo;
@@ -1617,60 +1000,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_ModuleRow this[int index] {
-                get {
-                    return ((S_ModuleRow)(this.Rows[index]));
-                }
-            }
-
-            public event S_ModuleRowChangeEventHandler S_ModuleRowChanging;
-
-            public event S_ModuleRowChangeEventHandler S_ModuleRowChanged;
-
-            public event S_ModuleRowChangeEventHandler S_ModuleRowDeleting;
-
-            public event S_ModuleRowChangeEventHandler S_ModuleRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddS_ModuleRow(S_ModuleRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_ModuleRow AddS_ModuleRow(string ModuleNo, string ParentModuleNo, string EnglishName, string ChineseName, string FunctionDescription, bool IfPublic, string Remark) {
-                S_ModuleRow rowS_ModuleRow = ((S_ModuleRow)(this.NewRow()));
-                rowS_ModuleRow.ItemArray = new object[] {
-                            ModuleNo,
-                            ParentModuleNo,
-                            EnglishName,
-                            ChineseName,
-                            FunctionDescription,
-                            IfPublic,
-                            Remark};
-                this.Rows.Add(rowS_ModuleRow);
-                return rowS_ModuleRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_ModuleRow FindByModuleNo(string ModuleNo) {
-                return ((S_ModuleRow)(this.Rows.Find(new object[] {
-                            ModuleNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 S_ModuleDataTable cln = ((S_ModuleDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1723,11 +1052,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_ModuleRow NewS_ModuleRow() {
-                return ((S_ModuleRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new S_ModuleRow(builder);
             }
@@ -1736,50 +1060,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(S_ModuleRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.S_ModuleRowChanged != null)) {
-                    this.S_ModuleRowChanged(this, new S_ModuleRowChangeEvent(((S_ModuleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.S_ModuleRowChanging != null)) {
-                    this.S_ModuleRowChanging(this, new S_ModuleRowChangeEvent(((S_ModuleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.S_ModuleRowDeleted != null)) {
-                    this.S_ModuleRowDeleted(this, new S_ModuleRowChangeEvent(((S_ModuleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.S_ModuleRowDeleting != null)) {
-                    this.S_ModuleRowDeleting(this, new S_ModuleRowChangeEvent(((S_ModuleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveS_ModuleRow(S_ModuleRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class V_StaffRightDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class V_StaffRightDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnStaffno;
@@ -1890,58 +1177,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_StaffRightRow this[int index] {
-                get {
-                    return ((V_StaffRightRow)(this.Rows[index]));
-                }
-            }
-
-            public event V_StaffRightRowChangeEventHandler V_StaffRightRowChanging;
-
-            public event V_StaffRightRowChangeEventHandler V_StaffRightRowChanged;
-
-            public event V_StaffRightRowChangeEventHandler V_StaffRightRowDeleting;
-
-            public event V_StaffRightRowChangeEventHandler V_StaffRightRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddV_StaffRightRow(V_StaffRightRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_StaffRightRow AddV_StaffRightRow(string Staffno, string RoleNo, string ModuleNo, string EnglishName, string ChineseName, string FunctionDescription, bool IfPublic, string RightTypeNo, string TEN, string TCN, bool IfUse) {
-                V_StaffRightRow rowV_StaffRightRow = ((V_StaffRightRow)(this.NewRow()));
-                rowV_StaffRightRow.ItemArray = new object[] {
-                            Staffno,
-                            RoleNo,
-                            ModuleNo,
-                            EnglishName,
-                            ChineseName,
-                            FunctionDescription,
-                            IfPublic,
-                            RightTypeNo,
-                            TEN,
-                            TCN,
-                            IfUse};
-                this.Rows.Add(rowV_StaffRightRow);
-                return rowV_StaffRightRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 V_StaffRightDataTable cln = ((V_StaffRightDataTable)(base.Clone()));
                 cln.InitVars();
@@ -2013,11 +1248,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_StaffRightRow NewV_StaffRightRow() {
-                return ((V_StaffRightRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new V_StaffRightRow(builder);
             }
@@ -2026,50 +1256,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(V_StaffRightRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.V_StaffRightRowChanged != null)) {
-                    this.V_StaffRightRowChanged(this, new V_StaffRightRowChangeEvent(((V_StaffRightRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.V_StaffRightRowChanging != null)) {
-                    this.V_StaffRightRowChanging(this, new V_StaffRightRowChangeEvent(((V_StaffRightRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.V_StaffRightRowDeleted != null)) {
-                    this.V_StaffRightRowDeleted(this, new V_StaffRightRowChangeEvent(((V_StaffRightRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.V_StaffRightRowDeleting != null)) {
-                    this.V_StaffRightRowDeleting(this, new V_StaffRightRowChangeEvent(((V_StaffRightRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveV_StaffRightRow(V_StaffRightRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_MajorDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class J_MajorDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnMajorNo;
@@ -2137,67 +1330,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RemarkColumn {
-                get {
-                    return this.columnRemark;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow this[int index] {
-                get {
-                    return ((J_MajorRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_MajorRowChangeEventHandler J_MajorRowChanging;
-
-            public event J_MajorRowChangeEventHandler J_MajorRowChanged;
-
-            public event J_MajorRowChangeEventHandler J_MajorRowDeleting;
-
-            public event J_MajorRowChangeEventHandler J_MajorRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_MajorRow(J_MajorRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow AddJ_MajorRow(string MajorNo, string DepNo, string MajorName, string MajorAbbr, string MajorCode, bool IfUse, string Remark) {
-                J_MajorRow rowJ_MajorRow = ((J_MajorRow)(this.NewRow()));
-                rowJ_MajorRow.ItemArray = new object[] {
-                            MajorNo,
-                            DepNo,
-                            MajorName,
-                            MajorAbbr,
-                            MajorCode,
-                            IfUse,
-                            Remark};
-                this.Rows.Add(rowJ_MajorRow);
-                return rowJ_MajorRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow FindByMajorNo(string MajorNo) {
-                return ((J_MajorRow)(this.Rows.Find(new object[] {
-                            MajorNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 J_MajorDataTable cln = ((J_MajorDataTable)(base.Clone()));
                 cln.InitVars();
@@ -2251,11 +1383,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_MajorRow NewJ_MajorRow() {
-                return ((J_MajorRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_MajorRow(builder);
             }
@@ -2264,50 +1391,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_MajorRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_MajorRowChanged != null)) {
-                    this.J_MajorRowChanged(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_MajorRowChanging != null)) {
-                    this.J_MajorRowChanging(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_MajorRowDeleted != null)) {
-                    this.J_MajorRowDeleted(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_MajorRowDeleting != null)) {
-                    this.J_MajorRowDeleting(this, new J_MajorRowChangeEvent(((J_MajorRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_MajorRow(J_MajorRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class S_HasRoleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class S_HasRoleDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnStaffNo;
@@ -2325,75 +1415,10 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn StaffNoColumn {
-                get {
-                    return this.columnStaffNo;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RoleNoColumn {
                 get {
                     return this.columnRoleNo;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RemarkColumn {
-                get {
-                    return this.columnRemark;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_HasRoleRow this[int index] {
-                get {
-                    return ((S_HasRoleRow)(this.Rows[index]));
-                }
-            }
-
-            public event S_HasRoleRowChangeEventHandler S_HasRoleRowChanging;
-
-            public event S_HasRoleRowChangeEventHandler S_HasRoleRowChanged;
-
-            public event S_HasRoleRowChangeEventHandler S_HasRoleRowDeleting;
-
-            public event S_HasRoleRowChangeEventHandler S_HasRoleRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddS_HasRoleRow(S_HasRoleRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_HasRoleRow AddS_HasRoleRow(string StaffNo, string RoleNo, string Remark) {
-                S_HasRoleRow rowS_HasRoleRow = ((S_HasRoleRow)(this.NewRow()));
-                rowS_HasRoleRow.ItemArray = new object[] {
-                            StaffNo,
-                            RoleNo,
-                            Remark};
-                this.Rows.Add(rowS_HasRoleRow);
-                return rowS_HasRoleRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_HasRoleRow FindByStaffNoRoleNo(string StaffNo, string RoleNo) {
-                return ((S_HasRoleRow)(this.Rows.Find(new object[] {
-                            StaffNo,
-                            RoleNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2433,11 +1458,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_HasRoleRow NewS_HasRoleRow() {
-                return ((S_HasRoleRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new S_HasRoleRow(builder);
             }
@@ -2446,50 +1466,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(S_HasRoleRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.S_HasRoleRowChanged != null)) {
-                    this.S_HasRoleRowChanged(this, new S_HasRoleRowChangeEvent(((S_HasRoleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.S_HasRoleRowChanging != null)) {
-                    this.S_HasRoleRowChanging(this, new S_HasRoleRowChangeEvent(((S_HasRoleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.S_HasRoleRowDeleted != null)) {
-                    this.S_HasRoleRowDeleted(this, new S_HasRoleRowChangeEvent(((S_HasRoleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.S_HasRoleRowDeleting != null)) {
-                    this.S_HasRoleRowDeleting(this, new S_HasRoleRowChangeEvent(((S_HasRoleRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveS_HasRoleRow(S_HasRoleRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_DepartmentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class J_DepartmentDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnDepNo;
@@ -2515,86 +1498,6 @@ namespace SystemBackend {
                 get {
                     return this.columnDepNo;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ParentNoColumn {
-                get {
-                    return this.columnParentNo;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DepNameColumn {
-                get {
-                    return this.columnDepName;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DepAbbrColumn {
-                get {
-                    return this.columnDepAbbr;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RemarkColumn {
-                get {
-                    return this.columnRemark;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow this[int index] {
-                get {
-                    return ((J_DepartmentRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowChanging;
-
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowChanged;
-
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowDeleting;
-
-            public event J_DepartmentRowChangeEventHandler J_DepartmentRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_DepartmentRow(J_DepartmentRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow AddJ_DepartmentRow(string DepNo, string ParentNo, string DepName, string DepAbbr, string Remark) {
-                J_DepartmentRow rowJ_DepartmentRow = ((J_DepartmentRow)(this.NewRow()));
-                rowJ_DepartmentRow.ItemArray = new object[] {
-                            DepNo,
-                            ParentNo,
-                            DepName,
-                            DepAbbr,
-                            Remark};
-                this.Rows.Add(rowJ_DepartmentRow);
-                return rowJ_DepartmentRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow FindByDepNo(string DepNo) {
-                return ((J_DepartmentRow)(this.Rows.Find(new object[] {
-                            DepNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2642,11 +1545,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_DepartmentRow NewJ_DepartmentRow() {
-                return ((J_DepartmentRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_DepartmentRow(builder);
             }
@@ -2655,50 +1553,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_DepartmentRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_DepartmentRowChanged != null)) {
-                    this.J_DepartmentRowChanged(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_DepartmentRowChanging != null)) {
-                    this.J_DepartmentRowChanging(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_DepartmentRowDeleted != null)) {
-                    this.J_DepartmentRowDeleted(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_DepartmentRowDeleting != null)) {
-                    this.J_DepartmentRowDeleting(this, new J_DepartmentRowChangeEvent(((J_DepartmentRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_DepartmentRow(J_DepartmentRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class J_ClassDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class J_ClassDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnClassNo;
@@ -2720,20 +1581,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ClassNoColumn {
-                get {
-                    return this.columnClassNo;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn GradeNoColumn {
-                get {
-                    return this.columnGradeNo;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepNoColumn {
                 get {
                     return this.columnDepNo;
@@ -2741,69 +1588,9 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ClassNameColumn {
-                get {
-                    return this.columnClassName;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RemarkColumn {
-                get {
-                    return this.columnRemark;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassRow this[int index] {
-                get {
-                    return ((J_ClassRow)(this.Rows[index]));
-                }
-            }
-
-            public event J_ClassRowChangeEventHandler J_ClassRowChanging;
-
-            public event J_ClassRowChangeEventHandler J_ClassRowChanged;
-
-            public event J_ClassRowChangeEventHandler J_ClassRowDeleting;
-
-            public event J_ClassRowChangeEventHandler J_ClassRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddJ_ClassRow(J_ClassRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassRow AddJ_ClassRow(string ClassNo, string GradeNo, string DepNo, string ClassName, string Remark) {
-                J_ClassRow rowJ_ClassRow = ((J_ClassRow)(this.NewRow()));
-                rowJ_ClassRow.ItemArray = new object[] {
-                            ClassNo,
-                            GradeNo,
-                            DepNo,
-                            ClassName,
-                            Remark};
-                this.Rows.Add(rowJ_ClassRow);
-                return rowJ_ClassRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public J_ClassRow FindByClassNo(string ClassNo) {
                 return ((J_ClassRow)(this.Rows.Find(new object[] {
                             ClassNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2853,11 +1640,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public J_ClassRow NewJ_ClassRow() {
-                return ((J_ClassRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new J_ClassRow(builder);
             }
@@ -2866,50 +1648,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(J_ClassRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.J_ClassRowChanged != null)) {
-                    this.J_ClassRowChanged(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.J_ClassRowChanging != null)) {
-                    this.J_ClassRowChanging(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.J_ClassRowDeleted != null)) {
-                    this.J_ClassRowDeleted(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.J_ClassRowDeleting != null)) {
-                    this.J_ClassRowDeleting(this, new J_ClassRowChangeEvent(((J_ClassRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveJ_ClassRow(J_ClassRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class P_StaffDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class P_StaffDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnStaffNo;
@@ -2947,79 +1692,9 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn StaffNoColumn {
-                get {
-                    return this.columnStaffNo;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn StaffNameColumn {
-                get {
-                    return this.columnStaffName;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn GenderColumn {
-                get {
-                    return this.columnGender;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BirthDateColumn {
                 get {
                     return this.columnBirthDate;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IDCardColumn {
-                get {
-                    return this.columnIDCard;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EMailColumn {
-                get {
-                    return this.columnEMail;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TelephoneColumn {
-                get {
-                    return this.columnTelephone;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AddressColumn {
-                get {
-                    return this.columnAddress;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn UserStatusColumn {
-                get {
-                    return this.columnUserStatus;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PasswordColumn {
-                get {
-                    return this.columnPassword;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LastLoginDateColumn {
-                get {
-                    return this.columnLastLoginDate;
                 }
             }
 
@@ -3028,41 +1703,6 @@ namespace SystemBackend {
                 get {
                     return this.columnStaffType;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RemarkColumn {
-                get {
-                    return this.columnRemark;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_StaffRow this[int index] {
-                get {
-                    return ((P_StaffRow)(this.Rows[index]));
-                }
-            }
-
-            public event P_StaffRowChangeEventHandler P_StaffRowChanging;
-
-            public event P_StaffRowChangeEventHandler P_StaffRowChanged;
-
-            public event P_StaffRowChangeEventHandler P_StaffRowDeleting;
-
-            public event P_StaffRowChangeEventHandler P_StaffRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddP_StaffRow(P_StaffRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3090,11 +1730,6 @@ namespace SystemBackend {
             public P_StaffRow FindByStaffNo(string StaffNo) {
                 return ((P_StaffRow)(this.Rows.Find(new object[] {
                             StaffNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3168,11 +1803,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_StaffRow NewP_StaffRow() {
-                return ((P_StaffRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new P_StaffRow(builder);
             }
@@ -3181,50 +1811,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(P_StaffRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.P_StaffRowChanged != null)) {
-                    this.P_StaffRowChanged(this, new P_StaffRowChangeEvent(((P_StaffRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.P_StaffRowChanging != null)) {
-                    this.P_StaffRowChanging(this, new P_StaffRowChangeEvent(((P_StaffRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.P_StaffRowDeleted != null)) {
-                    this.P_StaffRowDeleted(this, new P_StaffRowChangeEvent(((P_StaffRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.P_StaffRowDeleting != null)) {
-                    this.P_StaffRowDeleting(this, new P_StaffRowChangeEvent(((P_StaffRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveP_StaffRow(P_StaffRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class P_PositionDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class P_PositionDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnPosNo;
@@ -3241,85 +1834,6 @@ namespace SystemBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PosNoColumn {
-                get {
-                    return this.columnPosNo;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SymboleColumn {
-                get {
-                    return this.columnSymbole;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PositionNameColumn {
-                get {
-                    return this.columnPositionName;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RemarkColumn {
-                get {
-                    return this.columnRemark;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionRow this[int index] {
-                get {
-                    return ((P_PositionRow)(this.Rows[index]));
-                }
-            }
-
-            public event P_PositionRowChangeEventHandler P_PositionRowChanging;
-
-            public event P_PositionRowChangeEventHandler P_PositionRowChanged;
-
-            public event P_PositionRowChangeEventHandler P_PositionRowDeleting;
-
-            public event P_PositionRowChangeEventHandler P_PositionRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddP_PositionRow(P_PositionRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionRow AddP_PositionRow(string PosNo, string Symbole, string PositionName, string Remark) {
-                P_PositionRow rowP_PositionRow = ((P_PositionRow)(this.NewRow()));
-                rowP_PositionRow.ItemArray = new object[] {
-                            PosNo,
-                            Symbole,
-                            PositionName,
-                            Remark};
-                this.Rows.Add(rowP_PositionRow);
-                return rowP_PositionRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionRow FindByPosNo(string PosNo) {
-                return ((P_PositionRow)(this.Rows.Find(new object[] {
-                            PosNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3362,11 +1876,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionRow NewP_PositionRow() {
-                return ((P_PositionRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new P_PositionRow(builder);
             }
@@ -3375,50 +1884,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(P_PositionRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.P_PositionRowChanged != null)) {
-                    this.P_PositionRowChanged(this, new P_PositionRowChangeEvent(((P_PositionRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.P_PositionRowChanging != null)) {
-                    this.P_PositionRowChanging(this, new P_PositionRowChangeEvent(((P_PositionRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.P_PositionRowDeleted != null)) {
-                    this.P_PositionRowDeleted(this, new P_PositionRowChangeEvent(((P_PositionRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.P_PositionRowDeleting != null)) {
-                    this.P_PositionRowDeleting(this, new P_PositionRowChangeEvent(((P_PositionRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveP_PositionRow(P_PositionRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class P_PositionTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class P_PositionTypeDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnPosTypeNo;
@@ -3433,77 +1905,6 @@ namespace SystemBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PosTypeNoColumn {
-                get {
-                    return this.columnPosTypeNo;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PosTypeColumn {
-                get {
-                    return this.columnPosType;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RemarkColumn {
-                get {
-                    return this.columnRemark;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionTypeRow this[int index] {
-                get {
-                    return ((P_PositionTypeRow)(this.Rows[index]));
-                }
-            }
-
-            public event P_PositionTypeRowChangeEventHandler P_PositionTypeRowChanging;
-
-            public event P_PositionTypeRowChangeEventHandler P_PositionTypeRowChanged;
-
-            public event P_PositionTypeRowChangeEventHandler P_PositionTypeRowDeleting;
-
-            public event P_PositionTypeRowChangeEventHandler P_PositionTypeRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddP_PositionTypeRow(P_PositionTypeRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionTypeRow AddP_PositionTypeRow(string PosTypeNo, string PosType, string Remark) {
-                P_PositionTypeRow rowP_PositionTypeRow = ((P_PositionTypeRow)(this.NewRow()));
-                rowP_PositionTypeRow.ItemArray = new object[] {
-                            PosTypeNo,
-                            PosType,
-                            Remark};
-                this.Rows.Add(rowP_PositionTypeRow);
-                return rowP_PositionTypeRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionTypeRow FindByPosTypeNo(string PosTypeNo) {
-                return ((P_PositionTypeRow)(this.Rows.Find(new object[] {
-                            PosTypeNo})));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3542,11 +1943,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionTypeRow NewP_PositionTypeRow() {
-                return ((P_PositionTypeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new P_PositionTypeRow(builder);
             }
@@ -3555,50 +1951,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(P_PositionTypeRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.P_PositionTypeRowChanged != null)) {
-                    this.P_PositionTypeRowChanged(this, new P_PositionTypeRowChangeEvent(((P_PositionTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.P_PositionTypeRowChanging != null)) {
-                    this.P_PositionTypeRowChanging(this, new P_PositionTypeRowChangeEvent(((P_PositionTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.P_PositionTypeRowDeleted != null)) {
-                    this.P_PositionTypeRowDeleted(this, new P_PositionTypeRowChangeEvent(((P_PositionTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.P_PositionTypeRowDeleting != null)) {
-                    this.P_PositionTypeRowDeleting(this, new P_PositionTypeRowChangeEvent(((P_PositionTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveP_PositionTypeRow(P_PositionTypeRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class GenderTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class GenderTypeDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnName;
@@ -3611,63 +1970,6 @@ namespace SystemBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
-                get {
-                    return this.columnName;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ValueColumn {
-                get {
-                    return this.columnValue;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public GenderTypeRow this[int index] {
-                get {
-                    return ((GenderTypeRow)(this.Rows[index]));
-                }
-            }
-
-            public event GenderTypeRowChangeEventHandler GenderTypeRowChanging;
-
-            public event GenderTypeRowChangeEventHandler GenderTypeRowChanged;
-
-            public event GenderTypeRowChangeEventHandler GenderTypeRowDeleting;
-
-            public event GenderTypeRowChangeEventHandler GenderTypeRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddGenderTypeRow(GenderTypeRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public GenderTypeRow AddGenderTypeRow(string Name, short Value) {
-                GenderTypeRow rowGenderTypeRow = ((GenderTypeRow)(this.NewRow()));
-                rowGenderTypeRow.ItemArray = new object[] {
-                            Name,
-                            Value};
-                this.Rows.Add(rowGenderTypeRow);
-                return rowGenderTypeRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3697,11 +1999,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public GenderTypeRow NewGenderTypeRow() {
-                return ((GenderTypeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new GenderTypeRow(builder);
             }
@@ -3710,50 +2007,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(GenderTypeRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.GenderTypeRowChanged != null)) {
-                    this.GenderTypeRowChanged(this, new GenderTypeRowChangeEvent(((GenderTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.GenderTypeRowChanging != null)) {
-                    this.GenderTypeRowChanging(this, new GenderTypeRowChangeEvent(((GenderTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.GenderTypeRowDeleted != null)) {
-                    this.GenderTypeRowDeleted(this, new GenderTypeRowChangeEvent(((GenderTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.GenderTypeRowDeleting != null)) {
-                    this.GenderTypeRowDeleting(this, new GenderTypeRowChangeEvent(((GenderTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveGenderTypeRow(GenderTypeRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class UserStatusDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class UserStatusDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnName;
@@ -3766,63 +2026,6 @@ namespace SystemBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
-                get {
-                    return this.columnName;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ValueColumn {
-                get {
-                    return this.columnValue;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public UserStatusRow this[int index] {
-                get {
-                    return ((UserStatusRow)(this.Rows[index]));
-                }
-            }
-
-            public event UserStatusRowChangeEventHandler UserStatusRowChanging;
-
-            public event UserStatusRowChangeEventHandler UserStatusRowChanged;
-
-            public event UserStatusRowChangeEventHandler UserStatusRowDeleting;
-
-            public event UserStatusRowChangeEventHandler UserStatusRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddUserStatusRow(UserStatusRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public UserStatusRow AddUserStatusRow(string Name, short Value) {
-                UserStatusRow rowUserStatusRow = ((UserStatusRow)(this.NewRow()));
-                rowUserStatusRow.ItemArray = new object[] {
-                            Name,
-                            Value};
-                this.Rows.Add(rowUserStatusRow);
-                return rowUserStatusRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3852,11 +2055,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public UserStatusRow NewUserStatusRow() {
-                return ((UserStatusRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new UserStatusRow(builder);
             }
@@ -3865,50 +2063,13 @@ namespace SystemBackend {
             protected override global::System.Type GetRowType() {
                 return typeof(UserStatusRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.UserStatusRowChanged != null)) {
-                    this.UserStatusRowChanged(this, new UserStatusRowChangeEvent(((UserStatusRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.UserStatusRowChanging != null)) {
-                    this.UserStatusRowChanging(this, new UserStatusRowChangeEvent(((UserStatusRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.UserStatusRowDeleted != null)) {
-                    this.UserStatusRowDeleted(this, new UserStatusRowChangeEvent(((UserStatusRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.UserStatusRowDeleting != null)) {
-                    this.UserStatusRowDeleting(this, new UserStatusRowChangeEvent(((UserStatusRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveUserStatusRow(UserStatusRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class StaffTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
+        public partial class StaffTypeDataTable : global::System.Data.DataTable
         {
 
             private global::System.Data.DataColumn columnName;
@@ -3921,63 +2082,6 @@ namespace SystemBackend {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
-                get {
-                    return this.columnName;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ValueColumn {
-                get {
-                    return this.columnValue;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StaffTypeRow this[int index] {
-                get {
-                    return ((StaffTypeRow)(this.Rows[index]));
-                }
-            }
-
-            public event StaffTypeRowChangeEventHandler StaffTypeRowChanging;
-
-            public event StaffTypeRowChangeEventHandler StaffTypeRowChanged;
-
-            public event StaffTypeRowChangeEventHandler StaffTypeRowDeleting;
-
-            public event StaffTypeRowChangeEventHandler StaffTypeRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddStaffTypeRow(StaffTypeRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StaffTypeRow AddStaffTypeRow(string Name, short Value) {
-                StaffTypeRow rowStaffTypeRow = ((StaffTypeRow)(this.NewRow()));
-                rowStaffTypeRow.ItemArray = new object[] {
-                            Name,
-                            Value};
-                this.Rows.Add(rowStaffTypeRow);
-                return rowStaffTypeRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4007,11 +2111,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StaffTypeRow NewStaffTypeRow() {
-                return ((StaffTypeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new StaffTypeRow(builder);
             }
@@ -4019,43 +2118,6 @@ namespace SystemBackend {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(StaffTypeRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.StaffTypeRowChanged != null)) {
-                    this.StaffTypeRowChanged(this, new StaffTypeRowChangeEvent(((StaffTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.StaffTypeRowChanging != null)) {
-                    this.StaffTypeRowChanging(this, new StaffTypeRowChangeEvent(((StaffTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.StaffTypeRowDeleted != null)) {
-                    this.StaffTypeRowDeleted(this, new StaffTypeRowChangeEvent(((StaffTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.StaffTypeRowDeleting != null)) {
-                    this.StaffTypeRowDeleting(this, new StaffTypeRowChangeEvent(((StaffTypeRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveStaffTypeRow(StaffTypeRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -4073,85 +2135,6 @@ namespace SystemBackend {
                     base(rb) {
                 this.tableS_ModuleRight = ((S_ModuleRightDataTable)(this.Table));
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string RightTypeNo {
-                get {
-                    return ((string)(this[this.tableS_ModuleRight.RightTypeNoColumn]));
-                }
-                set {
-                    this[this.tableS_ModuleRight.RightTypeNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ModuleNo {
-                get {
-                    return ((string)(this[this.tableS_ModuleRight.ModuleNoColumn]));
-                }
-                set {
-                    this[this.tableS_ModuleRight.ModuleNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IfUse {
-                get {
-                    return ((bool)(this[this.tableS_ModuleRight.IfUseColumn]));
-                }
-                set {
-                    this[this.tableS_ModuleRight.IfUseColumn] = value;
-                }
-            }
-        }
-
-        public partial class J_MajorRow : global::System.Data.DataRow
-        {
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Remark {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Major.RemarkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_Major\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Major.RemarkColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsMajorAbbrNull() {
-                return this.IsNull(this.tableJ_Major.MajorAbbrColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetMajorAbbrNull() {
-                this[this.tableJ_Major.MajorAbbrColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsMajorCodeNull() {
-                return this.IsNull(this.tableJ_Major.MajorCodeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetMajorCodeNull() {
-                this[this.tableJ_Major.MajorCodeColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRemarkNull() {
-                return this.IsNull(this.tableJ_Major.RemarkColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRemarkNull() {
-                this[this.tableJ_Major.RemarkColumn] = global::System.Convert.DBNull;
-            }
         }
 
         /// <summary>
@@ -4161,67 +2144,9 @@ namespace SystemBackend {
         public class S_HasRoleRow : global::System.Data.DataRow
         {
 
-            private S_HasRoleDataTable tableS_HasRole;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal S_HasRoleRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableS_HasRole = ((S_HasRoleDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StaffNo {
-                get {
-                    return ((string)(this[this.tableS_HasRole.StaffNoColumn]));
-                }
-                set {
-                    this[this.tableS_HasRole.StaffNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string RoleNo {
-                get {
-                    return ((string)(this[this.tableS_HasRole.RoleNoColumn]));
-                }
-                set {
-                    this[this.tableS_HasRole.RoleNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Remark {
-                get {
-                    try {
-                        return ((string)(this[this.tableS_HasRole.RemarkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'S_HasRole\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableS_HasRole.RemarkColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public S_RoleRow S_RoleRow {
-                get {
-                    return ((S_RoleRow)(this.GetParentRow(this.Table.ParentRelations["FK_S_HASROL_S_HASROLE_S_ROLE"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["FK_S_HASROL_S_HASROLE_S_ROLE"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRemarkNull() {
-                return this.IsNull(this.tableS_HasRole.RemarkColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRemarkNull() {
-                this[this.tableS_HasRole.RemarkColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -4232,117 +2157,9 @@ namespace SystemBackend {
         public class J_DepartmentRow : global::System.Data.DataRow
         {
 
-            private J_DepartmentDataTable tableJ_Department;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal J_DepartmentRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableJ_Department = ((J_DepartmentDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DepNo {
-                get {
-                    return ((string)(this[this.tableJ_Department.DepNoColumn]));
-                }
-                set {
-                    this[this.tableJ_Department.DepNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ParentNo {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Department.ParentNoColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ParentNo\' in table \'J_Department\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Department.ParentNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DepName {
-                get {
-                    return ((string)(this[this.tableJ_Department.DepNameColumn]));
-                }
-                set {
-                    this[this.tableJ_Department.DepNameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DepAbbr {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Department.DepAbbrColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DepAbbr\' in table \'J_Department\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Department.DepAbbrColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Remark {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Department.RemarkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_Department\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Department.RemarkColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsParentNoNull() {
-                return this.IsNull(this.tableJ_Department.ParentNoColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetParentNoNull() {
-                this[this.tableJ_Department.ParentNoColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDepAbbrNull() {
-                return this.IsNull(this.tableJ_Department.DepAbbrColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDepAbbrNull() {
-                this[this.tableJ_Department.DepAbbrColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRemarkNull() {
-                return this.IsNull(this.tableJ_Department.RemarkColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRemarkNull() {
-                this[this.tableJ_Department.RemarkColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P_PositionInRow[] GetP_PositionInRows() {
-                if ((this.Table.ChildRelations["FK_P_POSITI_P_POSITIO_J_DEPART"] == null)) {
-                    return new P_PositionInRow[0];
-                }
-                else {
-                    return ((P_PositionInRow[])(base.GetChildRows(this.Table.ChildRelations["FK_P_POSITI_P_POSITIO_J_DEPART"])));
-                }
             }
         }
 
@@ -4362,26 +2179,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ClassNo {
-                get {
-                    return ((string)(this[this.tableJ_Class.ClassNoColumn]));
-                }
-                set {
-                    this[this.tableJ_Class.ClassNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string GradeNo {
-                get {
-                    return ((string)(this[this.tableJ_Class.GradeNoColumn]));
-                }
-                set {
-                    this[this.tableJ_Class.GradeNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DepNo {
                 get {
                     return ((string)(this[this.tableJ_Class.DepNoColumn]));
@@ -4389,41 +2186,6 @@ namespace SystemBackend {
                 set {
                     this[this.tableJ_Class.DepNoColumn] = value;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ClassName {
-                get {
-                    return ((string)(this[this.tableJ_Class.ClassNameColumn]));
-                }
-                set {
-                    this[this.tableJ_Class.ClassNameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Remark {
-                get {
-                    try {
-                        return ((string)(this[this.tableJ_Class.RemarkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'J_Class\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableJ_Class.RemarkColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRemarkNull() {
-                return this.IsNull(this.tableJ_Class.RemarkColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRemarkNull() {
-                this[this.tableJ_Class.RemarkColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -4443,46 +2205,6 @@ namespace SystemBackend {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StaffNo {
-                get {
-                    return ((string)(this[this.tableP_Staff.StaffNoColumn]));
-                }
-                set {
-                    this[this.tableP_Staff.StaffNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string StaffName {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_Staff.StaffNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'StaffName\' in table \'P_Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Staff.StaffNameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Gender {
-                get {
-                    try {
-                        return ((short)(this[this.tableP_Staff.GenderColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Gender\' in table \'P_Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Staff.GenderColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime BirthDate {
                 get {
                     try {
@@ -4494,111 +2216,6 @@ namespace SystemBackend {
                 }
                 set {
                     this[this.tableP_Staff.BirthDateColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string IDCard {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_Staff.IDCardColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IDCard\' in table \'P_Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Staff.IDCardColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string EMail {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_Staff.EMailColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EMail\' in table \'P_Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Staff.EMailColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Telephone {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_Staff.TelephoneColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Telephone\' in table \'P_Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Staff.TelephoneColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Address {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_Staff.AddressColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Address\' in table \'P_Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Staff.AddressColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short UserStatus {
-                get {
-                    try {
-                        return ((short)(this[this.tableP_Staff.UserStatusColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'UserStatus\' in table \'P_Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Staff.UserStatusColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Password {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_Staff.PasswordColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Password\' in table \'P_Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Staff.PasswordColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime LastLoginDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableP_Staff.LastLoginDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LastLoginDate\' in table \'P_Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Staff.LastLoginDateColumn] = value;
                 }
             }
 
@@ -4616,141 +2233,6 @@ namespace SystemBackend {
                     this[this.tableP_Staff.StaffTypeColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Remark {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_Staff.RemarkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'P_Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Staff.RemarkColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStaffNameNull() {
-                return this.IsNull(this.tableP_Staff.StaffNameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStaffNameNull() {
-                this[this.tableP_Staff.StaffNameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGenderNull() {
-                return this.IsNull(this.tableP_Staff.GenderColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetGenderNull() {
-                this[this.tableP_Staff.GenderColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsBirthDateNull() {
-                return this.IsNull(this.tableP_Staff.BirthDateColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetBirthDateNull() {
-                this[this.tableP_Staff.BirthDateColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIDCardNull() {
-                return this.IsNull(this.tableP_Staff.IDCardColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIDCardNull() {
-                this[this.tableP_Staff.IDCardColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEMailNull() {
-                return this.IsNull(this.tableP_Staff.EMailColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEMailNull() {
-                this[this.tableP_Staff.EMailColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTelephoneNull() {
-                return this.IsNull(this.tableP_Staff.TelephoneColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTelephoneNull() {
-                this[this.tableP_Staff.TelephoneColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAddressNull() {
-                return this.IsNull(this.tableP_Staff.AddressColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetAddressNull() {
-                this[this.tableP_Staff.AddressColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsUserStatusNull() {
-                return this.IsNull(this.tableP_Staff.UserStatusColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUserStatusNull() {
-                this[this.tableP_Staff.UserStatusColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPasswordNull() {
-                return this.IsNull(this.tableP_Staff.PasswordColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPasswordNull() {
-                this[this.tableP_Staff.PasswordColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLastLoginDateNull() {
-                return this.IsNull(this.tableP_Staff.LastLoginDateColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLastLoginDateNull() {
-                this[this.tableP_Staff.LastLoginDateColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStaffTypeNull() {
-                return this.IsNull(this.tableP_Staff.StaffTypeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStaffTypeNull() {
-                this[this.tableP_Staff.StaffTypeColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRemarkNull() {
-                return this.IsNull(this.tableP_Staff.RemarkColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRemarkNull() {
-                this[this.tableP_Staff.RemarkColumn] = global::System.Convert.DBNull;
-            }
         }
 
         /// <summary>
@@ -4760,97 +2242,9 @@ namespace SystemBackend {
         public class P_PositionRow : global::System.Data.DataRow
         {
 
-            private P_PositionDataTable tableP_Position;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal P_PositionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableP_Position = ((P_PositionDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PosNo {
-                get {
-                    return ((string)(this[this.tableP_Position.PosNoColumn]));
-                }
-                set {
-                    this[this.tableP_Position.PosNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Symbole {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_Position.SymboleColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Symbole\' in table \'P_Position\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Position.SymboleColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PositionName {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_Position.PositionNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PositionName\' in table \'P_Position\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Position.PositionNameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Remark {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_Position.RemarkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'P_Position\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_Position.RemarkColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSymboleNull() {
-                return this.IsNull(this.tableP_Position.SymboleColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSymboleNull() {
-                this[this.tableP_Position.SymboleColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPositionNameNull() {
-                return this.IsNull(this.tableP_Position.PositionNameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPositionNameNull() {
-                this[this.tableP_Position.PositionNameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRemarkNull() {
-                return this.IsNull(this.tableP_Position.RemarkColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRemarkNull() {
-                this[this.tableP_Position.RemarkColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -4861,72 +2255,9 @@ namespace SystemBackend {
         public class P_PositionTypeRow : global::System.Data.DataRow
         {
 
-            private P_PositionTypeDataTable tableP_PositionType;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal P_PositionTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableP_PositionType = ((P_PositionTypeDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PosTypeNo {
-                get {
-                    return ((string)(this[this.tableP_PositionType.PosTypeNoColumn]));
-                }
-                set {
-                    this[this.tableP_PositionType.PosTypeNoColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PosType {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_PositionType.PosTypeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PosType\' in table \'P_PositionType\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_PositionType.PosTypeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Remark {
-                get {
-                    try {
-                        return ((string)(this[this.tableP_PositionType.RemarkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Remark\' in table \'P_PositionType\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableP_PositionType.RemarkColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPosTypeNull() {
-                return this.IsNull(this.tableP_PositionType.PosTypeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPosTypeNull() {
-                this[this.tableP_PositionType.PosTypeColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRemarkNull() {
-                return this.IsNull(this.tableP_PositionType.RemarkColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRemarkNull() {
-                this[this.tableP_PositionType.RemarkColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -4937,62 +2268,9 @@ namespace SystemBackend {
         public class GenderTypeRow : global::System.Data.DataRow
         {
 
-            private GenderTypeDataTable tableGenderType;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal GenderTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableGenderType = ((GenderTypeDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableGenderType.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'GenderType\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableGenderType.NameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Value {
-                get {
-                    try {
-                        return ((short)(this[this.tableGenderType.ValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'GenderType\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableGenderType.ValueColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableGenderType.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableGenderType.NameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsValueNull() {
-                return this.IsNull(this.tableGenderType.ValueColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetValueNull() {
-                this[this.tableGenderType.ValueColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -5003,62 +2281,9 @@ namespace SystemBackend {
         public class UserStatusRow : global::System.Data.DataRow
         {
 
-            private UserStatusDataTable tableUserStatus;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal UserStatusRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserStatus = ((UserStatusDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableUserStatus.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'UserStatus\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUserStatus.NameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Value {
-                get {
-                    try {
-                        return ((short)(this[this.tableUserStatus.ValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'UserStatus\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUserStatus.ValueColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableUserStatus.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableUserStatus.NameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsValueNull() {
-                return this.IsNull(this.tableUserStatus.ValueColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetValueNull() {
-                this[this.tableUserStatus.ValueColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -5069,62 +2294,9 @@ namespace SystemBackend {
         public class StaffTypeRow : global::System.Data.DataRow
         {
 
-            private StaffTypeDataTable tableStaffType;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal StaffTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableStaffType = ((StaffTypeDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableStaffType.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'StaffType\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStaffType.NameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Value {
-                get {
-                    try {
-                        return ((short)(this[this.tableStaffType.ValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'StaffType\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStaffType.ValueColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableStaffType.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableStaffType.NameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsValueNull() {
-                return this.IsNull(this.tableStaffType.ValueColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetValueNull() {
-                this[this.tableStaffType.ValueColumn] = global::System.Convert.DBNull;
             }
         }
 

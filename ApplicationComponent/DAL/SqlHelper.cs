@@ -15,8 +15,7 @@ namespace ApplicationComponent.DAL
             {
                 command.CommandType = commandType;
                 command.CommandText = commandText;
-                if (commandParameters != null)
-                    command.Parameters.AddRange(commandParameters);
+                command.Parameters.AddRange(commandParameters);
                 return command.ExecuteNonQuery();
             }
         }

@@ -60,15 +60,6 @@ namespace ApplicationComponent.DataProvider
         protected abstract DbConnection CreateConnection(string connectionString);
         protected abstract DbDataAdapter CreateDataAdapter(string selectSql, DbConnection connection);
         protected abstract DbCommandBuilder CreateCommandBuilder(DbDataAdapter adapter);
-
-        /// <summary>
-        /// SQL that reads the key of the last inserted row on the same connection; null where the
-        /// database has none.
-        /// </summary>
-        protected virtual string IdentitySql
-        {
-            get { return "SELECT @@IDENTITY"; }
-        }
         #endregion
 
         #region fill and update
@@ -132,14 +123,13 @@ namespace ApplicationComponent.DataProvider
                 using (DbConnection connection = CreateConnection(_connectionString))
                 {
                     DbDataAdapter adapter = CreateDataAdapter(_selectSql, connection);
-                    DbCommandBuilder builder = CreateCommandBuilder(adapter);
-                    builder.ConflictOption = ConflictOption.OverwriteChanges;
+                    CreateCommandBuilder(adapter);
                     connection.Open();
                     adapter.Update(rows);
-                    if (inserting && autoIncrement && IdentitySql != null)
+                    if (inserting && autoIncrement)
                     {
                         DbCommand command = connection.CreateCommand();
-                        command.CommandText = IdentitySql;
+                        command.CommandText = "SELECT @@IDENTITY";
                         _autoIncrementValue = command.ExecuteScalar();
                     }
                 }

@@ -23,14 +23,6 @@ namespace ApplicationComponent.DataProvider
             return new OracleDataAdapter(selectSql, (OracleConnection)connection);
         }
 
-        /// <summary>
-        /// Oracle keys come from sequences, not from the insert.
-        /// </summary>
-        protected override string IdentitySql
-        {
-            get { return null; }
-        }
-
         protected override DbCommandBuilder CreateCommandBuilder(DbDataAdapter adapter)
         {
             return new OracleCommandBuilder((OracleDataAdapter)adapter);

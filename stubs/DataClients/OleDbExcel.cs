@@ -1,8 +1,6 @@
 // Stand-in for Jet's Excel 8.0 driver ("Extended Properties=Excel 8.0"): the .xls workbook named by
 // Data Source is read (ExcelDataReader, NuGet) into an in-memory SQLite database, one table per sheet
-// named "Sheet$" with the first row as column names, so the workbook is read-only. Compiled in where
-// DATACLIENTS_EXCEL is defined and the ExcelDataReader package is referenced.
-#if DATACLIENTS_EXCEL
+// named "Sheet$" with the first row as column names, so the workbook is read-only.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,9 +11,9 @@ namespace System.Data.OleDb
 {
     internal partial class OleDbConnection
     {
-        partial void OpenExcel(string path, ref SqliteConnection connection)
+        private static SqliteConnection OpenExcel(string path)
         {
-            connection = new SqliteConnection("Data Source=:memory:;Version=3;BinaryGUID=False");
+            SqliteConnection connection = new SqliteConnection("Data Source=:memory:;Version=3;BinaryGUID=False");
             connection.Open();
             using (FileStream stream = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(stream))
@@ -36,6 +34,7 @@ namespace System.Data.OleDb
                 }
                 while (reader.NextResult());
             }
+            return connection;
         }
 
         private static void LoadSheet(SqliteConnection connection, string table, List<object[]> rows)
@@ -118,4 +117,3 @@ namespace System.Data.OleDb
         }
     }
 }
-#endif

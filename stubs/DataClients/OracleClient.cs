@@ -1,9 +1,6 @@
 // Stand-in for System.Data.OracleClient over SQLite (see StandIn.cs): the Oracle client classes the code calls.
-using System;
 using System.Data;
-using System.Data.Common;
 using DataClients;
-using Mono.Data.Sqlite;
 
 namespace System.Data.OracleClient
 {
@@ -15,29 +12,6 @@ namespace System.Data.OracleClient
 
         public OracleConnection(string connectionString)
             : base(connectionString)
-        {
-        }
-
-        public new OracleTransaction BeginTransaction()
-        {
-            return (OracleTransaction)BeginDbTransaction(IsolationLevel.Unspecified);
-        }
-
-        protected override StandInCommand NewCommand()
-        {
-            return new OracleCommand();
-        }
-
-        protected override StandInTransaction CreateTransaction(SqliteTransaction inner)
-        {
-            return new OracleTransaction(this, inner);
-        }
-    }
-
-    internal class OracleTransaction : StandInTransaction
-    {
-        public OracleTransaction(OracleConnection connection, SqliteTransaction inner)
-            : base(connection, inner)
         {
         }
     }
@@ -53,46 +27,14 @@ namespace System.Data.OracleClient
             CommandText = cmdText;
             Connection = connection;
         }
-
-        public new OracleConnection Connection
-        {
-            get { return (OracleConnection)base.Connection; }
-            set { base.Connection = value; }
-        }
-
-        public new OracleTransaction Transaction
-        {
-            get { return (OracleTransaction)base.Transaction; }
-            set { base.Transaction = value; }
-        }
-
-        protected override DbParameter CreateDbParameter()
-        {
-            return new OracleParameter();
-        }
     }
 
     internal class OracleParameter : StandInParameter
     {
-        public OracleParameter()
-        {
-        }
-
-        public OracleParameter(string parameterName, object value)
-        {
-            ParameterName = parameterName;
-            Value = value;
-        }
-
-        public OracleParameter(string parameterName, OracleType dbType)
-        {
-            ParameterName = parameterName;
-            OracleType = dbType;
-        }
-
+        // Values are bound to SQLite by their own .NET type, so the type is not kept.
         public OracleParameter(string name, OracleType oracleType, int size, ParameterDirection direction, bool isNullable, byte precision, byte scale, string srcColumn, DataRowVersion srcVersion, object value)
-            : this(name, oracleType)
         {
+            ParameterName = name;
             Size = size;
             Direction = direction;
             IsNullable = isNullable;
@@ -102,9 +44,6 @@ namespace System.Data.OracleClient
             SourceVersion = srcVersion;
             Value = value;
         }
-
-        // Kept for the caller; values are bound to SQLite by their own .NET type.
-        public OracleType OracleType { get; set; }
     }
 
     internal class OracleDataAdapter : StandInDataAdapter
@@ -113,39 +52,9 @@ namespace System.Data.OracleClient
         {
         }
 
-        public OracleDataAdapter(OracleCommand selectCommand)
-        {
-            SelectCommand = selectCommand;
-        }
-
         public OracleDataAdapter(string selectCommandText, OracleConnection selectConnection)
         {
             SelectCommand = new OracleCommand(selectCommandText, selectConnection);
-        }
-
-        public event OracleRowUpdatedEventHandler RowUpdated;
-
-        protected override RowUpdatedEventArgs CreateRowUpdatedEvent(DataRow dataRow, IDbCommand command, StatementType statementType, DataTableMapping tableMapping)
-        {
-            return new OracleRowUpdatedEventArgs(dataRow, command, statementType, tableMapping);
-        }
-
-        protected override void OnRowUpdated(RowUpdatedEventArgs value)
-        {
-            if (RowUpdated != null)
-            {
-                RowUpdated(this, (OracleRowUpdatedEventArgs)value);
-            }
-        }
-    }
-
-    internal delegate void OracleRowUpdatedEventHandler(object sender, OracleRowUpdatedEventArgs e);
-
-    internal class OracleRowUpdatedEventArgs : RowUpdatedEventArgs
-    {
-        public OracleRowUpdatedEventArgs(DataRow row, IDbCommand command, StatementType statementType, DataTableMapping tableMapping)
-            : base(row, command, statementType, tableMapping)
-        {
         }
     }
 

@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using DataClients;
-using Mono.Data.Sqlite;
 
 namespace System.Data.SqlClient
 {
@@ -15,29 +14,6 @@ namespace System.Data.SqlClient
 
         public SqlConnection(string connectionString)
             : base(connectionString)
-        {
-        }
-
-        public new SqlTransaction BeginTransaction()
-        {
-            return (SqlTransaction)BeginDbTransaction(IsolationLevel.Unspecified);
-        }
-
-        protected override StandInCommand NewCommand()
-        {
-            return new SqlCommand();
-        }
-
-        protected override StandInTransaction CreateTransaction(SqliteTransaction inner)
-        {
-            return new SqlTransaction(this, inner);
-        }
-    }
-
-    internal class SqlTransaction : StandInTransaction
-    {
-        public SqlTransaction(SqlConnection connection, SqliteTransaction inner)
-            : base(connection, inner)
         {
         }
     }
@@ -53,45 +29,21 @@ namespace System.Data.SqlClient
             CommandText = cmdText;
             Connection = connection;
         }
-
-        public new SqlConnection Connection
-        {
-            get { return (SqlConnection)base.Connection; }
-            set { base.Connection = value; }
-        }
-
-        public new SqlTransaction Transaction
-        {
-            get { return (SqlTransaction)base.Transaction; }
-            set { base.Transaction = value; }
-        }
-
-        protected override DbParameter CreateDbParameter()
-        {
-            return new SqlParameter();
-        }
     }
 
     internal class SqlParameter : StandInParameter
     {
-        public SqlParameter()
-        {
-        }
-
         public SqlParameter(string parameterName, object value)
         {
             ParameterName = parameterName;
             Value = value;
         }
 
+        // Values are bound to SQLite by their own .NET type, so the type is not kept.
         public SqlParameter(string parameterName, SqlDbType dbType)
         {
             ParameterName = parameterName;
-            SqlDbType = dbType;
         }
-
-        // Kept for the caller; values are bound to SQLite by their own .NET type.
-        public SqlDbType SqlDbType { get; set; }
     }
 
     internal class SqlDataAdapter : StandInDataAdapter

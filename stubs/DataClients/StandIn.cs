@@ -86,18 +86,17 @@ namespace DataClients
             return string.Format("Data Source={0};Version=3;BinaryGUID=False;Default Timeout=30;Journal Mode={1}", path, journalMode);
         }
 
-        private static readonly Regex _schemaPrefix = new Regex(@"\b(dbo|SYLEDOR_YX)\.", RegexOptions.IgnoreCase);
         private static readonly Regex _top = new Regex(@"^\s*select\s+top\s+(\d+)\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-        private static readonly Regex _identity = new Regex(@"@@IDENTITY|SCOPE_IDENTITY\(\)", RegexOptions.IgnoreCase);
+        private static readonly Regex _identity = new Regex(@"@@IDENTITY", RegexOptions.IgnoreCase);
 
-        // The few T-SQL, Jet and Oracle forms SQLite does not take: schema prefixes, SELECT TOP n, @@IDENTITY.
+        // The T-SQL and Jet forms SQLite does not take: SELECT TOP n, @@IDENTITY.
         public static string Translate(string sql)
         {
             if (string.IsNullOrEmpty(sql))
             {
                 return sql;
             }
-            sql = _identity.Replace(_schemaPrefix.Replace(sql, string.Empty), "last_insert_rowid()");
+            sql = _identity.Replace(sql, "last_insert_rowid()");
             Match top = _top.Match(sql);
             if (top.Success)
             {
@@ -106,36 +105,27 @@ namespace DataClients
             return sql;
         }
 
-        private static readonly Regex _names = new Regex(@"'[^']*'|""[^""]*""|\[[^\]]*\]|([@:$][\p{L}_][\p{L}\p{N}_]*)|(\?)");
+        private static readonly Regex _names = new Regex(@"'[^']*'|""[^""]*""|\[[^\]]*\]|(@[\p{L}_][\p{L}\p{N}_]*)");
 
-        // Binds the stand-in's parameters to the statement: by name, whatever prefix (or none) either side
-        // uses and in any case; to "?" placeholders by position.
+        // Binds the stand-in's parameters to the statement's @names, whether or not the parameter's
+        // name has the "@", in any case.
         public static void Bind(SqliteCommand inner, string sql, IList parameters)
         {
-            inner.Parameters.Clear();
             List<string> names = new List<string>();
-            bool positional = false;
             foreach (Match m in _names.Matches(sql ?? string.Empty))
             {
                 if (m.Groups[1].Success)
                 {
                     names.Add(m.Groups[1].Value);
                 }
-                positional |= m.Groups[2].Success;
             }
             foreach (DbParameter p in parameters)
             {
-                object value = p.Value ?? DBNull.Value;
-                if (positional)
-                {
-                    inner.Parameters.Add(new SqliteParameter((string)null, value));
-                    continue;
-                }
-                string bare = (p.ParameterName ?? string.Empty).TrimStart('@', ':', '$');
+                string bare = (p.ParameterName ?? string.Empty).TrimStart('@');
                 string name = names.Find(delegate(string n) { return string.Equals(n.Substring(1), bare, StringComparison.OrdinalIgnoreCase); });
                 if (name != null)
                 {
-                    inner.Parameters.Add(new SqliteParameter(name, value));
+                    inner.Parameters.Add(new SqliteParameter(name, p.Value ?? DBNull.Value));
                 }
             }
         }
@@ -229,24 +219,14 @@ namespace DataClients
 
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
         {
-            return CreateTransaction(Inner.BeginTransaction());
-        }
-
-        protected virtual StandInTransaction CreateTransaction(SqliteTransaction inner)
-        {
-            return new StandInTransaction(this, inner);
+            return new StandInTransaction(this, Inner.BeginTransaction());
         }
 
         protected override DbCommand CreateDbCommand()
         {
-            StandInCommand command = NewCommand();
+            StandInCommand command = new StandInCommand();
             command.Connection = this;
             return command;
-        }
-
-        protected virtual StandInCommand NewCommand()
-        {
-            return new StandInCommand();
         }
 
         protected override void Dispose(bool disposing)
@@ -302,7 +282,6 @@ namespace DataClients
 
     internal class StandInCommand : DbCommand
     {
-        private SqliteCommand _inner;
         private readonly StandInParameterCollection _parameters = new StandInParameterCollection();
         private DbConnection _connection;
         private DbTransaction _transaction;
@@ -337,10 +316,6 @@ namespace DataClients
 
         public override void Cancel()
         {
-            if (_inner != null)
-            {
-                _inner.Cancel();
-            }
         }
 
         public override void Prepare()
@@ -361,16 +336,12 @@ namespace DataClients
                 throw new InvalidOperationException("The command needs an open connection.");
             }
             string sql = SqliteFiles.Translate(CommandText);
-            _inner = conn.NewInnerCommand(forReader);
+            SqliteCommand inner = conn.NewInnerCommand(forReader);
             StandInTransaction tx = _transaction as StandInTransaction;
-            _inner.Transaction = tx == null ? null : tx.Inner;
-            _inner.CommandText = sql;
-            if (CommandTimeout > 0)
-            {
-                _inner.CommandTimeout = CommandTimeout;
-            }
-            SqliteFiles.Bind(_inner, sql, _parameters);
-            return _inner;
+            inner.Transaction = tx == null ? null : tx.Inner;
+            inner.CommandText = sql;
+            SqliteFiles.Bind(inner, sql, _parameters);
+            return inner;
         }
 
         public override int ExecuteNonQuery()

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Reflection;
@@ -169,7 +170,7 @@ namespace PersistenceLayer
     {
         internal readonly string ConnectionString;
         private readonly SqlConnection _connection;
-        private SqlTransaction _transaction;
+        private DbTransaction _transaction;
 
         internal Db(string databaseName)
         {

@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
@@ -12,9 +11,7 @@ namespace ApplicationComponentUI.DataForm
     /// </summary>
     public class frmSelectDataRow : frmBase
     {
-        private ApplicationFolder.ApplicationFolder _folder;
         private ContentViewControl _view;
-        private bool _showEditMenu = true;
 
         public frmSelectDataRow()
         {
@@ -28,24 +25,20 @@ namespace ApplicationComponentUI.DataForm
         /// <param name="multiSelect">是否允许选择多行</param>
         public void LoadFolder(bool loadData, bool multiSelect)
         {
-            if (object.Equals(_folder, null))
-            {
-                throw new NullReferenceException("系统内部错误：未指定要选择数据的文件夹");
-            }
             if (loadData)
             {
-                _folder.Load();
+                SlectFolder.Load();
             }
-            _view = _folder.CurrentContentView;
+            _view = SlectFolder.CurrentContentView;
             if (object.Equals(_view, null))
             {
                 return;
             }
-            _view.FolderView = _folder.CurrentView;
+            _view.FolderView = SlectFolder.CurrentView;
             GridExView gridView = _view as GridExView;
             if (!object.Equals(gridView, null))
             {
-                gridView.CanShowEditMenu = _showEditMenu;
+                gridView.CanShowEditMenu = ShowEditMenu;
                 if (multiSelect)
                 {
                     gridView.GridEXCtrl.SelectionMode = Janus.Windows.GridEX.SelectionMode.MultipleSelection;
@@ -78,33 +71,9 @@ namespace ApplicationComponentUI.DataForm
             }
         }
 
-        public ApplicationFolder.ApplicationFolder SlectFolder
-        {
-            get { return _folder; }
-            set { _folder = value; }
-        }
+        public ApplicationFolder.ApplicationFolder SlectFolder { get; set; }
 
-        public bool ShowEditMenu
-        {
-            get { return _showEditMenu; }
-            set { _showEditMenu = value; }
-        }
-
-        private void btnOK_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.OK;
-        }
-
-        /// <summary>
-        /// 视图属于文件夹，关闭时从对话框中移出，不随对话框释放
-        /// </summary>
-        private void frmSelectDataRow_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            if (!object.Equals(_view, null))
-            {
-                uiBackground.Controls.Remove(_view);
-            }
-        }
+        public bool ShowEditMenu { get; set; } = true;
 
         #region Windows Form Designer generated code
         private void InitializeComponent()
@@ -113,13 +82,12 @@ namespace ApplicationComponentUI.DataForm
             // 
             // btnOK
             // 
-            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
             // frmSelectDataRow
             // 
             this.ClientSize = new System.Drawing.Size(600, 420);
             this.Name = "frmSelectDataRow";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSelectDataRow_FormClosed);
             this.ResumeLayout(false);
         }
         #endregion

@@ -53,21 +53,16 @@ namespace ApplicationComponentUI.GridSetup
             return ShowDialog(owner);
         }
 
-        protected virtual void OnBeforeSetFilter(EventArgs e)
-        {
-            if (BeforeSetFilter != null)
-            {
-                BeforeSetFilter(this, e);
-            }
-        }
-
         private void btnOK_Click(object sender, EventArgs e)
         {
             if (cboColumn.SelectedIndex < 0)
             {
                 return;
             }
-            OnBeforeSetFilter(EventArgs.Empty);
+            if (BeforeSetFilter != null)
+            {
+                BeforeSetFilter(this, EventArgs.Empty);
+            }
             _grid.RootTable.FilterCondition = new GridEXFilterCondition((GridEXColumn)_columns[cboColumn.SelectedIndex],
                 Operators[cboOperator.SelectedIndex], txtValue.Text);
             DialogResult = DialogResult.OK;

@@ -12,12 +12,6 @@ namespace ApplicationComponentUI.Properties {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
-        private static global::System.Globalization.CultureInfo resourceCulture;
-        
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal Resources() {
-        }
-        
         /// <summary>
         ///   Returns the cached ResourceManager instance used by this class.
         /// </summary>
@@ -32,30 +26,16 @@ namespace ApplicationComponentUI.Properties {
             }
         }
         
-        /// <summary>
-        ///   Overrides the current thread's CurrentUICulture property for all
-        ///   resource lookups using this strongly typed resource class.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Globalization.CultureInfo Culture {
-            get {
-                return resourceCulture;
-            }
-            set {
-                resourceCulture = value;
-            }
-        }
-        
         internal static System.Drawing.Icon HomeL {
             get {
-                object obj = ResourceManager.GetObject("HomeL", resourceCulture);
+                object obj = ResourceManager.GetObject("HomeL");
                 return ((System.Drawing.Icon)(obj));
             }
         }
         
         internal static System.Drawing.Icon HomeS {
             get {
-                object obj = ResourceManager.GetObject("HomeS", resourceCulture);
+                object obj = ResourceManager.GetObject("HomeS");
                 return ((System.Drawing.Icon)(obj));
             }
         }

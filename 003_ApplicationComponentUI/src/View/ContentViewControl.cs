@@ -17,10 +17,6 @@ namespace ApplicationComponentUI.View
 
         public event EventHandler CurrentItemChanged;
 
-        public ContentViewControl()
-        {
-        }
-
         #region 设置与视图
         public virtual void LoadSettings(ConfigDataSet configSet)
         {

@@ -12,22 +12,15 @@ namespace ServerFramework.Plugin
     /// </summary>
     public class RecordLogEvent : EventArgs
     {
-        private readonly string _pluginFile;
         private readonly string _applicationName;
         private readonly string _message;
         private readonly LogLevel.Level _logLevel;
 
         public RecordLogEvent(string pluginFile, string applicationName, string message, LogLevel.Level logLevel)
         {
-            _pluginFile = pluginFile;
             _applicationName = applicationName;
             _message = message;
             _logLevel = logLevel;
-        }
-
-        public string PluginFile
-        {
-            get { return _pluginFile; }
         }
 
         public string ApplicationName

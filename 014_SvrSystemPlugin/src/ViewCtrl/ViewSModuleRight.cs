@@ -2,7 +2,6 @@ namespace SvrSystemPlugin.ViewCtrl
 {
     #region || using ..
 
-    using System.ComponentModel;
     using ApplicationComponentUI.View;
     #endregion
 
@@ -11,7 +10,6 @@ namespace SvrSystemPlugin.ViewCtrl
     /// </summary>
     public class ViewSModuleRight : GridExView
     {
-        private IContainer components;
         private SystemBackend.SystemDataSet systemDataSet1;
 
         public ViewSModuleRight()
@@ -45,21 +43,6 @@ namespace SvrSystemPlugin.ViewCtrl
                 return false;
             }
         }
-
-        public override bool CanDelete
-        {
-            get
-            {
-                return true;
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null)) components.Dispose();
-            base.Dispose(disposing);
-        }
-
 
         private void InitializeComponent()
         {

@@ -48,46 +48,18 @@ namespace Janus.Windows.ExplorerBar
         public string Text { get; set; }
     }
 
-    public class ExplorerBarItemCollection
-    {
-        internal readonly List<ExplorerBarItem> List = new List<ExplorerBarItem>();
-
-        public void AddRange(ExplorerBarItem[] items)
-        {
-            List.AddRange(items);
-        }
-    }
-
     public class ExplorerBarGroup
     {
         public ExplorerBarGroup()
         {
-            Items = new ExplorerBarItemCollection();
+            Items = new List<ExplorerBarItem>();
         }
 
-        public ExplorerBarItemCollection Items { get; private set; }
+        public List<ExplorerBarItem> Items { get; private set; }
 
         public string Key { get; set; }
 
         public string Text { get; set; }
-    }
-
-    public class ExplorerBarGroupCollection
-    {
-        private readonly ExplorerBar _owner;
-
-        internal ExplorerBarGroupCollection(ExplorerBar owner)
-        {
-            _owner = owner;
-        }
-
-        internal readonly List<ExplorerBarGroup> List = new List<ExplorerBarGroup>();
-
-        public void AddRange(ExplorerBarGroup[] groups)
-        {
-            List.AddRange(groups);
-            _owner.Build();
-        }
     }
 
     public class ExplorerBarVisualStyleAreas
@@ -110,14 +82,14 @@ namespace Janus.Windows.ExplorerBar
         {
             AutoScroll = true;
             Columns = 1;
-            Groups = new ExplorerBarGroupCollection(this);
+            Groups = new List<ExplorerBarGroup>();
             VisualStyleAreas = new ExplorerBarVisualStyleAreas();
             WatermarkImage = new WatermarkImage();
         }
 
         public event ItemEventHandler ItemClick;
 
-        public ExplorerBarGroupCollection Groups { get; private set; }
+        public List<ExplorerBarGroup> Groups { get; private set; }
 
         /// <summary>Item links per row.</summary>
         public int Columns { get; set; }
@@ -144,16 +116,10 @@ namespace Janus.Windows.ExplorerBar
 
         public void EndInit()
         {
-            Build();
-        }
-
-        internal void Build()
-        {
             SuspendLayout();
             Controls.Clear();
-            int columns = Math.Max(1, Columns);
             int top = 8;
-            foreach (ExplorerBarGroup group in Groups.List)
+            foreach (ExplorerBarGroup group in Groups)
             {
                 Label caption = new Label();
                 caption.Text = group.Text;
@@ -162,18 +128,18 @@ namespace Janus.Windows.ExplorerBar
                 caption.Location = new Point(8, top);
                 Controls.Add(caption);
                 top += RowHeight + 4;
-                List<ExplorerBarItem> items = group.Items.List;
+                List<ExplorerBarItem> items = group.Items;
                 for (int i = 0; i < items.Count; i++)
                 {
                     ExplorerBarItem item = items[i];
                     LinkLabel link = new LinkLabel();
                     link.Text = item.Text;
                     link.AutoSize = true;
-                    link.Location = new Point(20 + (i % columns) * ColumnWidth, top + (i / columns) * RowHeight);
+                    link.Location = new Point(20 + (i % Columns) * ColumnWidth, top + (i / Columns) * RowHeight);
                     link.LinkClicked += delegate { OnItemClick(item); };
                     Controls.Add(link);
                 }
-                top += (items.Count + columns - 1) / columns * RowHeight + 12;
+                top += (items.Count + Columns - 1) / Columns * RowHeight + 12;
             }
             ResumeLayout();
         }

@@ -94,7 +94,6 @@ namespace Janus.Windows.GridEX
             _grid.CellMouseDown += Grid_CellMouseDown;
             _grid.CellMouseClick += Grid_CellMouseClick;
             _grid.CellDoubleClick += Grid_CellDoubleClick;
-            _grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
             _grid.RowPostPaint += Grid_RowPostPaint;
             _grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e)
             {
@@ -188,9 +187,9 @@ namespace Janus.Windows.GridEX
             get { return _rootTable; }
         }
 
-        public GridEXTableCollection Tables
+        public GridEXTable[] Tables
         {
-            get { return new GridEXTableCollection(_rootTable); }
+            get { return new GridEXTable[] { _rootTable }; }
         }
 
         public GridEXLayoutCollection Layouts
@@ -277,12 +276,7 @@ namespace Janus.Windows.GridEX
             {
                 return;
             }
-            DataTable table = _dataSource as DataTable;
-            DataSet set = _dataSource as DataSet;
-            if (set != null)
-            {
-                table = string.IsNullOrEmpty(_dataMember) ? null : set.Tables[_dataMember];
-            }
+            DataTable table = TableOf(_dataSource, _dataMember);
             if (_newRow.Data != null)
             {
                 _newRow.Data.CancelEdit();
@@ -303,6 +297,13 @@ namespace Janus.Windows.GridEX
                 BuildColumns(table);
             }
             MarkDirty();
+        }
+
+        /// <summary>The bound table: a DataTable, or the DataMember table of a DataSet.</summary>
+        internal static DataTable TableOf(object dataSource, string dataMember)
+        {
+            DataSet set = dataSource as DataSet;
+            return set == null ? dataSource as DataTable : string.IsNullOrEmpty(dataMember) ? null : set.Tables[dataMember];
         }
 
         private bool SameColumns(DataTable table)
@@ -328,7 +329,7 @@ namespace Janus.Windows.GridEX
             _rootTable.Columns.Items.Clear();
             _rootTable.Groups.Items.Clear();
             _rootTable.SortKeys.Items.Clear();
-            _rootTable.ColumnSets.Items.Clear();
+            _rootTable.ColumnSets.Clear();
             _rootTable.FormatConditions.Items.Clear();
             _rootTable.FilterCondition = null;
             if (table == null)
@@ -646,7 +647,7 @@ namespace Janus.Windows.GridEX
             }
         }
 
-        private static object CellValue(GridEXColumn column, GridEXDropDown dropDown, object value)
+        internal static object CellValue(GridEXColumn column, GridEXDropDown dropDown, object value)
         {
             if (value == null || value == DBNull.Value)
             {
@@ -1071,29 +1072,6 @@ namespace Janus.Windows.GridEX
             }
         }
 
-        /// <summary>A header click sorts by the column, or flips its order.</summary>
-        private void Grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-            if (e.Button != MouseButtons.Left || e.ColumnIndex < 0)
-            {
-                return;
-            }
-            GridEXColumn column = _rootTable.Columns[e.ColumnIndex];
-            if (column.Group != null)
-            {
-                column.Group.SortOrder = column.Group.SortOrder == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
-            }
-            else if (column.SortKey != null)
-            {
-                column.SortKey.SortOrder = column.SortKey.SortOrder == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
-            }
-            else
-            {
-                _rootTable.SortKeys.Clear();
-                _rootTable.SortKeys.Add(new GridEXSortKey(column, SortOrder.Ascending));
-            }
-        }
-
         #endregion
 
         #region Field chooser
@@ -1203,7 +1181,7 @@ namespace Janus.Windows.GridEX
             {
                 state.Add(new XElement("Sort", new XAttribute("Key", key.Column.Key), new XAttribute("Order", key.SortOrder.ToString())));
             }
-            foreach (GridEXColumnSet set in _rootTable.ColumnSets.Items)
+            foreach (GridEXColumnSet set in _rootTable.ColumnSets)
             {
                 state.Add(new XElement("ColumnSet", new XAttribute("Caption", set.Caption ?? string.Empty),
                     new XAttribute("Columns", string.Join(",", set.Columns.ConvertAll(c => c.Key).ToArray()))));
@@ -1246,11 +1224,11 @@ namespace Janus.Windows.GridEX
                     _rootTable.SortKeys.Items.Add(new GridEXSortKey(column, order));
                 }
             }
-            foreach (GridEXColumnSet set in _rootTable.ColumnSets.Items)
+            foreach (GridEXColumnSet set in _rootTable.ColumnSets)
             {
                 set.Caption = null;
             }
-            _rootTable.ColumnSets.Items.Clear();
+            _rootTable.ColumnSets.Clear();
             foreach (XElement item in state.Elements("ColumnSet"))
             {
                 GridEXColumnSet set = new GridEXColumnSet();
@@ -1263,7 +1241,7 @@ namespace Janus.Windows.GridEX
                     }
                 }
                 set.Caption = (string)item.Attribute("Caption");
-                _rootTable.ColumnSets.Items.Add(set);
+                _rootTable.ColumnSets.Add(set);
             }
             MarkDirty();
         }

@@ -25,13 +25,7 @@ namespace Janus.Windows.GridEX
         /// <summary>Compares the shown value (a drop-down's display text) with Value1, as the column's type where it converts.</summary>
         internal bool Matches(DataRowView row)
         {
-            object value = row[Column.Key];
-            GridEXDropDown dropDown = Column.DropDown;
-            string shown = dropDown == null ? null : dropDown.Display(value);
-            if (shown != null)
-            {
-                value = shown;
-            }
+            object value = GridEX.CellValue(Column, Column.DropDown, row[Column.Key]);
             string text = Convert.ToString(Value1);
             if (ConditionOperator == ConditionOperator.Contains)
             {

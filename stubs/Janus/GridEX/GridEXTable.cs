@@ -15,7 +15,7 @@ namespace Janus.Windows.GridEX
             Columns = new GridEXColumnCollection();
             Groups = new GridEXGroupCollection(this);
             SortKeys = new GridEXSortKeyCollection(this);
-            ColumnSets = new GridEXColumnSetCollection();
+            ColumnSets = new List<GridEXColumnSet>();
             FormatConditions = new GridEXFormatConditionCollection(this);
         }
 
@@ -26,7 +26,7 @@ namespace Janus.Windows.GridEX
         public GridEXGroupCollection Groups { get; private set; }
         public GridEXSortKeyCollection SortKeys { get; private set; }
         /// <summary>Column sets come from the layout string (ColumnSet elements).</summary>
-        public GridEXColumnSetCollection ColumnSets { get; private set; }
+        public List<GridEXColumnSet> ColumnSets { get; private set; }
         public GridEXFormatConditionCollection FormatConditions { get; private set; }
 
         /// <summary>Only the records matching it are shown; null shows all.</summary>
@@ -43,21 +43,6 @@ namespace Janus.Windows.GridEX
         public CellLayoutMode CellLayoutMode
         {
             get { return CellLayoutMode.UseColumns; }
-        }
-    }
-
-    public class GridEXTableCollection : IEnumerable
-    {
-        private readonly GridEXTable[] _tables;
-
-        internal GridEXTableCollection(GridEXTable root)
-        {
-            _tables = new GridEXTable[] { root };
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return _tables.GetEnumerator();
         }
     }
 
@@ -221,21 +206,6 @@ namespace Janus.Windows.GridEX
                     column.Visible = value;
                 }
             }
-        }
-    }
-
-    public class GridEXColumnSetCollection
-    {
-        internal readonly List<GridEXColumnSet> Items = new List<GridEXColumnSet>();
-
-        public int Count
-        {
-            get { return Items.Count; }
-        }
-
-        public GridEXColumnSet this[int index]
-        {
-            get { return Items[index]; }
         }
     }
 

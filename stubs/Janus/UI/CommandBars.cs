@@ -3,7 +3,6 @@
 // context menu shares the state (text, enabled, visible, checked, image) of its manager's command
 // with the same Key; a view's manager can be merged into the main window's bars.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
@@ -288,26 +287,6 @@ namespace Janus.Windows.UI.CommandBars
         }
     }
 
-    public class UICommandBarCollection : IEnumerable
-    {
-        internal readonly List<UICommandBar> List = new List<UICommandBar>();
-
-        public void AddRange(UICommandBar[] bars)
-        {
-            List.AddRange(bars);
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return List.GetEnumerator();
-        }
-
-        internal UICommandBar Find(string key)
-        {
-            return List.Find(bar => bar.Key == key);
-        }
-    }
-
     public class UIContextMenuCollection
     {
         private readonly List<UIContextMenu> _list = new List<UIContextMenu>();
@@ -337,24 +316,20 @@ namespace Janus.Windows.UI.CommandBars
         private UICommandManager _mergedInto;
         private readonly List<KeyValuePair<ToolStripItemCollection, ToolStripItem>> _mergedItems = new List<KeyValuePair<ToolStripItemCollection, ToolStripItem>>();
 
-        public UICommandManager()
-        {
-            Commands = new UICommandCollection(() => this);
-            CommandBars = new UICommandBarCollection();
-            ContextMenus = new UIContextMenuCollection();
-            EditContextMenu = new EditContextMenu();
-        }
-
-        public UICommandManager(IContainer container) : this()
+        public UICommandManager(IContainer container)
         {
             container.Add(this);
+            Commands = new UICommandCollection(() => this);
+            CommandBars = new List<UICommandBar>();
+            ContextMenus = new UIContextMenuCollection();
+            EditContextMenu = new EditContextMenu();
         }
 
         public event CommandEventHandler CommandClick;
 
         public UICommandCollection Commands { get; private set; }
 
-        public UICommandBarCollection CommandBars { get; private set; }
+        public List<UICommandBar> CommandBars { get; private set; }
 
         public UIContextMenuCollection ContextMenus { get; private set; }
 
@@ -391,7 +366,7 @@ namespace Janus.Windows.UI.CommandBars
         {
             using (StreamWriter writer = new StreamWriter(stream, new UTF8Encoding(false), 1024, true))
             {
-                foreach (UICommandBar bar in CommandBars.List)
+                foreach (UICommandBar bar in CommandBars)
                 {
                     writer.WriteLine("{0}\t{1}", bar.Key, bar.Visible);
                 }
@@ -407,7 +382,7 @@ namespace Janus.Windows.UI.CommandBars
                 {
                     string[] parts = line.Split('\t');
                     bool visible;
-                    UICommandBar bar = CommandBars.Find(parts[0]);
+                    UICommandBar bar = CommandBars.Find(b => b.Key == parts[0]);
                     if (parts.Length == 2 && bool.TryParse(parts[1], out visible) && bar != null)
                     {
                         bar.Visible = visible;
@@ -426,9 +401,9 @@ namespace Janus.Windows.UI.CommandBars
             UnmergeCommandManager();
             _mergedChild = commandManager;
             commandManager._mergedInto = this;
-            foreach (UICommandBar childBar in commandManager.CommandBars.List)
+            foreach (UICommandBar childBar in commandManager.CommandBars)
             {
-                UICommandBar bar = CommandBars.Find(childBar.Key);
+                UICommandBar bar = CommandBars.Find(b => b.Key == childBar.Key);
                 if (bar == null || !childBar.Visible)
                 {
                     continue;
@@ -470,7 +445,7 @@ namespace Janus.Windows.UI.CommandBars
                 pair.Value.Dispose();
             }
             _mergedItems.Clear();
-            foreach (UICommandBar childBar in _mergedChild.CommandBars.List)
+            foreach (UICommandBar childBar in _mergedChild.CommandBars)
             {
                 childBar.MergedAway = false;
             }
@@ -489,13 +464,13 @@ namespace Janus.Windows.UI.CommandBars
         /// <summary>Brings every drawn item of this manager's bars (and of the bars it is merged into) up to date.</summary>
         internal void Refresh()
         {
-            foreach (UICommandBar bar in CommandBars.List)
+            foreach (UICommandBar bar in CommandBars)
             {
                 UICommandBar.ApplyAll(bar.Items);
             }
             if (_mergedInto != null)
             {
-                foreach (UICommandBar bar in _mergedInto.CommandBars.List)
+                foreach (UICommandBar bar in _mergedInto.CommandBars)
                 {
                     UICommandBar.ApplyAll(bar.Items);
                 }
@@ -700,12 +675,12 @@ namespace Janus.Windows.UI.CommandBars
     {
         public UIRebar()
         {
-            CommandBars = new UICommandBarCollection();
+            CommandBars = new List<UICommandBar>();
         }
 
         public UICommandManager CommandManager { get; set; }
 
-        public UICommandBarCollection CommandBars { get; private set; }
+        public List<UICommandBar> CommandBars { get; private set; }
 
         public void BeginInit()
         {

@@ -411,15 +411,11 @@ namespace Janus.Windows.UI.Dock
 
     public class UIPanelManager : Component, ISupportInitialize
     {
-        public UIPanelManager()
-        {
-            Panels = new UIPanelCollection(panel => panel.Manager = this, panel => panel.Manager = null);
-            DefaultPanelSettings = new PanelSettings();
-        }
-
-        public UIPanelManager(IContainer container) : this()
+        public UIPanelManager(IContainer container)
         {
             container.Add(this);
+            Panels = new UIPanelCollection(panel => panel.Manager = this, panel => panel.Manager = null);
+            DefaultPanelSettings = new PanelSettings();
         }
 
         public event GroupSelectedPanelChangingEventHandler GroupSelectedPanelChanging;
@@ -484,11 +480,6 @@ namespace Janus.Windows.UI.Dock
             {
                 if (panel.Id == id)
                 {
-                    UIPanelGroup group = panel as UIPanelGroup;
-                    if (group != null)
-                    {
-                        group.GroupStyle = groupStyle;
-                    }
                     panel.Dock = dockStyle == PanelDockStyle.Left ? DockStyle.Left : DockStyle.Fill;
                     panel.Width = size.Width;
                 }

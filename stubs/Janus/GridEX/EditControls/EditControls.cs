@@ -195,12 +195,7 @@ namespace Janus.Windows.GridEX.EditControls
 
         private void Rebind()
         {
-            DataTable table = _dataSource as DataTable;
-            DataSet set = _dataSource as DataSet;
-            if (set != null)
-            {
-                table = string.IsNullOrEmpty(_dataMember) ? null : set.Tables[_dataMember];
-            }
+            DataTable table = GridEX.TableOf(_dataSource, _dataMember);
             _selecting = true;
             try
             {
