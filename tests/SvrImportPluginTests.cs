@@ -64,10 +64,11 @@ namespace Tests
             }
         }
 
-        // Fills in the settings tab of 本年度录取导入 and presses 开始; returns the texts of the message boxes.
-        private static List<string> Import(string dataPath, string dataFile, string typeButton, bool updateEnroll)
+        // Fills in the settings tab of 本年度录取导入 (opened afresh, or as it stands) and presses 开始;
+        // returns the texts of the message boxes.
+        private static List<string> Import(string dataPath, string dataFile, string typeButton, bool updateEnroll, bool reopen = true)
         {
-            ContentViewControl dialog = _host.Open("本年度录取导入");
+            ContentViewControl dialog = reopen ? _host.Open("本年度录取导入") : _host.Root.Find("本年度录取导入").CurrentContentView;
             object ctrl = Field<object>(dialog, "ctrlImport");
             Field<RadioButton>(ctrl, typeButton).Checked = true;
             Field<TextBox>(ctrl, "txtDataPath").Text = dataPath;
@@ -177,6 +178,14 @@ namespace Tests
             Assert.Equal(600.5m, Convert.ToDecimal(Sql("SELECT tdcj FROM ImpTDD WHERE KSH = @p0", ksh)));
             Assert.Equal(_key, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0", ksh));
             Assert.Equal(ksh, Sql("SELECT KSH FROM ImpStudent WHERE KSH = @p0", ksh));
+
+            // A second import in the same open folder puts its rows in too.
+            string ksh2 = _key + "12", file2 = DbFile(ksh2, "软件工程" + _key);
+            Import(file2, "", "rbDBFile", false, false);
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT IMPCount FROM ImpManage WHERE SourcePath = @p0", file2)));
+            Assert.Equal("xm12", Sql("SELECT xm FROM ImpTDD WHERE KSH = @p0", ksh2));
+            Assert.Equal(_key, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0", ksh2));
+            Assert.Equal(ksh2, Sql("SELECT KSH FROM ImpStudent WHERE KSH = @p0", ksh2));
         }
 
         [Fact]

@@ -555,14 +555,16 @@ namespace DataClients
 
         protected override void SetRowUpdatingHandler(DbDataAdapter adapter)
         {
+            // Called with the builder's own adapter when it lets go of it; every other builder's
+            // handler stays on the adapter.
             StandInDataAdapter standIn = (StandInDataAdapter)adapter;
-            if (standIn.RowUpdatingHook == null)
+            if (object.Equals(DataAdapter, adapter))
             {
-                standIn.RowUpdatingHook = RowUpdatingHandler;
+                standIn.RowUpdatingHook -= RowUpdatingHandler;
             }
             else
             {
-                standIn.RowUpdatingHook = null;
+                standIn.RowUpdatingHook += RowUpdatingHandler;
             }
         }
     }
