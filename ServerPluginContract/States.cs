@@ -37,7 +37,7 @@ namespace ServerPluginContract
     }
 
     /// <summary>
-    /// When a plug-in starts; Item gives the name the StartupSort table stores, Index maps it back.
+    /// When a plug-in starts; Item gives the name the StartupSort table stores.
     /// </summary>
     public class StartupSort
     {
@@ -54,19 +54,6 @@ namespace ServerPluginContract
         public static string Item(Sort sort)
         {
             return sort.ToString();
-        }
-
-        /// <summary>
-        /// Dynamic for a name that is no Sort.
-        /// </summary>
-        public static Sort Index(string name)
-        {
-            foreach (Sort sort in Enum.GetValues(typeof(Sort)))
-            {
-                if (Item(sort).Equals(name))
-                    return sort;
-            }
-            return Sort.Dynamic;
         }
     }
 

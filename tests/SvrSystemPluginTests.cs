@@ -57,8 +57,10 @@ namespace Tests
         {
             ApplicationFolder folder = _root.Find("教职工管理");
             string no = NewKey(8);
-            SystemBackend.SystemDataSet.P_StaffDataTable staff = (SystemBackend.SystemDataSet.P_StaffDataTable)Table(folder, "P_Staff");
-            staff.AddP_StaffRow(no, "李四", 1, DateTime.Today, null, null, null, null, 1, null, DateTime.Today, 1, null);
+            DataTable staff = Table(folder, "P_Staff");
+            DataRow row = staff.NewRow();
+            row.ItemArray = new object[] { no, "李四", 1, DateTime.Today, null, null, null, null, 1, null, DateTime.Today, 1, null };
+            staff.Rows.Add(row);
             Assert.True(folder.UpdateData());
 
             // The view binds the gender, status and type lookups as it opens.

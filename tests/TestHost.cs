@@ -13,6 +13,10 @@ using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
 using ServerFramework;
 using ServerPluginContract;
+using Xunit;
+
+// The tests share one database per store and the program's static state.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {

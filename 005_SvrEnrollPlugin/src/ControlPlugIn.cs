@@ -159,7 +159,7 @@ namespace SvrEnrollPlugin
 						"学院名称", strDeps);
 				}
 			}
-			// Arrival data is read from the statistics database, not EnrollDB.
+			// Arrival data is read from the welcome system's database (YXGLXT).
 			return new ProviderVYXBDQK(EnrollFolder.AppContext.ConnectionString(DatabaseName.YXGLXT), strSelect);
 		}
 

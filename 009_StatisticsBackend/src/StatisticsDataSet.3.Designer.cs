@@ -1438,78 +1438,6 @@ namespace StatisticsBackend {
             }
         }
         
-        public partial class V_EnrollStatRowChangeEvent : global::System.EventArgs {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class V_ScoreStatRowChangeEvent : global::System.EventArgs {
-            
-            private V_ScoreStatRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_ScoreStatRowChangeEvent(V_ScoreStatRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_ScoreStatRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class V_StatItemRowChangeEvent : global::System.EventArgs {
-            
-            private V_StatItemRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_StatItemRowChangeEvent(V_StatItemRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public V_StatItemRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
         /// <summary>
         ///Row event argument class
         ///</summary>
@@ -1540,21 +1468,6 @@ namespace StatisticsBackend {
                 }
             }
         }
-        
-        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public delegate void V_PCDMRowChangeEventHandler(object sender, V_PCDMRowChangeEvent e);
-        
-        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public delegate void V_EnrollWishRowChangeEventHandler(object sender, V_EnrollWishRowChangeEvent e);
-        
-        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public delegate void V_EnrollStatRowChangeEventHandler(object sender, V_EnrollStatRowChangeEvent e);
-        
-        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public delegate void V_ScoreStatRowChangeEventHandler(object sender, V_ScoreStatRowChangeEvent e);
-        
-        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public delegate void V_StatItemRowChangeEventHandler(object sender, V_StatItemRowChangeEvent e);
         
         [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public delegate void V_YX_BDQKRowChangeEventHandler(object sender, V_YX_BDQKRowChangeEvent e);

@@ -39,7 +39,7 @@ namespace SvrSystemPlugin
         {
             #region ----
 
-            // Every S_Module row is loaded, using the shared application connection string.
+            // Every S_Module row is loaded from the StudentPlatform database.
             String sql = String.Format("SELECT * FROM {0}", "S_Module");
             return new ProviderSModule(SystemFolder.AppContext.ConnectionString(DataComponent.DatabaseName.StudentPlatForm), sql);
 

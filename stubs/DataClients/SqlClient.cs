@@ -8,10 +8,6 @@ namespace System.Data.SqlClient
 {
     internal class SqlConnection : StandInConnection
     {
-        public SqlConnection()
-        {
-        }
-
         public SqlConnection(string connectionString)
             : base(connectionString)
         {
@@ -20,10 +16,6 @@ namespace System.Data.SqlClient
 
     internal class SqlCommand : StandInCommand
     {
-        public SqlCommand()
-        {
-        }
-
         public SqlCommand(string cmdText, SqlConnection connection)
         {
             CommandText = cmdText;
@@ -48,10 +40,6 @@ namespace System.Data.SqlClient
 
     internal class SqlDataAdapter : StandInDataAdapter
     {
-        public SqlDataAdapter()
-        {
-        }
-
         public SqlDataAdapter(SqlCommand selectCommand)
         {
             SelectCommand = selectCommand;

@@ -227,7 +227,7 @@ namespace SvrEnrollPlugin.ViewCtrl
         }
 
         /// <summary>
-        /// Verifies selected, unverified rows whose IfEnroll is anything other than Undecide. Once
+        /// Verifies selected, unverified rows whose IfEnroll is anything other than Isnot. Once
         /// EnrollFinish is set, the edit form hides its OK button.
         /// </summary>
         private bool BatchVerify()
@@ -266,7 +266,7 @@ namespace SvrEnrollPlugin.ViewCtrl
         }
 
         /// <summary>
-        /// This is the complement of BatchVerify and takes only Undecide rows. Between the two
+        /// This is the complement of BatchVerify and takes only Isnot rows. Between the two
         /// commands, every unverified selected record row can be verified.
         /// </summary>
         private bool BatchVerifyNoAsk()
