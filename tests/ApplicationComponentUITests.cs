@@ -3,8 +3,10 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using ApplicationComponent.DataProvider;
+using ApplicationComponent.DataSchema;
 using ApplicationComponentUI;
 using ApplicationComponentUI.ApplicationFolder;
+using ApplicationComponentUI.Component;
 using ApplicationComponentUI.DataForm;
 using ApplicationComponentUI.GridSetup;
 using ApplicationComponentUI.View;
@@ -181,6 +183,44 @@ namespace Tests
                 Assert.Equal("Name", sheet.GetRow(0).GetCell(1).StringCellValue);
                 Assert.Equal("李四", sheet.GetRow(2).GetCell(1).StringCellValue);
             }
+        }
+
+        // The version file's second line is compared with the current version as a decimal.
+        [Fact]
+        public void UpdaterCheckShowsANewerVersionOrThatNoneWasFound()
+        {
+            FormUpdater form = new FormUpdater();
+            form.VerFileDownloadURL = new Uri(_dir).AbsoluteUri;
+            form.VersionFile = "ver.txt";
+            form.CurrentVersion = "1.9";
+            form.DownloadFolder = Path.Combine(_dir, "dl");
+            File.WriteAllLines(Path.Combine(_dir, "ver.txt"), new string[] { "示例", "1.10", "", "file:///p.zip", "p.zip" });
+            Call(form, "btnCheck_Click", null, EventArgs.Empty);
+            Assert.Equal("当前已是最新版本！", Field<Label>(form, "lbNewVer").Text);
+            File.WriteAllLines(Path.Combine(_dir, "ver.txt"), new string[] { "示例", "2.0", "", "file:///p.zip", "p.zip" });
+            Call(form, "btnCheck_Click", null, EventArgs.Empty);
+            Assert.Equal("2.0", Field<Label>(form, "lbNewVer").Text);
+            File.Delete(Path.Combine(_dir, "ver.txt"));
+            Call(form, "btnCheck_Click", null, EventArgs.Empty);
+            Assert.StartsWith("无法检测到新版本", Field<Label>(form, "lbNewVer").Text);
+        }
+
+        [Fact]
+        public void AutoSetupRefusesAPastOneTimeDateAndReturnsTheOtherValues()
+        {
+            string msg = null;
+            ControlAutoSetup once = new ControlAutoSetup();
+            new Form { Controls = { once } }.Show();
+            once.StartEdition(new AutoSetupEntity { Frequency = 1, OneDateTime = DateTime.Now.AddDays(-1), AutoExec = true });
+            Assert.False(once.ValidateInput(ref msg));
+            Assert.Equal("自动执行任务的时间不能小于现在时刻！", msg);
+
+            ControlAutoSetup daily = new ControlAutoSetup();
+            new Form { Controls = { daily } }.Show();
+            daily.StartEdition(new AutoSetupEntity { Frequency = 4, Hour = 8, Minute = 30, OneDateTime = DateTime.Now.AddDays(-1), AutoExec = true });
+            Assert.True(daily.ValidateInput(ref msg));
+            AutoSetupEntity setup = daily.AutoSetupUpdated;
+            Assert.Equal("4 8:30 True", string.Format("{0} {1}:{2} {3}", setup.Frequency, setup.Hour, setup.Minute, setup.AutoExec));
         }
 
         private static string ReadStudents()

@@ -45,7 +45,7 @@ namespace ApplicationComponentUI.Component
             // Selection comes only after every list is filled, because SelectedValue can only
             // match an item that already exists. Changing the frequency raises
             // combFrequency_SelectedIndexChanged, which enables or disables the other inputs.
-            combFrequency.SelectedValue = setup.Frequency;
+            combFrequency.SelectedValue = (int)setup.Frequency;
             combCycle.SelectedValue = setup.Cycle;
             combWeek.SelectedValue = setup.Week;
             combHour.SelectedValue = setup.Hour;

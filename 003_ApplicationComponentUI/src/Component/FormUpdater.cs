@@ -155,7 +155,7 @@ namespace ApplicationComponentUI.Component
         private void btnUpdate_Click(object sender, EventArgs e)
         {
            // The updater executable is expected in the application's startup folder.
-           string filepath = Application.StartupPath + "\\SoftUpdate.exe";
+           string filepath = System.IO.Path.Combine(Application.StartupPath, "SoftUpdate.exe");
 
            // _chkInfo is static and shared by all instances. This button is shown only after a
            // check has found a newer version.
