@@ -1,12 +1,14 @@
 // Stand-in for Janus.Windows.CalendarCombo (written from the callers in this repo): a date picker.
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Janus.Windows.CalendarCombo
 {
     public enum DateFormat
     {
+        Short,
         Long,
         Custom
     }
@@ -17,6 +19,10 @@ namespace Janus.Windows.CalendarCombo
         Office2003
     }
 
+    /// <summary>
+    /// Shows the short date unless the code sets another format; the program sets no custom format
+    /// string, so the custom format shows the short date too.
+    /// </summary>
     public class CalendarCombo : DateTimePicker
     {
         private DateTime? _unset;
@@ -24,6 +30,8 @@ namespace Janus.Windows.CalendarCombo
         public CalendarCombo()
         {
             DropDownCalendar = new DropDownCalendar();
+            Format = DateTimePickerFormat.Short;
+            CustomFormat = ShortDate;
         }
 
         /// <summary>
@@ -44,7 +52,7 @@ namespace Janus.Windows.CalendarCombo
                 {
                     base.Value = value;
                     _unset = null;
-                    CustomFormat = null;
+                    CustomFormat = ShortDate;
                 }
             }
         }
@@ -52,14 +60,14 @@ namespace Janus.Windows.CalendarCombo
         protected override void OnValueChanged(EventArgs eventargs)
         {
             _unset = null;
-            CustomFormat = null;
+            CustomFormat = ShortDate;
             base.OnValueChanged(eventargs);
         }
 
         public DateFormat DateFormat
         {
-            get { return Format == DateTimePickerFormat.Custom ? DateFormat.Custom : DateFormat.Long; }
-            set { Format = value == DateFormat.Custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Long; }
+            get { return Format == DateTimePickerFormat.Custom ? DateFormat.Custom : Format == DateTimePickerFormat.Long ? DateFormat.Long : DateFormat.Short; }
+            set { Format = value == DateFormat.Custom ? DateTimePickerFormat.Custom : value == DateFormat.Long ? DateTimePickerFormat.Long : DateTimePickerFormat.Short; }
         }
 
         /// <summary>The look of the drop-down calendar; the picker's own calendar is used.</summary>
@@ -70,6 +78,11 @@ namespace Janus.Windows.CalendarCombo
         public VisualStyle VisualStyle { get; set; }
 
         public bool ShowDropDown { get; set; }
+
+        private static string ShortDate
+        {
+            get { return CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; }
+        }
     }
 
     public class DropDownCalendar

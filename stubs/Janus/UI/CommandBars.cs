@@ -742,22 +742,33 @@ namespace Janus.Windows.UI.CommandBars
 
         /// <summary>
         /// Shows the menu at the mouse over the control and returns once it has closed, after the
-        /// chosen command's Click and CommandClick events have run.
+        /// chosen command's Click and CommandClick events have run. The control (still in the right
+        /// click's mouse handler) lets go of the mouse so that the menu gets the clicks, and a press
+        /// on any other window closes the menu.
         /// </summary>
         public void Show(Control control)
         {
             UICommand chosen = null;
-            using (ContextMenuStrip strip = new ContextMenuStrip())
+            using (PopupStrip strip = new PopupStrip())
             {
                 foreach (UICommand command in Commands.List)
                 {
                     strip.Items.Add(UICommandBar.Render(command, true, false, c => chosen = c));
                 }
+                ReleaseMouse(control);
                 strip.Show(control, control.PointToClient(Control.MousePosition));
-                while (strip.Visible)
+                Application.AddMessageFilter(strip);
+                try
                 {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
+                    while (strip.Visible)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(10);
+                    }
+                }
+                finally
+                {
+                    Application.RemoveMessageFilter(strip);
                 }
             }
             if (chosen != null)
@@ -771,6 +782,33 @@ namespace Janus.Windows.UI.CommandBars
             if (CommandClick != null)
             {
                 CommandClick(this, e);
+            }
+        }
+
+        private static void ReleaseMouse(Control control)
+        {
+            control.Capture = false;
+            foreach (Control child in control.Controls)
+            {
+                ReleaseMouse(child);
+            }
+        }
+
+        /// <summary>
+        /// The drawn menu. While shown it watches the program's messages and closes, as Esc closes it,
+        /// at a mouse press on a window other than a menu; the press goes on to that window.
+        /// </summary>
+        private class PopupStrip : ContextMenuStrip, IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                // WM_LBUTTONDOWN, WM_RBUTTONDOWN, WM_MBUTTONDOWN and their non-client forms.
+                bool press = m.Msg == 0x201 || m.Msg == 0x204 || m.Msg == 0x207 || m.Msg == 0xA1 || m.Msg == 0xA4 || m.Msg == 0xA7;
+                if (press && Visible && !(Control.FromHandle(m.HWnd) is ToolStripDropDown))
+                {
+                    ProcessDialogKey(Keys.Escape);
+                }
+                return false;
             }
         }
     }
