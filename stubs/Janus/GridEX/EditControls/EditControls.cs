@@ -292,6 +292,15 @@ namespace Janus.Windows.GridEX.EditControls
         {
             _upDown.Dock = DockStyle.Fill;
             Controls.Add(_upDown);
+            // Mono docks the up-down's text box before its spin buttons, so the box reaches under
+            // them and right-aligned digits hide there; docked after them, it ends where they begin.
+            foreach (Control part in _upDown.Controls)
+            {
+                if (part is TextBox)
+                {
+                    part.BringToFront();
+                }
+            }
         }
 
         public int Value
