@@ -22,7 +22,7 @@ namespace Tests
         private static string NewStaff(string name, string role)
         {
             string no = NewKey(8);
-            new PStaff(no, name, 1, DateTime.Today, null, null, null, null, 1, Hash("old123"), DateTime.MinValue, 1, null).Save();
+            new PStaff(no, name, 1, DateTime.Today, null, null, null, null, 1, Hash("old123"), new DateTime(2026, 7, 1), 1, null).Save();
             new SHasRole { StaffNo = no, RoleNo = role }.Save();
             return no;
         }
@@ -47,6 +47,7 @@ namespace Tests
             Control staffBase = Field<Control>(view, "ctrlStaffBase1");
             Assert.Equal(operatorNo, Field<Control>(staffBase, "edtStaffNo").Text);
             Assert.Equal("张三", Field<Control>(staffBase, "edtStaffName").Text);
+            Assert.Equal(new DateTime(2026, 7, 1).ToShortDateString(), Field<Control>(Field<Control>(view, "ctrlStaffLogin1"), "ccLastLogin").Text);
             GridExView rights = Field<GridExView>(view, "ctrlStaffRight1");
             Assert.Equal(1, rights.ItemCount);
         }
