@@ -138,7 +138,8 @@ namespace Tests
             Assert.True(_host.Root.Find("录取确认审核").UpdateData());
         }
 
-        // 审核选中已经电话咨询的考生 leaves the not-yet-phoned (-99), 审核选中尚未电话咨询的考生数据 takes only them.
+        // 审核选中已经电话咨询的考生 leaves the not-yet-phoned (-99), 审核选中尚未电话咨询的考生数据 takes only them;
+        // the menu is opened on one of the selected rows.
         [Fact]
         public void BatchVerifyApprovesPhonedThenNotPhoned()
         {
@@ -147,6 +148,7 @@ namespace Tests
             Login(true, null);
             GridExView view = Open("录取确认审核");
             Select(view, "KSH", phoned, notPhoned);
+            RightClick(view, "KSH", notPhoned);
             using (User())
                 Command(view, "cmdBatchVerify");
             Assert.True(Stored(phoned).EnrollFinish);

@@ -52,6 +52,23 @@ namespace Tests
             Assert.Null(Table(folder, tableName).Rows.Find(key));
         }
 
+        // 管理员管理: staff and role typed by name in the new row's key columns are saved as their codes.
+        [Fact]
+        public void AdminGridSavesCodesOfNamesTypedInKeyColumns()
+        {
+            string staff = NewKey(8), role = NewKey(8);
+            Sql("INSERT INTO P_Staff (StaffNo, StaffName) VALUES (@p0, @p1)", staff, "张" + staff);
+            Sql("INSERT INTO S_Role (RoleNo, RoleName) VALUES (@p0, @p1)", role, "角色" + role);
+            ApplicationFolder folder = _root.Find("管理员管理");
+            GridExView view = (GridExView)Open(folder);
+            Application.DoEvents();
+            DataGridViewRow newRow = ((DataGridView)view.GridEXCtrl.Controls[0]).Rows[0];
+            newRow.Cells["StaffNo"].Value = "张" + staff;
+            newRow.Cells["RoleNo"].Value = "角色" + role;
+            Assert.True(folder.UpdateData());
+            Assert.Equal(role, Sql("SELECT RoleNo FROM S_HasRole WHERE StaffNo = @p0", staff));
+        }
+
         [Fact]
         public void StaffManageAddsAndEditsStaffWithLookups()
         {

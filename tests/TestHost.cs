@@ -135,6 +135,22 @@ namespace Tests
             }
         }
 
+        // Presses the right button on the row whose column holds the value, as opening a menu there does.
+        public static void RightClick(GridExView view, string column, string value)
+        {
+            DataGridView rows = (DataGridView)view.GridEXCtrl.Controls[0];
+            foreach (DataGridViewRow row in rows.Rows)
+            {
+                DataRowView data = ((GridEXRow)row.Tag).DataRow as DataRowView;
+                if (data != null && Convert.ToString(data[column]) == value)
+                {
+                    rows.FirstDisplayedScrollingRowIndex = row.Index;
+                    System.Drawing.Rectangle bounds = rows.GetRowDisplayRectangle(row.Index, true);
+                    Call(rows, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2, 0));
+                }
+            }
+        }
+
         // Plays the user while it runs: answers each message box with OK (its text goes to said), and
         // once a dialog of type T shows, fills it and presses its OK button.
         public static Timer User<T>(Action<T> fill, List<string> said = null) where T : Form

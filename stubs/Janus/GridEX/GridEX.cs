@@ -16,7 +16,7 @@ namespace Janus.Windows.GridEX
 {
     public class GridEX : UserControl, ISupportInitialize
     {
-        private readonly DataGridView _grid = new DataGridView();
+        private readonly DataGridView _grid = new RowGrid();
         private readonly Label _groupByBox = new Label();
         private readonly GridEXTable _rootTable;
         private readonly GridEXLayoutCollection _layouts;
@@ -86,7 +86,7 @@ namespace Janus.Windows.GridEX
             _groupByBox.MouseUp += delegate(object sender, MouseEventArgs e) { OnMouseUp(Translate(_groupByBox, e)); };
             _grid.DoubleClick += delegate { OnDoubleClick(EventArgs.Empty); };
             _groupByBox.DoubleClick += delegate { OnDoubleClick(EventArgs.Empty); };
-            _grid.KeyDown += delegate(object sender, KeyEventArgs e) { OnKeyDown(e); };
+            _grid.KeyDown += Grid_KeyDown;
             _grid.SelectionChanged += delegate { if (!_filling) RaiseSelectionChanged(); };
             _grid.CellValueChanged += Grid_CellValueChanged;
             _grid.CurrentCellDirtyStateChanged += Grid_CurrentCellDirtyStateChanged;
@@ -345,7 +345,7 @@ namespace Janus.Windows.GridEX
                 column.HeaderText = dataColumn.Caption;
                 column.SortMode = DataGridViewColumnSortMode.Programmatic;
                 _grid.Columns.Add(column);
-                _rootTable.Columns.Items.Add(new GridEXColumn(_rootTable, column, dataColumn.DataType));
+                _rootTable.Columns.Items.Add(new GridEXColumn(_rootTable, column));
             }
             ApplyState(CurrentLayout != null ? CurrentLayout.LayoutString : _state);
         }
@@ -701,7 +701,7 @@ namespace Janus.Windows.GridEX
                     return dropDown;
                 }
                 if (byValue == null && _view != null && string.Equals(valueMember, column.Key, StringComparison.OrdinalIgnoreCase)
-                    && Array.Find(_view.Table.PrimaryKey, k => k.ColumnName == column.Key) == null)
+                    && (dropDown.BoundTable.TableName != _view.Table.TableName || Array.Find(_view.Table.PrimaryKey, k => k.ColumnName == column.Key) == null))
                 {
                     byValue = dropDown;
                 }
@@ -942,17 +942,29 @@ namespace Janus.Windows.GridEX
             {
                 return;
             }
-            GridEXColumn column = _rootTable.Columns[e.ColumnIndex];
             object value = gridRow.Cells[e.ColumnIndex].Value;
             GridEXDropDown dropDown = e.ColumnIndex < _cellDropDowns.Length ? _cellDropDowns[e.ColumnIndex] : null;
-            if (dropDown != null && value is string)
+            if (dropDown != null && value is string && ((string)value).Length > 0)
             {
-                value = dropDown.ValueOf((string)value) ?? value;
+                // A name is stored as its row's value; text that is neither is not stored.
+                value = dropDown.ValueOf((string)value) ?? (dropDown.Display(value) == null ? null : value);
+                if (value == null)
+                {
+                    FillCells(gridRow, row.Data);
+                    return;
+                }
             }
-            if (value == null || (value is string && ((string)value).Length == 0 && column.DataType != typeof(string)))
+            if (value == null || (value is string && ((string)value).Length == 0))
             {
                 value = DBNull.Value;
             }
+            SetValue(gridRow, e.ColumnIndex, value);
+        }
+
+        /// <summary>Writes a cell's value to its record, adding the record for the new-record row.</summary>
+        private void SetValue(DataGridViewRow gridRow, int columnIndex, object value)
+        {
+            GridEXRow row = (GridEXRow)gridRow.Tag;
             _suspend = true;
             try
             {
@@ -960,7 +972,7 @@ namespace Janus.Windows.GridEX
                 {
                     row.Data = _view.AddNew();
                 }
-                row.Data[column.Key] = value;
+                row.Data[_rootTable.Columns[columnIndex].Key] = value;
             }
             catch (Exception ex)
             {
@@ -1041,7 +1053,22 @@ namespace Janus.Windows.GridEX
             return hit.ColumnIndex < 0 ? null : _rootTable.Columns[hit.ColumnIndex];
         }
 
-        /// <summary>A right click selects the row under the mouse, so menus act on it.</summary>
+        /// <summary>Mono's grid selects the row under a right click alone; a right click on a selected row
+        /// keeps the selection, so a menu opened there acts on all the selected rows.</summary>
+        private class RowGrid : DataGridView
+        {
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                HitTestInfo hit = HitTest(e.X, e.Y);
+                if (e.Button == MouseButtons.Right && hit.RowIndex >= 0 && Rows[hit.RowIndex].Selected)
+                {
+                    return;
+                }
+                base.OnMouseDown(e);
+            }
+        }
+
+        /// <summary>A right click on a row not selected selects it, so menus act on it.</summary>
         private void Grid_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right && e.RowIndex >= 0 && !_grid.Rows[e.RowIndex].Selected)
@@ -1062,6 +1089,10 @@ namespace Janus.Windows.GridEX
                 row.Expanded = !row.Expanded;
                 ShowRows();
             }
+            else if (Control.ModifierKeys == Keys.None)
+            {
+                ShowList();
+            }
         }
 
         private void Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -1070,6 +1101,76 @@ namespace Janus.Windows.GridEX
             {
                 RowDoubleClick(this, new RowActionEventArgs());
             }
+        }
+
+        #endregion
+
+        #region Drop-down lists
+
+        private void Grid_KeyDown(object sender, KeyEventArgs e)
+        {
+            if ((e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) && ShowList())
+            {
+                e.Handled = true;
+                return;
+            }
+            OnKeyDown(e);
+        }
+
+        /// <summary>Under an editable cell whose column has a drop-down, lists the drop-down's rows; the row
+        /// picked (click or Enter) sets the cell to its value, Escape or leaving the list closes it.</summary>
+        private bool ShowList()
+        {
+            DataGridViewCell cell = _grid.CurrentCell;
+            GridEXDropDown dropDown = cell == null || cell.ColumnIndex >= _cellDropDowns.Length ? null : _cellDropDowns[cell.ColumnIndex];
+            if (dropDown == null || cell.ReadOnly || (_grid.IsCurrentCellInEditMode && !_grid.EndEdit()))
+            {
+                return false;
+            }
+            DataGridViewRow gridRow = cell.OwningRow;
+            int columnIndex = cell.ColumnIndex;
+            List<object> values = new List<object>();
+            ListBox list = new ListBox();
+            list.IntegralHeight = false;
+            foreach (DataRow row in dropDown.BoundTable.Rows)
+            {
+                if (row.RowState != DataRowState.Deleted)
+                {
+                    values.Add(row[dropDown.ValueMember]);
+                    list.Items.Add(Convert.ToString(row[dropDown.DisplayMember]));
+                }
+            }
+            Controls.Add(list);
+            list.SelectedIndex = list.Items.IndexOf(Convert.ToString(cell.Value));
+            Rectangle bounds = RectangleToClient(_grid.RectangleToScreen(_grid.GetCellDisplayRectangle(columnIndex, gridRow.Index, false)));
+            int height = Math.Min(list.ItemHeight * Math.Max(list.Items.Count, 1) + 4, list.ItemHeight * 12 + 4);
+            list.SetBounds(bounds.Left, bounds.Bottom + height <= ClientSize.Height ? bounds.Bottom : Math.Max(0, bounds.Top - height),
+                Math.Max(bounds.Width, 160), height);
+            MethodInvoker pick = delegate
+            {
+                if (list.SelectedIndex >= 0 && gridRow.DataGridView == _grid)
+                {
+                    SetValue(gridRow, columnIndex, values[list.SelectedIndex]);
+                }
+                _grid.Focus();
+            };
+            list.PreviewKeyDown += delegate(object sender, PreviewKeyDownEventArgs e) { e.IsInputKey = e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape; };
+            list.KeyDown += delegate(object sender, KeyEventArgs e)
+            {
+                if (e.KeyCode == Keys.Enter)
+                {
+                    pick();
+                }
+                else if (e.KeyCode == Keys.Escape)
+                {
+                    _grid.Focus();
+                }
+            };
+            list.MouseClick += delegate { pick(); };
+            list.LostFocus += delegate { BeginInvoke(new MethodInvoker(list.Dispose)); };
+            list.BringToFront();
+            list.Focus();
+            return true;
         }
 
         #endregion

@@ -2,7 +2,7 @@
 // callers. A drop-down is a hidden grid over a lookup table; DropDowns[key] makes one on first use.
 // The drop-downs' column links lived in layout strings this program lacks, so a grid column uses the
 // bound drop-down whose key is the column's name, or else whose value column has the column's name
-// (not for the grid table's own key columns), and shows the lookup's display text.
+// (not a key column of the grid's own table), shows the lookup's display text and lists its rows.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,6 +4,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Windows.Forms;
 
 namespace Janus.Windows.GridEX
 {
@@ -11,10 +12,12 @@ namespace Janus.Windows.GridEX
     {
         private readonly List<GridEXRow> _lines = new List<GridEXRow>();
         private int _next;
+        private readonly PrintController _printer;
 
         public GridEXPrintDocument()
         {
             PageHeaderFormatStyle = new GridEXFormatStyle();
+            _printer = PrintController;
         }
 
         public GridEX GridEX { get; set; }
@@ -33,6 +36,17 @@ namespace Janus.Windows.GridEX
             }
         }
 
+        /// <summary>Mono's print preview leaves its controller on the document, so a later Print() would
+        /// go to the preview; the printer's controller is put back once the preview has its pages.</summary>
+        protected override void OnEndPrint(PrintEventArgs e)
+        {
+            base.OnEndPrint(e);
+            if (PrintController.IsPreview && GridEX != null && GridEX.IsHandleCreated)
+            {
+                GridEX.BeginInvoke(new MethodInvoker(delegate { PrintController = _printer; }));
+            }
+        }
+
         private void AddLines(GridEXRow[] rows)
         {
             foreach (GridEXRow row in rows)
@@ -45,7 +59,15 @@ namespace Janus.Windows.GridEX
         protected override void OnPrintPage(PrintPageEventArgs e)
         {
             base.OnPrintPage(e);
-            Rectangle bounds = e.MarginBounds;
+            // Mono's printer surface places text in points whatever the page unit, so a printed page is
+            // drawn in points: a hundredth of an inch (the margins, a pixel of column width) is 0.72 point.
+            float unit = 1F;
+            if (!PrintController.IsPreview)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                unit = 0.72F;
+            }
+            RectangleF bounds = new RectangleF(e.MarginBounds.X * unit, e.MarginBounds.Y * unit, e.MarginBounds.Width * unit, e.MarginBounds.Height * unit);
             float y = bounds.Top;
             Font font = GridEX == null ? SystemFonts.DefaultFont : GridEX.Font;
             if (!string.IsNullOrEmpty(PageHeaderCenter))
@@ -72,7 +94,7 @@ namespace Janus.Windows.GridEX
                 }
             }
             // SizingColumns shrinks or widens the columns to the page width.
-            float scale = FitColumns == FitColumnsMode.SizingColumns && total > 0 ? bounds.Width / total : 1F;
+            float scale = FitColumns == FitColumnsMode.SizingColumns && total > 0 ? bounds.Width / total : unit;
             float lineHeight = font.GetHeight(e.Graphics) + 4;
             using (Font bold = new Font(font, FontStyle.Bold))
             {

@@ -50,15 +50,13 @@ namespace Janus.Windows.GridEX
     {
         private GridEXValueListItemCollection _valueList;
 
-        internal GridEXColumn(GridEXTable table, DataGridViewColumn column, Type dataType)
+        internal GridEXColumn(GridEXTable table, DataGridViewColumn column)
         {
             Table = table;
             GridColumn = column;
-            DataType = dataType;
         }
 
         internal DataGridViewColumn GridColumn { get; private set; }
-        internal Type DataType { get; private set; }
         internal string Key { get { return GridColumn.Name; } }
 
         public GridEXTable Table { get; private set; }
