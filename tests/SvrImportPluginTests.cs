@@ -69,6 +69,7 @@ namespace Tests
         private static List<string> Import(string dataPath, string dataFile, string typeButton, bool updateEnroll, bool reopen = true)
         {
             ContentViewControl dialog = reopen ? _host.Open("本年度录取导入") : _host.Root.Find("本年度录取导入").CurrentContentView;
+            Field<Janus.Windows.UI.Tab.UITab>(dialog, "UiTab1").SelectedIndex = 0;
             object ctrl = Field<object>(dialog, "ctrlImport");
             Field<RadioButton>(ctrl, typeButton).Checked = true;
             Field<TextBox>(ctrl, "txtDataPath").Text = dataPath;
