@@ -107,6 +107,20 @@ namespace Tests
             Assert.Equal("王老师", stored.EnrollContactPerson);
             Assert.Equal(new DateTime(2026, 7, 20), stored.EnrollContactDate);
             Assert.Equal((short)1, Rows(view, "V_EnrollExaminee", "KSH", ksh)[0]["IfEnroll"]);
+
+            // Opened again: the saved date is shown, nothing counts as changed, and 保存退出 keeps the date.
+            DateTime shown = DateTime.MinValue;
+            bool changed = true;
+            Select(view, "KSH", ksh);
+            using (User<SvrEnrollPlugin.FormEnrollAffirm>(form =>
+            {
+                shown = Field<DateTimePicker>(Field<object>(form, "controlEnrollAffirm1"), "ccDate").Value;
+                changed = form.HasChange;
+            }))
+                view.Edit();
+            Assert.Equal(new DateTime(2026, 7, 20), shown);
+            Assert.False(changed);
+            Assert.Equal(new DateTime(2026, 7, 20), Stored(ksh).EnrollContactDate);
             Assert.True(_host.Root.Find("录取电话确认").UpdateData());   // the host may leave the folder
         }
 

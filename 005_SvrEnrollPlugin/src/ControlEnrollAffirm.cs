@@ -97,7 +97,7 @@ namespace SvrEnrollPlugin
         }
 
         /// <summary>
-        /// 必须选择是否就读；通过后把输入写入当前行
+        /// 必须选择是否就读；通过后把输入（含联系日期）写入当前行
         /// </summary>
         public override bool ValidateInput(ref string errmsg)
         {
@@ -114,6 +114,7 @@ namespace SvrEnrollPlugin
                     binding.WriteValue();
                 }
             }
+            this.CurrentRow["EnrollContactDate"] = this.ccDate.Value;
             return true;
         }
         #endregion
