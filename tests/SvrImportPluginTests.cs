@@ -121,8 +121,8 @@ namespace Tests
                 book.Write(stream);
         }
 
-        // A database file (the stand-in's SQLite file) holding the 投档单 table T_TDD with one examinee.
-        private static string DbFile(string ksh, string lqzy)
+        // A database file (the stand-in's SQLite file) holding the 投档单 table T_TDD with one row per examinee.
+        private static string DbFile(string lqzy, params string[] kshs)
         {
             string file = Path.Combine(Folder(), "tdd.db");
             string[] columns = SourceColumns();
@@ -133,9 +133,13 @@ namespace Tests
                 cmd.CommandText = string.Format("CREATE TABLE T_TDD ({0})", string.Join(", ", columns));
                 cmd.ExecuteNonQuery();
                 cmd.CommandText = string.Format("INSERT INTO T_TDD VALUES (@{0})", string.Join(", @", columns));
-                foreach (string column in columns)
-                    cmd.Parameters.AddWithValue("@" + column, Value(column, ksh, lqzy));
-                cmd.ExecuteNonQuery();
+                foreach (string ksh in kshs)
+                {
+                    cmd.Parameters.Clear();
+                    foreach (string column in columns)
+                        cmd.Parameters.AddWithValue("@" + column, Value(column, ksh, lqzy));
+                    cmd.ExecuteNonQuery();
+                }
             }
             return file;
         }
@@ -173,26 +177,28 @@ namespace Tests
         [Fact]
         public void DatabaseFileImportFillsImpTables()
         {
-            string ksh = _key + "11", file = DbFile(ksh, "软件工程" + _key);
+            string ksh = _key + "11", file = DbFile("软件工程" + _key, ksh);
             Import(file, "", "rbDBFile", false);
             Assert.Equal(1, Convert.ToInt32(Sql("SELECT IMPCount FROM ImpManage WHERE SourcePath = @p0", file)));
             Assert.Equal(600.5m, Convert.ToDecimal(Sql("SELECT tdcj FROM ImpTDD WHERE KSH = @p0", ksh)));
             Assert.Equal(_key, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0", ksh));
             Assert.Equal(ksh, Sql("SELECT KSH FROM ImpStudent WHERE KSH = @p0", ksh));
 
-            // A second import in the same open folder puts its rows in too.
-            string ksh2 = _key + "12", file2 = DbFile(ksh2, "软件工程" + _key);
+            // A second import in the same open folder, of 40 examinees (more lines than the task list shows), puts all its rows in too.
+            string[] kshs = new string[40];
+            for (int i = 0; i < kshs.Length; i++)
+                kshs[i] = _key + (50 + i);
+            string file2 = DbFile("软件工程" + _key, kshs);
             Import(file2, "", "rbDBFile", false, false);
-            Assert.Equal(1, Convert.ToInt32(Sql("SELECT IMPCount FROM ImpManage WHERE SourcePath = @p0", file2)));
-            Assert.Equal("xm12", Sql("SELECT xm FROM ImpTDD WHERE KSH = @p0", ksh2));
-            Assert.Equal(_key, Sql("SELECT MajorNo FROM ImpEnroll WHERE KSH = @p0", ksh2));
-            Assert.Equal(ksh2, Sql("SELECT KSH FROM ImpStudent WHERE KSH = @p0", ksh2));
+            Assert.Equal(40, Convert.ToInt32(Sql("SELECT IMPCount FROM ImpManage WHERE SourcePath = @p0", file2)));
+            Assert.Equal("xm89", Sql("SELECT xm FROM ImpTDD WHERE KSH = @p0", kshs[39]));
+            Assert.Equal(40, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ImpEnroll WHERE MajorNo = @p0 AND KSH IN (SELECT KSH FROM ImpStudent) AND KSH BETWEEN @p1 AND @p2", _key, kshs[0], kshs[39])));
         }
 
         [Fact]
         public void ImportManageListsTheBatch()
         {
-            string file = DbFile(_key + "41", "软件工程" + _key);
+            string file = DbFile("软件工程" + _key, _key + "41");
             Import(file, "", "rbDBFile", false);
             Assert.Single(((ViewImpManage)_host.Open("导入管理")).DataProvider.DataSet.Tables["ImpManage"].Select(string.Format("SourcePath = '{0}'", file)));
         }
@@ -202,7 +208,7 @@ namespace Tests
         public void MajorAssignmentGivesUnmatchedExamineeAMajor()
         {
             string ksh = _key + "21";
-            Import(DbFile(ksh, "无此专业"), "", "rbDBFile", false);
+            Import(DbFile("无此专业", ksh), "", "rbDBFile", false);
             DataTable listed = _host.Open("录取专业调整").DataProvider.DataSet.Tables["V_SiteExaminee"];
             DataTable selected = listed.Clone();
             selected.ImportRow(Assert.Single(listed.Select(string.Format("KSH = '{0}'", ksh))));
@@ -227,7 +233,7 @@ namespace Tests
         public void ReturnedListCopiesAllExamNumbers()
         {
             string ksh = _key + "31";
-            Import(DbFile(ksh, "软件工程" + _key), "", "rbDBFile", false);
+            Import(DbFile("软件工程" + _key, ksh), "", "rbDBFile", false);
             Sql("UPDATE ImpEnroll SET IfReturnFile = 1 WHERE KSH = @p0", ksh);
             ContentViewControl view = _host.Open("退档考生管理");
             using (User())

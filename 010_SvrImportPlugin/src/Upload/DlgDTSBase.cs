@@ -160,7 +160,7 @@ namespace SvrImportPlugin.Upload
 		/// <param name="e"></param>
 		private void _dtsObj_Complete( object sender, UploadCompleteEventArgs e )
 		{
-			// 在界面线程上完成（切换标签页不能在工作线程中进行）
+			// 在界面线程上完成（工作线程不操作控件）
 			Invoke( new MethodInvoker( delegate { Complete( e.ErrorOccurred ); } ) );
 		}
 		/// <summary>
@@ -170,7 +170,8 @@ namespace SvrImportPlugin.Upload
 		/// <param name="e"></param>
 		private void _dtsObj_UpdateProgress( object sender, UploadProgressEventArgs e )
 		{
-			UpdateProgress( e.Position, e.Total );
+			// 在界面线程上更新；工作线程等界面处理完此前的消息再继续
+			Invoke( new MethodInvoker( delegate { UpdateProgress( e.Position, e.Total ); } ) );
 		}
 		/// <summary>
 		///  更新消息
@@ -179,7 +180,8 @@ namespace SvrImportPlugin.Upload
 		/// <param name="e"></param>
 		private void _dtsObj_UpdateMessage( object sender, UploadMessageEventArgs e )
 		{
-			UpdateMessage( e.Messge, e.Success, e.Log );
+			// 在界面线程上更新，不等待：停止时界面线程在 Join 中，被中止的工作线程仍会发出取消消息
+			BeginInvoke( new MethodInvoker( delegate { UpdateMessage( e.Messge, e.Success, e.Log ); } ) );
 		} 
 		#endregion
 		
