@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using ApplicationComponentUI.ApplicationFolder;
@@ -52,7 +53,8 @@ namespace Tests
             Assert.Null(Table(folder, tableName).Rows.Find(key));
         }
 
-        // 管理员管理: staff and role typed by name in the new row's key columns are saved as their codes.
+        // 管理员管理: a click on the new row's current staff cell, then saving, shows no box (it adds no
+        // record); staff and role typed by name in the new row's key columns are saved as their codes.
         [Fact]
         public void AdminGridSavesCodesOfNamesTypedInKeyColumns()
         {
@@ -62,7 +64,20 @@ namespace Tests
             ApplicationFolder folder = _root.Find("管理员管理");
             GridExView view = (GridExView)Open(folder);
             Application.DoEvents();
-            DataGridViewRow newRow = ((DataGridView)view.GridEXCtrl.Controls[0]).Rows[0];
+            DataGridView rows = (DataGridView)view.GridEXCtrl.Controls[0];
+            DataGridViewRow newRow = rows.Rows[0];
+            rows.CurrentCell = newRow.Cells["StaffNo"];
+            System.Drawing.Rectangle bounds = rows.GetCellDisplayRectangle(rows.CurrentCell.ColumnIndex, 0, true);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, bounds.X + 5, bounds.Y + 5, 0);
+            List<string> said = new List<string>();
+            using (User(said))
+            {
+                foreach (string step in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    Call(rows, step, click);
+                folder.UpdateData();
+            }
+            Assert.Empty(said);
+
             newRow.Cells["StaffNo"].Value = "张" + staff;
             newRow.Cells["RoleNo"].Value = "角色" + role;
             Assert.True(folder.UpdateData());

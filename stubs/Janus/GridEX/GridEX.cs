@@ -402,10 +402,12 @@ namespace Janus.Windows.GridEX
             EnsureRows();
         }
 
-        /// <summary>Mono's DataGridView selects its current row alone again when the binding context
-        /// changes (the grid moved to another parent); the selected rows are kept across that.</summary>
+        /// <summary>Mono's DataGridView moves its current cell to the first row and selects that row alone
+        /// when the binding context changes (the grid moved to another parent, or the form made its context
+        /// when a list was shown); the current cell and the selected rows are kept across that.</summary>
         protected override void OnBindingContextChanged(EventArgs e)
         {
+            DataGridViewCell current = _grid.CurrentCell;
             List<DataGridViewRow> selected = new List<DataGridViewRow>();
             foreach (DataGridViewRow row in _grid.SelectedRows)
             {
@@ -416,6 +418,10 @@ namespace Janus.Windows.GridEX
             _filling = true;
             try
             {
+                if (current != null && current.DataGridView == _grid)
+                {
+                    _grid.CurrentCell = current;
+                }
                 _grid.ClearSelection();
                 foreach (DataGridViewRow row in selected)
                 {
@@ -956,6 +962,10 @@ namespace Janus.Windows.GridEX
             }
             if (value == null || (value is string && ((string)value).Length == 0))
             {
+                if (row.Data == null)
+                {
+                    return;
+                }
                 value = DBNull.Value;
             }
             SetValue(gridRow, e.ColumnIndex, value);
@@ -1066,6 +1076,12 @@ namespace Janus.Windows.GridEX
                 }
                 base.OnMouseDown(e);
             }
+
+            /// <summary>Mono runs the grid keys after the KeyDown event even when it handled the key.</summary>
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                return e.Handled || base.ProcessDataGridViewKey(e);
+            }
         }
 
         /// <summary>A right click on a row not selected selects it, so menus act on it.</summary>
@@ -1089,7 +1105,7 @@ namespace Janus.Windows.GridEX
                 row.Expanded = !row.Expanded;
                 ShowRows();
             }
-            else if (Control.ModifierKeys == Keys.None)
+            else if (Control.ModifierKeys == Keys.None && _grid.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex))
             {
                 ShowList();
             }
