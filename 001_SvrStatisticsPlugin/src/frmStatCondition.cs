@@ -349,7 +349,10 @@ namespace SvrStatisticsPlugin
                 // This drops the leading "or". For example, one row gives " or pcdm = 'x'", which
                 // is trimmed to "or pcdm = 'x'", and removing 2 characters leaves " pcdm = 'x'".
                 strText = strText.Trim();
-                strText = strText.Remove(0, "or".Length);
+                if (!strText.Equals(string.Empty))
+                {
+                    strText = strText.Remove(0, "or".Length);
+                }
 
                 edtPC.Text = strText;
             }
@@ -371,7 +374,10 @@ namespace SvrStatisticsPlugin
                 }
 
                 strText = strText.Trim();
-                strText = strText.Remove(0, "or".Length);
+                if (!strText.Equals(string.Empty))
+                {
+                    strText = strText.Remove(0, "or".Length);
+                }
 
                 edtKL.Text = strText;
             }
@@ -393,7 +399,10 @@ namespace SvrStatisticsPlugin
                 }
 
                 strText = strText.Trim();
-                strText = strText.Remove(0, "or".Length);
+                if (!strText.Equals(string.Empty))
+                {
+                    strText = strText.Remove(0, "or".Length);
+                }
 
                 edtSources.Text = strText;
             }
@@ -415,7 +424,10 @@ namespace SvrStatisticsPlugin
                 }
 
                 strText = strText.Trim();
-                strText = strText.Remove(0, "or".Length);
+                if (!strText.Equals(string.Empty))
+                {
+                    strText = strText.Remove(0, "or".Length);
+                }
 
                 edtMiddles.Text = strText;
             }
