@@ -52,6 +52,8 @@ namespace DataComponent
         {
             Query q = new Query(typeof(ImpManage));
             q.SelectMax("TDPC", "TDPC");
+            Condition c = q.GetQueryCondition();
+            c.AddEqualTo("EnrollYear", enrollYear);
             object o = q.ExecuteScalar();
             // With no import rows the maximum is null, and 0 is returned.
             if (!object.Equals(o, null))
