@@ -78,6 +78,12 @@ namespace Tests
             }
             Assert.Empty(said);
 
+            // A record without its role is refused with a message, and the folder is not left.
+            newRow.Cells["StaffNo"].Value = "张" + staff;
+            using (User(said))
+                Assert.False(folder.UpdateData());
+            Assert.Single(said);
+
             newRow.Cells["StaffNo"].Value = "张" + staff;
             newRow.Cells["RoleNo"].Value = "角色" + role;
             Assert.True(folder.UpdateData());

@@ -183,7 +183,7 @@ namespace ApplicationComponentUI.ApplicationFolder
         {
             if (CurrentContentView != null)
                 if (!CurrentContentView.UpdateChanges())
-                    return true;
+                    return false;
             if (DataProvider != null)
                 return DataProvider.UpdateDataSet();
             return true;
