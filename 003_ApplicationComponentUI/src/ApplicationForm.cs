@@ -247,6 +247,14 @@ namespace ApplicationComponentUI
                 FileStream fsFile = new FileStream(layoutFile, FileMode.Create);
                 panelManager.SaveLayoutFile(fsFile);
                 fsFile.Close();
+                if (!appSet.IsPanelLayoutNull())
+                {
+                    // The panel layout stored by SaveSettings is decoded from Base64 and applied.
+                    data = Convert.FromBase64String(appSet.PanelLayout);
+                    stream = new MemoryStream(data);
+                    panelManager.LoadLayoutFile(stream);
+                    stream.Close();
+                }
             }
         }
 

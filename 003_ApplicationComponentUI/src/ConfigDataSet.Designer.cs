@@ -498,6 +498,11 @@ namespace ApplicationComponentUI {
                 return this.IsNull(this.tableApplicationSettings.CommandsLayoutColumn);
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPanelLayoutNull() {
+                return this.IsNull(this.tableApplicationSettings.PanelLayoutColumn);
+            }
+            
         }
         
         /// <summary>

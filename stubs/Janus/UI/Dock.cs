@@ -466,6 +466,33 @@ namespace Janus.Windows.UI.Dock
             }
         }
 
+        /// <summary>Gives the top-level panels named in SaveLayoutFile's lines their dock, width, closed state and selected panel.</summary>
+        public void LoadLayoutFile(Stream stream)
+        {
+            using (StreamReader reader = new StreamReader(stream, Encoding.UTF8, false, 1024, true))
+            {
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    string[] parts = line.Split('\t');
+                    UIPanelBase panel = Panels.List.Find(p => p.Name == parts[0]);
+                    if (parts.Length != 5 || panel == null)
+                    {
+                        continue;
+                    }
+                    panel.Dock = (DockStyle)Enum.Parse(typeof(DockStyle), parts[1]);
+                    panel.Width = int.Parse(parts[2]);
+                    panel.Closed = bool.Parse(parts[3]);
+                    UIPanelGroup group = panel as UIPanelGroup;
+                    UIPanelBase selected = group == null ? null : Find(group.Panels.List, parts[4]);
+                    if (selected != null)
+                    {
+                        group.SelectedPanel = selected;
+                    }
+                }
+            }
+        }
+
         public void BeginPanelInfo()
         {
         }
