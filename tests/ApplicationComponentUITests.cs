@@ -203,6 +203,12 @@ namespace Tests
             File.Delete(Path.Combine(_dir, "ver.txt"));
             Call(form, "btnCheck_Click", null, EventArgs.Empty);
             Assert.StartsWith("无法检测到新版本", Field<Label>(form, "lbNewVer").Text);
+
+            // The updater control shows the current version its host set before it loaded.
+            ControlUpdater control = new ControlUpdater();
+            control.CurrentVersion = "1.9";
+            new Form { Controls = { control } }.Show();
+            Assert.Equal("1.9", Field<Label>(control, "lbCurVer").Text);
         }
 
         [Fact]

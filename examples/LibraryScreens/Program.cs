@@ -65,7 +65,7 @@ namespace LibraryScreens
             updater.ProcessToEnd = Process.GetCurrentProcess().Id.ToString();
             updater.PostProcess = Application.ExecutablePath;
             updater.PostStartupCmd = string.Join(" ", args);
-            Shown += delegate { updater.CurrentVersion = args[2]; };
+            updater.CurrentVersion = args[2];
             panel.Controls.Add(updater);
             panel.SetFlowBreak(updater, true);
 

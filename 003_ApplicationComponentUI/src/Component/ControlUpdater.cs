@@ -83,7 +83,7 @@ namespace ApplicationComponentUI.Component
         #region 窗体加载函数
         private void ControlUpdater_Load(object sender, EventArgs e)
         {
-            lbCurVer.Text = string.Empty;
+            lbCurVer.Text = _currentVersion ?? string.Empty;
             lbNewVer.Text = string.Empty;
             btnUpdate.Enabled = false;
         }
