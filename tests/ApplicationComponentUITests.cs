@@ -185,7 +185,7 @@ namespace Tests
             }
         }
 
-        // The version file's second line is compared with the current version as a decimal.
+        // The version file's second line is compared with the current version part by part.
         [Fact]
         public void UpdaterCheckShowsANewerVersionOrThatNoneWasFound()
         {
@@ -194,9 +194,14 @@ namespace Tests
             form.VersionFile = "ver.txt";
             form.CurrentVersion = "1.9";
             form.DownloadFolder = Path.Combine(_dir, "dl");
-            File.WriteAllLines(Path.Combine(_dir, "ver.txt"), new string[] { "示例", "1.10", "", "file:///p.zip", "p.zip" });
+            form.Show();
+            Assert.Equal("1.9", Field<Label>(form, "lbCurVer").Text);
+            File.WriteAllLines(Path.Combine(_dir, "ver.txt"), new string[] { "示例", "1.9", "", "file:///p.zip", "p.zip" });
             Call(form, "btnCheck_Click", null, EventArgs.Empty);
             Assert.Equal("当前已是最新版本！", Field<Label>(form, "lbNewVer").Text);
+            File.WriteAllLines(Path.Combine(_dir, "ver.txt"), new string[] { "示例", "1.10", "", "file:///p.zip", "p.zip" });
+            Call(form, "btnCheck_Click", null, EventArgs.Empty);
+            Assert.Equal("1.10", Field<Label>(form, "lbNewVer").Text);
             File.WriteAllLines(Path.Combine(_dir, "ver.txt"), new string[] { "示例", "2.0", "", "file:///p.zip", "p.zip" });
             Call(form, "btnCheck_Click", null, EventArgs.Empty);
             Assert.Equal("2.0", Field<Label>(form, "lbNewVer").Text);

@@ -53,7 +53,7 @@ namespace ApplicationComponentUI.Component
                 lbNewVer.Text = "无法检测到新版本，可能是网络或设置问题。";
                 btnUpdate.Enabled = false;
             }
-            else if (decimal.Parse(_chkInfo[1]) > decimal.Parse(_currentVersion))
+            else if (FormUpdater.CompareVersions(_chkInfo[1], _currentVersion) > 0)
             {
                 btnUpdate.Enabled = true;
                 lbNewVer.Text = _chkInfo[1];

@@ -132,10 +132,10 @@ namespace ApplicationComponentUI.Component
             }
             else
             {
-                // Versions are compared as decimals, so "1.10" parses as 1.1 and ranks below
+                // Versions are compared part by part as numbers, so "1.10" ranks above
                 // "1.9". Non-numeric text throws FormatException, and CurrentVersion must be set
                 // before checking.
-                if (decimal.Parse(_chkInfo[1]) > decimal.Parse(_currentVersion))
+                if (CompareVersions(_chkInfo[1], _currentVersion) > 0)
                 {
                     btnUpdate.Visible = true;
                     lbNewVer.Text = _chkInfo[1];
@@ -145,6 +145,23 @@ namespace ApplicationComponentUI.Component
                     lbNewVer.Text = "当前已是最新版本！";
                 }
             }
+        }
+
+        internal static int CompareVersions(string a, string b)
+        {
+            string[] pa = a.Split('.');
+            string[] pb = b.Split('.');
+            int n = Math.Max(pa.Length, pb.Length);
+            for (int i = 0; i < n; i++)
+            {
+                long va = i < pa.Length ? long.Parse(pa[i]) : 0;
+                long vb = i < pb.Length ? long.Parse(pb[i]) : 0;
+                if (va != vb)
+                {
+                    return va.CompareTo(vb);
+                }
+            }
+            return 0;
         }
 
         /// <summary>
@@ -166,7 +183,7 @@ namespace ApplicationComponentUI.Component
 
         private void FormUpdater_Load(object sender, EventArgs e)
         {
-            lbCurVer.Text = string.Empty;
+            lbCurVer.Text = _currentVersion ?? string.Empty;
             lbNewVer.Text = string.Empty;
             // The update button stays hidden until a check finds a newer version.
             btnUpdate.Visible = false;
