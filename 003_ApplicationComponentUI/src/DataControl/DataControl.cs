@@ -92,6 +92,7 @@ namespace ApplicationComponentUI.DataControl
                 control.Enabled = false;
                 return;
             }
+            control.Enabled = true;
             control.DataBindings.Add(propertyName, _dataSource, dataMember);
         }
 
