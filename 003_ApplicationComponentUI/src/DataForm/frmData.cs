@@ -73,7 +73,10 @@ namespace ApplicationComponentUI.DataForm
                 if (dt.PrimaryKey.Length > 0)
                 {
                     //查找出有关键字的那一行来
-                    DataRow rowOk = dt.Rows.Find(row[dt.PrimaryKey[0].ColumnName]);
+                    object[] keys = new object[dt.PrimaryKey.Length];
+                    for (int i = 0; i < keys.Length; i++)
+                        keys[i] = row[dt.PrimaryKey[i].ColumnName];
+                    DataRow rowOk = dt.Rows.Find(keys);
                     //定位该行到区域CurrencyManager中
                     CurrencyManager.Position = dt.Rows.IndexOf(rowOk);
                 }
@@ -351,6 +354,13 @@ namespace ApplicationComponentUI.DataForm
                         // lost.
                         if (!UpdateChanges())
                             e.Cancel = true;
+                        else
+                        {
+                            _commited = true;
+                            _rowSaved = (DataRowView)CurrencyManager.Current;
+                            if (!AfterMasterSave())
+                                e.Cancel = true;
+                        }
                         break;
                 }
                 
