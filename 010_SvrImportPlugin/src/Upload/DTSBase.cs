@@ -180,13 +180,13 @@ namespace SvrImportPlugin.Upload
             }
             catch (ThreadAbortException ex)
             {
-                UpdateMessage(this, new UploadMessageEventArgs(
+                OnUpdateMessage(this, new UploadMessageEventArgs(
                     "操作被取消 - " + ex.Message, false, true));
                 errorOccurred = true;
             }
             catch (Exception ex)
             {
-                UpdateMessage(this, new UploadMessageEventArgs(
+                OnUpdateMessage(this, new UploadMessageEventArgs(
                     "操作失败 - " + ex.Message, false, true));
                 errorOccurred = true;
             }
@@ -212,8 +212,8 @@ namespace SvrImportPlugin.Upload
         private void Terminate(bool errorOccurred)
         {
             AbortAfter();
-            UpdateProgress(this, new UploadProgressEventArgs(1, 1));
-            Complete(this, new UploadCompleteEventArgs(errorOccurred));
+            OnUpdateProgress(this, new UploadProgressEventArgs(1, 1));
+            OnComplete(this, new UploadCompleteEventArgs(errorOccurred));
         }
 
         /// <summary> /// 数据库连接
@@ -222,8 +222,8 @@ namespace SvrImportPlugin.Upload
         {
             // The base steps only post progress text. Subclasses override them to do the work and
             // can call base to keep the messages.
-            UpdateMessage(this, new UploadMessageEventArgs("", true, true));
-            UpdateMessage(this, new UploadMessageEventArgs("准备连接源数据库......", true, true));
+            OnUpdateMessage(this, new UploadMessageEventArgs("", true, true));
+            OnUpdateMessage(this, new UploadMessageEventArgs("准备连接源数据库......", true, true));
         }
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace SvrImportPlugin.Upload
         /// </summary>
         public virtual void ConnectDestDB()
         {
-            UpdateMessage(this, new UploadMessageEventArgs("准备连接目标数据库......", true, true));
+            OnUpdateMessage(this, new UploadMessageEventArgs("准备连接目标数据库......", true, true));
         }
 
 
@@ -240,7 +240,7 @@ namespace SvrImportPlugin.Upload
         /// </summary>
         public virtual void LoadData()
         {
-            UpdateMessage(this, new UploadMessageEventArgs("开始装载源数据......", true, true));
+            OnUpdateMessage(this, new UploadMessageEventArgs("开始装载源数据......", true, true));
 
             // A new DataSet is created on every load, so anything left in DataSetSrc from an
             // earlier run or assigned from outside is dropped. Overrides must call this base to
@@ -255,7 +255,7 @@ namespace SvrImportPlugin.Upload
         /// </summary>
         public virtual void CopyData()
         {
-            UpdateMessage(this, new UploadMessageEventArgs("开始传输数据......", true, true));
+            OnUpdateMessage(this, new UploadMessageEventArgs("开始传输数据......", true, true));
         }
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace SvrImportPlugin.Upload
         /// </summary>
         public virtual void LoadDictionaryData()
         {
-            UpdateMessage(this, new UploadMessageEventArgs("　开始装载数据源的字典表数据......", true, true));
+            OnUpdateMessage(this, new UploadMessageEventArgs("　开始装载数据源的字典表数据......", true, true));
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace SvrImportPlugin.Upload
         /// </summary>
         public virtual void LoadMainData()
         {
-            UpdateMessage(this, new UploadMessageEventArgs("　开始装载数据源的主表数据......", true, true));
+            OnUpdateMessage(this, new UploadMessageEventArgs("　开始装载数据源的主表数据......", true, true));
         }
 
         /// <summary>
