@@ -219,13 +219,13 @@ namespace ServerFramework.DataControls
         #endregion
         /// <summary>
         /// The designer binds both combos to the empty pluginData1. Here they get freshly loaded
-        /// PluginState and StartupSort tables, so the lists show stored rows. Each call reads the
-        /// database again.
+        /// data sets, whose PluginState and StartupSort tables their DataMember names, so the lists
+        /// show stored rows. Each call reads the database again.
         /// </summary>
         protected override void OnDataSourceChanged()
         {
-            combState.DataSource = new PluginStateBLL(ApplicationApp.ConnectionString).DataSet.Tables["PluginState"];
-            combStartup.DataSource = new StartupSortBLL(ApplicationApp.ConnectionString).DataSet.Tables["StartupSort"];
+            combState.DataSource = new PluginStateBLL(ApplicationApp.ConnectionString).DataSet;
+            combStartup.DataSource = new StartupSortBLL(ApplicationApp.ConnectionString).DataSet;
             // The bound data source must have a PluginManage table with these columns.
             string tbPrefix = "PluginManage.";
             this.AddBinding(editPlugin, "Text", tbPrefix + "PluginFile");
