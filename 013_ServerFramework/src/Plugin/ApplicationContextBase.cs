@@ -39,7 +39,7 @@ namespace ServerFramework.Plugin
 
         public static string ConfigPath()
         {
-            return Path.Combine(Application.ExecutablePath,"Config");
+            return Path.Combine(Path.GetDirectoryName(Application.ExecutablePath),"Config");
         }
 
         public ApplicationContextBase()
