@@ -109,6 +109,20 @@ namespace Tests
             string unload = new PluginStateBLL(PluginDataConnection).GetGuidByName(PluginState.State.Unload);
             Assert.NotEqual(string.Empty, unload);
             Assert.Equal(unload, entity.PluginState);
+
+            // The menu on the unloaded row offers 装载 again, and no second 卸载. The open menu
+            // watches the program's messages; it is found among those watchers and closed.
+            System.Windows.Forms.Timer escape = new System.Windows.Forms.Timer { Interval = 200 };
+            escape.Tick += delegate
+            {
+                escape.Stop();
+                foreach (object watcher in (System.Collections.ArrayList)typeof(System.Windows.Forms.Application).GetField("message_filters", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null))
+                    (watcher as System.Windows.Forms.ToolStripDropDown)?.Close();
+            };
+            escape.Start();
+            Call(view, "ShowEditMenu", GridArea.DataRow);
+            Assert.True(Field<UICommand>(view, "cmdLoad").IsEnabled);
+            Assert.False(Field<UICommand>(view, "cmdUnload").IsEnabled);
             new PluginManageBLL(PluginDataConnection).DeletePluginData(entity.Guid);
             form.Dispose();
         }

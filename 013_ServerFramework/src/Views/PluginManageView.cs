@@ -255,24 +255,28 @@ namespace ServerFramework.Views
                         break;
                     case ServerPluginContract.PluginState.State.Load:
                         cmdLoad.Checked = Janus.Windows.UI.InheritableBoolean.True;
+                        cmdLoad.IsEnabled = false;
                         cmdUnload.IsEnabled = true;
                         cmdStart.IsEnabled = true;
                         cmdStop.IsEnabled = false;
                         break;
                     case ServerPluginContract.PluginState.State.Unload:
                         cmdUnload.Checked = Janus.Windows.UI.InheritableBoolean.True;
+                        cmdUnload.IsEnabled = false;
                         cmdLoad.IsEnabled = true;
                         cmdStart.IsEnabled = true;
                         cmdStop.IsEnabled = false;
                         break;
                     case ServerPluginContract.PluginState.State.Start:
                         cmdStart.Checked = Janus.Windows.UI.InheritableBoolean.True;
+                        cmdStart.IsEnabled = false;
                         cmdStop.IsEnabled = true;
                         cmdUnload.IsEnabled = true;
                         cmdLoad.IsEnabled = false;
                         break;
                     case ServerPluginContract.PluginState.State.Stop:
                         cmdStop.Checked = Janus.Windows.UI.InheritableBoolean.True;
+                        cmdStop.IsEnabled = false;
                         cmdStart.IsEnabled = true;
                         cmdUnload.IsEnabled = true;
                         cmdLoad.IsEnabled = false;
