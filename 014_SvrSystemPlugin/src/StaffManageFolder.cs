@@ -31,7 +31,7 @@ namespace SvrSystemPlugin
         {
             switch (viewType)
             {
-                case ContentViewType.ListView: return typeof(ViewPStaff);
+                case ContentViewType.List: return typeof(ViewPStaff);
                 // Any other view type falls back to the base folder.
                 default: return base.GetTypeOfView(viewType);
             }
