@@ -9,7 +9,7 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // 005 through its folders, views and dialogs as the host drives them, over the schema-built
+    // SvrEnrollPlugin through its folders, views and dialogs as the host drives them, over the schema-built
     // StudentPlatform and welcome-system databases; S_SysSetup gives year 2026, role and post '01'.
     public class SvrEnrollPluginTests
     {

@@ -8,7 +8,7 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // 012 as the host drives it: the 个人信息 folder loads CtrlStaffInfo for the operator whose
+    // SvrHelpPlugin as the host drives it: the 个人信息 folder loads CtrlStaffInfo for the operator whose
     // AppContext the plug-in was given; every run uses new staff numbers.
     public class SvrHelpPluginTests
     {

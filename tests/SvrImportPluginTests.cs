@@ -18,7 +18,7 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // 010 through its folders, the import dialog and the major dialog, as the host drives them, against
+    // SvrImportPlugin through its folders, the import dialog and the major dialog, as the host drives them, against
     // the schema-built StudentPlatform database; every run uses new exam numbers and a new major.
     public class SvrImportPluginTests
     {

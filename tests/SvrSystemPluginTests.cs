@@ -12,7 +12,7 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // 014 through its folders and views as the host drives them (Load, then FolderView), with the
+    // SvrSystemPlugin through its folders and views as the host drives them (Load, then FolderView), with the
     // context of sys.config and the schema-built StudentPlatform database; every run uses new keys.
     public class SvrSystemPluginTests
     {

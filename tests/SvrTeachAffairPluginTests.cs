@@ -14,7 +14,7 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // 006 教务管理 in the main window: the host makes the plug-in and FormMain joins its folders
+    // SvrTeachAffairPlugin 教务管理 in the main window: the host makes the plug-in and FormMain joins its folders
     // (folder -> provider -> view) over the StudentPlatform database built from the schema.
     public class SvrTeachAffairPluginTests : IDisposable
     {

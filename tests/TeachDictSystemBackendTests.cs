@@ -11,8 +11,9 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // The calls of 004 and 011 that no plug-in makes, against the StudentPlatform database built from
-    // the shipped schema; every run uses new keys, so rows of earlier runs do not matter.
+    // The calls of TeachAffairBackend and DictionaryBackend that no plug-in makes, against the
+    // StudentPlatform database built from the shipped schema; every run uses new keys, so rows of
+    // earlier runs do not matter.
     public class TeachDictSystemBackendTests
     {
         [Fact]
