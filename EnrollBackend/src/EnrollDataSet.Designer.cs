@@ -116,32 +116,32 @@ namespace EnrollBackend {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ai != null)) {
-                    this.ai(this, new Stu_PreEnrollRowChangeEvent(((Stu_PreEnrollRow)(e.Row)), e.Action));
+                if ((this.eventStu_PreEnrollRowChanged != null)) {
+                    this.eventStu_PreEnrollRowChanged(this, new Stu_PreEnrollRowChangeEvent(((Stu_PreEnrollRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ah != null)) {
-                    this.ah(this, new Stu_PreEnrollRowChangeEvent(((Stu_PreEnrollRow)(e.Row)), e.Action));
+                if ((this.eventStu_PreEnrollRowChanging != null)) {
+                    this.eventStu_PreEnrollRowChanging(this, new Stu_PreEnrollRowChangeEvent(((Stu_PreEnrollRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ak != null)) {
-                    this.ak(this, new Stu_PreEnrollRowChangeEvent(((Stu_PreEnrollRow)(e.Row)), e.Action));
+                if ((this.eventStu_PreEnrollRowDeleted != null)) {
+                    this.eventStu_PreEnrollRowDeleted(this, new Stu_PreEnrollRowChangeEvent(((Stu_PreEnrollRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aj != null)) {
-                    this.aj(this, new Stu_PreEnrollRowChangeEvent(((Stu_PreEnrollRow)(e.Row)), e.Action));
+                if ((this.eventStu_PreEnrollRowDeleting != null)) {
+                    this.eventStu_PreEnrollRowDeleting(this, new Stu_PreEnrollRowChangeEvent(((Stu_PreEnrollRow)(e.Row)), e.Action));
                 }
             }
             
@@ -290,13 +290,13 @@ namespace EnrollBackend {
             
             private global::System.Data.DataColumn columnTDPC;
             
-            private V_EnrollExamineeRowChangeEventHandler al;
+            private V_EnrollExamineeRowChangeEventHandler eventV_EnrollExamineeRowChanging;
             
-            private V_EnrollExamineeRowChangeEventHandler am;
+            private V_EnrollExamineeRowChangeEventHandler eventV_EnrollExamineeRowChanged;
             
-            private V_EnrollExamineeRowChangeEventHandler an;
+            private V_EnrollExamineeRowChangeEventHandler eventV_EnrollExamineeRowDeleting;
             
-            private V_EnrollExamineeRowChangeEventHandler ao;
+            private V_EnrollExamineeRowChangeEventHandler eventV_EnrollExamineeRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_EnrollExamineeDataTable() {
@@ -591,44 +591,44 @@ namespace EnrollBackend {
             public event V_EnrollExamineeRowChangeEventHandler V_EnrollExamineeRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.al += value;
+                    this.eventV_EnrollExamineeRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.al -= value;
+                    this.eventV_EnrollExamineeRowChanging -= value;
                 }
             }
             
             public event V_EnrollExamineeRowChangeEventHandler V_EnrollExamineeRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.am += value;
+                    this.eventV_EnrollExamineeRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.am -= value;
+                    this.eventV_EnrollExamineeRowChanged -= value;
                 }
             }
             
             public event V_EnrollExamineeRowChangeEventHandler V_EnrollExamineeRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.an += value;
+                    this.eventV_EnrollExamineeRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.an -= value;
+                    this.eventV_EnrollExamineeRowDeleting -= value;
                 }
             }
             
             public event V_EnrollExamineeRowChangeEventHandler V_EnrollExamineeRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ao += value;
+                    this.eventV_EnrollExamineeRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ao -= value;
+                    this.eventV_EnrollExamineeRowDeleted -= value;
                 }
             }
             

@@ -612,32 +612,32 @@ namespace EnrollBackend {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.am != null)) {
-                    this.am(this, new V_EnrollExamineeRowChangeEvent(((V_EnrollExamineeRow)(e.Row)), e.Action));
+                if ((this.eventV_EnrollExamineeRowChanged != null)) {
+                    this.eventV_EnrollExamineeRowChanged(this, new V_EnrollExamineeRowChangeEvent(((V_EnrollExamineeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.al != null)) {
-                    this.al(this, new V_EnrollExamineeRowChangeEvent(((V_EnrollExamineeRow)(e.Row)), e.Action));
+                if ((this.eventV_EnrollExamineeRowChanging != null)) {
+                    this.eventV_EnrollExamineeRowChanging(this, new V_EnrollExamineeRowChangeEvent(((V_EnrollExamineeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ao != null)) {
-                    this.ao(this, new V_EnrollExamineeRowChangeEvent(((V_EnrollExamineeRow)(e.Row)), e.Action));
+                if ((this.eventV_EnrollExamineeRowDeleted != null)) {
+                    this.eventV_EnrollExamineeRowDeleted(this, new V_EnrollExamineeRowChangeEvent(((V_EnrollExamineeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.an != null)) {
-                    this.an(this, new V_EnrollExamineeRowChangeEvent(((V_EnrollExamineeRow)(e.Row)), e.Action));
+                if ((this.eventV_EnrollExamineeRowDeleting != null)) {
+                    this.eventV_EnrollExamineeRowDeleting(this, new V_EnrollExamineeRowChangeEvent(((V_EnrollExamineeRow)(e.Row)), e.Action));
                 }
             }
             

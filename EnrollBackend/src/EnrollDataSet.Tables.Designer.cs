@@ -1571,13 +1571,13 @@ namespace EnrollBackend {
             
             private global::System.Data.DataColumn columnRemark;
             
-            private Stu_PreEnrollRowChangeEventHandler ah;
+            private Stu_PreEnrollRowChangeEventHandler eventStu_PreEnrollRowChanging;
             
-            private Stu_PreEnrollRowChangeEventHandler ai;
+            private Stu_PreEnrollRowChangeEventHandler eventStu_PreEnrollRowChanged;
             
-            private Stu_PreEnrollRowChangeEventHandler aj;
+            private Stu_PreEnrollRowChangeEventHandler eventStu_PreEnrollRowDeleting;
             
-            private Stu_PreEnrollRowChangeEventHandler ak;
+            private Stu_PreEnrollRowChangeEventHandler eventStu_PreEnrollRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Stu_PreEnrollDataTable() {

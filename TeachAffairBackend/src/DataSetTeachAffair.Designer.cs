@@ -11,8 +11,8 @@ namespace TeachAffairBackend {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ar != null)) {
-                    this.ar(this, new YesNoRowChangeEvent(((YesNoRow)(e.Row)), e.Action));
+                if ((this.eventYesNoRowDeleting != null)) {
+                    this.eventYesNoRowDeleting(this, new YesNoRowChangeEvent(((YesNoRow)(e.Row)), e.Action));
                 }
             }
 

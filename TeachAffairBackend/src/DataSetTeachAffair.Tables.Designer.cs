@@ -1321,7 +1321,7 @@ namespace TeachAffairBackend {
 
             private global::System.Data.DataColumn columnValue;
 
-            private YesNoRowChangeEventHandler ar;
+            private YesNoRowChangeEventHandler eventYesNoRowDeleting;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public YesNoDataTable() {
