@@ -67,7 +67,7 @@ namespace ApplicationComponentUI
         
         private ApplicationFolder.ApplicationFolder _currentFolder;
         private ContentViewControl _currentContentView;
-        private string _helpfile;
+        private string _helpFile;
         private ApplicationApp _application;
         private UICommand cmdViewNavigationPane;
         private UICommand cmdViewNavigationPane1;
@@ -304,13 +304,13 @@ namespace ApplicationComponentUI
 
         protected virtual ListViewItem ItemFromFolder(ListView.ListViewItemCollection items, ApplicationFolder.ApplicationFolder folder)
         {
-            foreach (ListViewItem key in items)
+            foreach (ListViewItem item in items)
             {
                 // Matches by Equals on the item's Tag and returns the first hit. It returns null
                 // when no item holds the folder.
-                if (key.Tag.Equals(folder))
+                if (item.Tag.Equals(folder))
                 {
-                    return key;
+                    return item;
                 }
             }
             return null;
@@ -605,15 +605,15 @@ namespace ApplicationComponentUI
             return true;
         }
 
-        protected string HelperFile
+        protected string HelpFile
         {
             get
             {
-                return _helpfile;
+                return _helpFile;
             }
             set
             {
-                _helpfile = value;
+                _helpFile = value;
             }
         }
 
@@ -737,12 +737,12 @@ namespace ApplicationComponentUI
             {
                 // A missing help file produces a message instead of a failed launch. Process.Start
                 // opens the file with its associated program.
-                if (!File.Exists(_helpfile))
+                if (!File.Exists(_helpFile))
                 {
-                    MessageBox.Show(string.Format("帮助文件“{0}”未找到，请检查！", _helpfile), "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(string.Format("帮助文件“{0}”未找到，请检查！", _helpFile), "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                Process.Start(_helpfile);
+                Process.Start(_helpFile);
                 return;
             }
             if (e.Command.Key.Equals(cmdExit.Key))

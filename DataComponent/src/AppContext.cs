@@ -42,14 +42,14 @@ namespace DataComponent
         {
             // All five connection strings are decrypted once here and kept readonly, so a changed
             // configuration takes effect only for a new AppContext.
-            ConfigurationOperator configur = new ConfigurationOperator(ConfigurationOperator.ConfigType.SYSCONFIG);
+            ConfigurationOperator config = new ConfigurationOperator(ConfigurationOperator.ConfigType.SYSCONFIG);
             //
-            _connSIISP = ApplicationComponent.Component.DesSecurity.DecryptDES(configur.GetConnectionString(DatabaseName.StudentPlatForm.ToString()), __SECURITYKEY);
-            _connZSBook = ApplicationComponent.Component.DesSecurity.DecryptDES(configur.GetConnectionString(DatabaseName.ZSBook.ToString()), __SECURITYKEY);
-            _connStuReg = ApplicationComponent.Component.DesSecurity.DecryptDES(configur.GetConnectionString(DatabaseName.SW_StuReg.ToString()), __SECURITYKEY);
-            _connSwGtSystem = ApplicationComponent.Component.DesSecurity.DecryptDES(configur.GetConnectionString(DatabaseName.SW_GtSystem.ToString()), __SECURITYKEY);
-            _connOralRegist = ApplicationComponent.Component.DesSecurity.DecryptDES(configur.GetConnectionString(DatabaseName.OralRegist.ToString()), __SECURITYKEY);
-            _connYXGLXT = ApplicationComponent.Component.DesSecurity.DecryptDES(configur.GetConnectionString(DatabaseName.YXGLXT.ToString()), __SECURITYKEY);
+            _connSIISP = ApplicationComponent.Component.DesSecurity.DecryptDES(config.GetConnectionString(DatabaseName.StudentPlatForm.ToString()), __SECURITYKEY);
+            _connZSBook = ApplicationComponent.Component.DesSecurity.DecryptDES(config.GetConnectionString(DatabaseName.ZSBook.ToString()), __SECURITYKEY);
+            _connStuReg = ApplicationComponent.Component.DesSecurity.DecryptDES(config.GetConnectionString(DatabaseName.SW_StuReg.ToString()), __SECURITYKEY);
+            _connSwGtSystem = ApplicationComponent.Component.DesSecurity.DecryptDES(config.GetConnectionString(DatabaseName.SW_GtSystem.ToString()), __SECURITYKEY);
+            _connOralRegist = ApplicationComponent.Component.DesSecurity.DecryptDES(config.GetConnectionString(DatabaseName.OralRegist.ToString()), __SECURITYKEY);
+            _connYXGLXT = ApplicationComponent.Component.DesSecurity.DecryptDES(config.GetConnectionString(DatabaseName.YXGLXT.ToString()), __SECURITYKEY);
         }
         #endregion Constructor
 

@@ -19,9 +19,9 @@ namespace DataComponent
         {
             // Only the text after the first dot is used, e.g. "01.软件工程" becomes "软件工程"; with no
             // dot the whole string is used.
-            string[] s1 = lqzy.Split(new char[] { '.' });
+            string[] parts = lqzy.Split(new char[] { '.' });
             //去除编码和空格后的字符串
-            string majorName = (s1.Length > 1) ? s1[1] : s1[0];
+            string majorName = (parts.Length > 1) ? parts[1] : parts[0];
             // Full- and half-width brackets are both dropped so either spelling produces the same
             // pinyin key.
             majorName = majorName.Trim().Replace("（", "").Replace("）", "").Replace("(", "").Replace(")", "");

@@ -35,7 +35,7 @@ namespace ServerFramework
         public FormMain()
 		{
 			InitializeComponent();
-            this.HelperFile = "ServerFramework.chm";
+            this.HelpFile = "ServerFramework.chm";
 		}
 
         private void frmMain_Load(object sender, EventArgs e)
@@ -797,11 +797,11 @@ namespace ServerFramework
 		#endregion
 
         #region InformationBar
-        private void frmMain_CurrentFolderChanged(object sender, string log)
+        private void frmMain_CurrentFolderChanged(object sender, string folderName)
         {
             // The string is a folder name looked up in the root folder tree. Unknown names leave
             // the current folder unchanged.
-            ApplicationComponentUI.ApplicationFolder.ApplicationFolder folder = ((ApplicationComponentUI.ApplicationFolder.ApplicationFolder)base.ApplicationApp.RootFolder).Find(log);
+            ApplicationComponentUI.ApplicationFolder.ApplicationFolder folder = ((ApplicationComponentUI.ApplicationFolder.ApplicationFolder)base.ApplicationApp.RootFolder).Find(folderName);
             if (!object.Equals(folder, null))
                 CurrentFolder = folder;
         }

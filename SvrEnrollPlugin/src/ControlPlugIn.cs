@@ -56,8 +56,8 @@ namespace SvrEnrollPlugin
 				string strDeps = string.Empty;
 				// Builds a quoted list with single quotes doubled: 01 and A'B give ",'01','A''B'",
 				// and the leading comma is removed next. A null entry becomes ''.
-				foreach (string str1 in iListDeps) {
-					strDeps = string.Format("{0},'{1}'", strDeps, (str1 == null) ? str1 : str1.Replace("'", "''"));
+				foreach (string depNo in iListDeps) {
+					strDeps = string.Format("{0},'{1}'", strDeps, (depNo == null) ? depNo : depNo.Replace("'", "''"));
 				}
 				strDeps = (strDeps.Length>0)?strDeps.Remove(0, 1):string.Empty;
 				// With no departments, only the columns are narrowed; rows of every department in
@@ -147,8 +147,8 @@ namespace SvrEnrollPlugin
 				IList<string> iListDeps = EnrollFolder.AppContext.DepartmentNameFromPositionNo(EnrollFolder.AppContext.Params.PosiEnrollNo);
 
 				string strDeps = string.Empty;
-				foreach (string str1 in iListDeps) {
-					strDeps = string.Format("{0},'{1}'", strDeps, (str1 == null) ? str1 : str1.Replace("'", "''"));
+				foreach (string depName in iListDeps) {
+					strDeps = string.Format("{0},'{1}'", strDeps, (depName == null) ? depName : depName.Replace("'", "''"));
 				}
 				strDeps = (strDeps.Length>0)?strDeps.Remove(0, 1):string.Empty;
 				// An empty list leaves the query unfiltered by department.

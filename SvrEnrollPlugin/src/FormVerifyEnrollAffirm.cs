@@ -102,7 +102,7 @@ namespace SvrEnrollPlugin
 			return(true);
 		}
 
-		private void FormEnrollAffirm_Load(object sender, System.EventArgs e)
+		private void FormVerifyEnrollAffirm_Load(object sender, System.EventArgs e)
 		{
 			this.btnSaveCon.Visible = false;
 			this.btnCancel.Text = "关闭";
@@ -196,7 +196,7 @@ namespace SvrEnrollPlugin
 			this.CancelButton = this.btnCancel;
 			this.ClientSize = new System.Drawing.Size(825, 603);
 			this.Name = "FormVerifyEnrollAffirm";
-			this.Load += new System.EventHandler(this.FormEnrollAffirm_Load);
+			this.Load += new System.EventHandler(this.FormVerifyEnrollAffirm_Load);
 			((System.ComponentModel.ISupportInitialize)(this.buttonFrame)).EndInit();
 			this.buttonFrame.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.uiBackground)).EndInit();

@@ -73,8 +73,8 @@ namespace ServerFramework.Plugin
         {
             IPlugIn plugIn = null;
             byte[] file = File.ReadAllBytes(pluginFile);
-            Assembly ass = Assembly.Load(file);
-            foreach (Type type in ass.GetTypes())
+            Assembly assembly = Assembly.Load(file);
+            foreach (Type type in assembly.GetTypes())
             {
                 // Types are matched by interface name only. The cast below throws if a type
                 // implements another interface with that name.
@@ -97,8 +97,8 @@ namespace ServerFramework.Plugin
             foreach (string file in files)
             {
                 byte[] fileBt = File.ReadAllBytes(file);
-                Assembly ass = Assembly.Load(fileBt);
-                foreach (Type type in ass.GetTypes())
+                Assembly assembly = Assembly.Load(fileBt);
+                foreach (Type type in assembly.GetTypes())
                 {
                     if (!object.Equals(type.GetInterface(this.PluginInterface), null))
                     {

@@ -84,11 +84,11 @@ namespace SvrEnrollPlugin.DataView
 		{
 			// Single quotes are doubled so the value stays a single SQL string literal.
 			string sql = string.Format("SELECT * FROM {0} WHERE {1}='{2}'", "YX_XTGL_BJDMB", "XYDM", Convert.ToString(mccDep.Value).Replace("'", "''"));
-			ProviderBjdmb prov1 = new ProviderBjdmb(EnrollFolder.AppContext.ConnectionString(DatabaseName.YXGLXT), sql);
-			prov1.FillDataSet(true);
+			ProviderBjdmb classProvider = new ProviderBjdmb(EnrollFolder.AppContext.ConnectionString(DatabaseName.YXGLXT), sql);
+			classProvider.FillDataSet(true);
 
 			this.eds.Tables["YX_XTGL_BJDMB"].Clear();
-			this.eds.Tables["YX_XTGL_BJDMB"].Merge(prov1.DataSet.Tables["YX_XTGL_BJDMB"]);
+			this.eds.Tables["YX_XTGL_BJDMB"].Merge(classProvider.DataSet.Tables["YX_XTGL_BJDMB"]);
 
 			// The class list is replaced on each department change. The selection is then cleared
 			// so a class from the previous department cannot stay selected.

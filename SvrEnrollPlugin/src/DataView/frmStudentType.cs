@@ -24,7 +24,7 @@ namespace SvrEnrollPlugin.DataView
         /// </summary>
         private readonly ViewModifyStudentType view = new ViewModifyStudentType();
         private readonly DataSetTeachAffair eds = new DataSetTeachAffair();
-        private string _typeNo = string.Empty;
+        private string _typeName = string.Empty;
 
         public frmStudentType()
         {
@@ -290,7 +290,7 @@ namespace SvrEnrollPlugin.DataView
                 Cursor.Current = Cursors.Default;
                 if (_success)
                 {
-                    _typeNo = mccStuType.Text;
+                    _typeName = mccStuType.Text;
                     MessageBox.Show("学生起点调整成功！");
                 }
                 else
@@ -302,11 +302,11 @@ namespace SvrEnrollPlugin.DataView
             this.DialogResult = DialogResult.OK;
         }
 
-        public string TypeNo
+        public string TypeName
         {
             get
             {
-                return _typeNo;
+                return _typeName;
             }
         }
     }

@@ -128,13 +128,13 @@ namespace SvrEnrollPlugin.ViewCtrl
                     if (item.RowType.Equals(RowType.Record))
                     {
                         DataRowView rv = item.GetRow().DataRow as DataRowView;
-                        DataRow drv = dtNew.NewRow();
+                        DataRow newRow = dtNew.NewRow();
                         if (rv != null)
                         {
                             // Copying ItemArray takes the values into a new row that belongs to
                             // the clone, not to the grid's table.
-                            drv.ItemArray = rv.Row.ItemArray;
-                            dtNew.Rows.Add(drv);
+                            newRow.ItemArray = rv.Row.ItemArray;
+                            dtNew.Rows.Add(newRow);
                         }
                     }
                 }
@@ -166,7 +166,7 @@ namespace SvrEnrollPlugin.ViewCtrl
                                 MessageBoxDefaultButton.Button2) == DialogResult.Cancel)
                 return false;
 
-            int Num = 0;
+            int returnedCount = 0;
             foreach (GridEXSelectedItem item in this.gridEX.SelectedItems)
             {
                 if (item.RowType.Equals(RowType.Record))
@@ -182,7 +182,7 @@ namespace SvrEnrollPlugin.ViewCtrl
                         {
                             impEnroll.IfReturnFile = true;
                             impEnroll.Save();
-                            Num++;
+                            returnedCount++;
                         }
                     }
                 }
@@ -190,7 +190,7 @@ namespace SvrEnrollPlugin.ViewCtrl
 
             // The first count is every selected item and the second is only the rows returned. For
             // example, 10 selected with 3 declining shows 10 and 3.
-            MessageBox.Show(string.Format("操作完毕！\n选中{0}个录取考生，其中退档{1}个。", gridEX.SelectedItems.Count, Num));
+            MessageBox.Show(string.Format("操作完毕！\n选中{0}个录取考生，其中退档{1}个。", gridEX.SelectedItems.Count, returnedCount));
             return true;
         }
 

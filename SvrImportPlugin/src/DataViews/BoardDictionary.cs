@@ -36,10 +36,10 @@ namespace SvrImportPlugin.DataViews
 
         public override FolderView[] GetDefinedViews()
         {
-            FolderView[] viewArray1 = new FolderView[1];
+            FolderView[] views = new FolderView[1];
             // One view, named like the control.
-            viewArray1[0] = new FolderView("BoardDictionary", ContentViewType.None, "");
-            return viewArray1;
+            views[0] = new FolderView("BoardDictionary", ContentViewType.None, "");
+            return views;
         }
 
         private void InitializeComponent()

@@ -74,7 +74,7 @@ namespace SvrImportPlugin.Upload
         /// 源与目标数据库文件路径
         /// </summary>
         private string _fileSrc = string.Empty,
-                       _fileDesc = string.Empty,
+                       _fileDest = string.Empty,
             // 数据库查询条件
                        _condition;
         private string _connectionStringSrc;
@@ -117,10 +117,10 @@ namespace SvrImportPlugin.Upload
         /// <summary>
         /// 目标数据库文件物理路径
         /// </summary>
-        public string FileDesc
+        public string FileDest
         {
-            get { return _fileDesc; }
-            set { _fileDesc = value; }
+            get { return _fileDest; }
+            set { _fileDest = value; }
         }
 
         /// <summary>
@@ -277,13 +277,13 @@ namespace SvrImportPlugin.Upload
         /// <summary>
         /// 更新源数据中的所有用到这个ID的记录
         /// </summary>
-        private void UpdateDataSetSrc(string tableName, string colSpeed, int oldID, int newID)
+        private void UpdateDataSetSrc(string tableName, string idColumn, int oldID, int newID)
         {
             foreach (DataRow row in this.DataSetSrc.Tables[tableName].Rows)
             {
-                if (row[colSpeed, DataRowVersion.Original].Equals(oldID))
+                if (row[idColumn, DataRowVersion.Original].Equals(oldID))
                 {
-                    row[colSpeed] = newID;
+                    row[idColumn] = newID;
                 }
             }
         }
@@ -309,7 +309,7 @@ namespace SvrImportPlugin.Upload
             {
                 throw (new Exception("没有指定源数据库，无法连接库文件！"));
             }
-            if (_fileDesc.Trim().Length < 1)
+            if (_fileDest.Trim().Length < 1)
             {
                 throw (new Exception("没有指定目标数据库，无法连接库文件！"));
             }

@@ -78,9 +78,9 @@ namespace SvrImportPlugin.Upload
 		/// <returns></returns>
 		public override FolderView[] GetDefinedViews()
 		{
-			FolderView[] mydv = new FolderView[1];
-			mydv[0] = new FolderView( "DlgDTSBase", ContentViewType.ContentView, "" );
-			return mydv;
+			FolderView[] views = new FolderView[1];
+			views[0] = new FolderView( "DlgDTSBase", ContentViewType.ContentView, "" );
+			return views;
 		}
 		/// <summary>
 		///  负载

@@ -105,9 +105,9 @@ namespace SvrImportPlugin.Upload
 		/// <returns></returns>
 		public override ApplicationComponentUI.ApplicationFolder.FolderView[] GetDefinedViews()
 		{
-			ApplicationComponentUI.ApplicationFolder.FolderView[] mydv = new ApplicationComponentUI.ApplicationFolder.FolderView[1];
-			mydv[0] = new ApplicationComponentUI.ApplicationFolder.FolderView( "DlgEnrollImport", ApplicationComponentUI.ApplicationFolder.ContentViewType.ContentView, "" );
-			return mydv;
+			ApplicationComponentUI.ApplicationFolder.FolderView[] views = new ApplicationComponentUI.ApplicationFolder.FolderView[1];
+			views[0] = new ApplicationComponentUI.ApplicationFolder.FolderView( "DlgEnrollImport", ApplicationComponentUI.ApplicationFolder.ContentViewType.ContentView, "" );
+			return views;
 		}
 		/// <summary>
 		///  初始化

@@ -101,17 +101,17 @@ namespace SvrStatisticsPlugin.ViewCtrl
             {
                 foreach (string klid in _fdKllb)
                 {
-                    string flqFileName = string.Format("lq{0}", klid);
-                    string fzymFileName = string.Format("zy1{0}", klid);
-                    string fMaxFileName = string.Format("max{0}", klid);
-                    string fMinFileName = string.Format("min{0}", klid);
+                    string lqFieldName = string.Format("lq{0}", klid);
+                    string zy1FieldName = string.Format("zy1{0}", klid);
+                    string maxFieldName = string.Format("max{0}", klid);
+                    string minFieldName = string.Format("min{0}", klid);
 
                     // Starts every count at zero so a category with no match shows 0; max and min
                     // also stay 0 then.
-                    dr[flqFileName] = 0;
-                    dr[fzymFileName] = 0;
-                    dr[fMaxFileName] = 0;
-                    dr[fMinFileName] = 0;
+                    dr[lqFieldName] = 0;
+                    dr[zy1FieldName] = 0;
+                    dr[maxFieldName] = 0;
+                    dr[minFieldName] = 0;
                 }
                 dr["LQCnt"] = 0;
             }

@@ -119,14 +119,14 @@ namespace SvrTeachAffairPlugin.ViewCtrl {
                 return false;
             }
             Cursor.Current = Cursors.WaitCursor;
-            System.Data.DataTable t = this.DataProvider.DataSet.Tables["J_Major"];
-            if (!object.Equals(t, null))
+            System.Data.DataTable majors = this.DataProvider.DataSet.Tables["J_Major"];
+            if (!object.Equals(majors, null))
             {
-                foreach (System.Data.DataRow row in t.Rows)
+                foreach (System.Data.DataRow row in majors.Rows)
                 {
-                    string py = row["MajorName"].ToString();
-                    py = py.Trim().Replace("（", "").Replace("）", "").Replace("(", "").Replace(")", "");
-                    row["pym"] = ApplicationComponent.Common.PinYin.GetAllPYLetters(py).ToLower();
+                    string name = row["MajorName"].ToString();
+                    name = name.Trim().Replace("（", "").Replace("）", "").Replace("(", "").Replace(")", "");
+                    row["pym"] = ApplicationComponent.Common.PinYin.GetAllPYLetters(name).ToLower();
                 }
                 this.DataProvider.UpdateDataSet();
             }
