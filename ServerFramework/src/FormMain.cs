@@ -52,7 +52,7 @@ namespace ServerFramework
             //启动定时器
             timer1.Enabled = true;
             //发送系统启动信息
-            string content = String.Format("系统启动完毕");
+            string content = "系统启动完毕";
             // Skipped while _logBll is still null. The status bar update below runs either way.
             if (_recordLog && !object.Equals(_logBll, null))
             {
@@ -198,7 +198,7 @@ namespace ServerFramework
 				foreach (ApplicationComponentUI.ApplicationFolder.ApplicationFolder childFolder in 
 					((ApplicationComponentUI.ApplicationFolder.ApplicationFolder) plugIn.ApplicationsFolders).Folders)
 				{
-					((ApplicationComponentUI.ApplicationFolder.ApplicationFolder) ApplicationApp.RootFolder).Folders.Remove(childFolder.FolderName);
+					ApplicationApp.RootFolder.Folders.Remove(childFolder.FolderName);
 				}
                 // The panel is found by the name derived from the file name, so this must be the
                 // same file name the plug-in was loaded with.
@@ -221,7 +221,7 @@ namespace ServerFramework
 				foreach (ApplicationComponentUI.ApplicationFolder.ApplicationFolder childFolder in 
 					((ApplicationComponentUI.ApplicationFolder.ApplicationFolder) plugin.ApplicationsFolders).Folders)
 				{
-					((ApplicationComponentUI.ApplicationFolder.ApplicationFolder) ApplicationApp.RootFolder).AddChildFolder(childFolder);
+					ApplicationApp.RootFolder.AddChildFolder(childFolder);
 				}
 
 				// 关联一个共同的ApplicationContext RecordLogInserted事件
@@ -445,7 +445,7 @@ namespace ServerFramework
                             logInfo.LogDate = DateTime.Now;
                             logInfo.LogLevel = ServerPluginContract.LogLevel.Item(ServerPluginContract.LogLevel.Level.Info);
                             logInfo.PluginFile = ServerFrameworkApp.ApplicationPlugin;
-                            logInfo.Content = string.Format("停止服务程序，停止所有插件正在进行的任务");
+                            logInfo.Content = "停止服务程序，停止所有插件正在进行的任务";
 
                             _logBll.InsertLogData(logInfo);
                         }
@@ -724,7 +724,7 @@ namespace ServerFramework
                         pluginManageBLL.InsertPluginData(pluginInfo);
                         LoadPlugin(plugin);
                     }
-                    msg = string.Format(string.Format("监视到新增插件：{0}", fileName));
+                    msg = string.Format("监视到新增插件：{0}", fileName);
                     if (_recordLog && !object.Equals(_logBll, null))
                     {
                         logInfo.Content = msg;
@@ -742,7 +742,7 @@ namespace ServerFramework
                     {
                         pluginManageBLL.DeletePluginData(pluginInfo.Guid);
                     }
-                    msg = string.Format(string.Format("监视到插件：{0}被移除", fileName));
+                    msg = string.Format("监视到插件：{0}被移除", fileName);
                     if (_recordLog && !object.Equals(_logBll, null))
                     {
                         logInfo.Content = msg;
@@ -801,7 +801,7 @@ namespace ServerFramework
         {
             // The string is a folder name looked up in the root folder tree. Unknown names leave
             // the current folder unchanged.
-            ApplicationComponentUI.ApplicationFolder.ApplicationFolder folder = ((ApplicationComponentUI.ApplicationFolder.ApplicationFolder)base.ApplicationApp.RootFolder).Find(folderName);
+            ApplicationComponentUI.ApplicationFolder.ApplicationFolder folder = base.ApplicationApp.RootFolder.Find(folderName);
             if (!object.Equals(folder, null))
                 CurrentFolder = folder;
         }

@@ -76,7 +76,7 @@ namespace SvrImportPlugin
             {
                 // Each call builds a new 16x16 bitmap and treats white as transparent. The caller
                 // owns the bitmap.
-                Bitmap bmp = new Bitmap((Image)Resource.b, new Size(16, 16));
+                Bitmap bmp = new Bitmap(Resource.b, new Size(16, 16));
                 bmp.MakeTransparent(Color.White);
                 return bmp;
             }
@@ -89,7 +89,7 @@ namespace SvrImportPlugin
         {
             get
             {
-                Bitmap bmp = new Bitmap((Image)Resource.b);
+                Bitmap bmp = new Bitmap(Resource.b);
                 bmp.MakeTransparent(Color.White);
                 return bmp;
             }

@@ -132,7 +132,7 @@ namespace ApplicationComponentUI.Component
             {
                 // Only true has an effect; false never cancels a fade-in. Zero opacity hides the
                 // splash until the ticks raise it.
-                if (Convert.ToBoolean(value) == true)
+                if (value)
                 {
                     this.MainForm.Opacity = 0.0;
                     this.formStatus = FormStatus.Opening;

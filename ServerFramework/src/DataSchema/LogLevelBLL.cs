@@ -33,7 +33,7 @@ namespace ServerFramework.DataSchema
         public LogLevelEntity GetLogLevel(string guid)
         {
             LogLevelEntity ent = null;
-            PluginData.LogLevelRow row = (this.DataSet.Tables[this.TableName] as PluginData.LogLevelDataTable).FindByguid(guid) as PluginData.LogLevelRow;
+            PluginData.LogLevelRow row = (this.DataSet.Tables[this.TableName] as PluginData.LogLevelDataTable).FindByguid(guid);
             if (!object.Equals(row,null))
             {
                 ent = new LogLevelEntity();
@@ -58,14 +58,14 @@ namespace ServerFramework.DataSchema
         /// </summary>
         public bool UpdateLogLevel(LogLevelEntity ent)
         {
-            PluginData.LogLevelRow row = (this.DataSet.Tables[this.TableName] as PluginData.LogLevelDataTable).FindByguid(ent.Guid) as PluginData.LogLevelRow;
+            PluginData.LogLevelRow row = (this.DataSet.Tables[this.TableName] as PluginData.LogLevelDataTable).FindByguid(ent.Guid);
             row.name = ent.Name;
             return this.UpdateDataRow(row) ;
         }
 
         public bool DeleteLogLevel(string guid)
         {
-            PluginData.LogLevelRow row = (this.DataSet.Tables[this.TableName] as PluginData.LogLevelDataTable).FindByguid(guid) as PluginData.LogLevelRow;
+            PluginData.LogLevelRow row = (this.DataSet.Tables[this.TableName] as PluginData.LogLevelDataTable).FindByguid(guid);
             return this.DeleteDataRow(row);
         }
 

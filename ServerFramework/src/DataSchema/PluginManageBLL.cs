@@ -20,7 +20,7 @@ namespace ServerFramework.DataSchema
         public PluginManageEntity GetPluginManage(Guid guid)
         {
             PluginManageEntity ent = null;
-            PluginData.PluginManageRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginManageDataTable).FindByguid(guid) as PluginData.PluginManageRow;
+            PluginData.PluginManageRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginManageDataTable).FindByguid(guid);
             if(!object.Equals(row,null))
             {
                 ent = new PluginManageEntity();
@@ -52,7 +52,7 @@ namespace ServerFramework.DataSchema
         /// </summary>
         public bool UpdatePluginData(PluginManageEntity ent)
         {
-            PluginData.PluginManageRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginManageDataTable).FindByguid(ent.Guid) as PluginData.PluginManageRow;
+            PluginData.PluginManageRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginManageDataTable).FindByguid(ent.Guid);
             row.applicationName = ent.ApplicationName;
             row.pluginFile = ent.PluginFile;
             row.pluginState = ent.PluginState;
@@ -63,7 +63,7 @@ namespace ServerFramework.DataSchema
 
         public bool DeletePluginData(Guid guid)
         {
-            PluginData.PluginManageRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginManageDataTable).FindByguid(guid) as PluginData.PluginManageRow;
+            PluginData.PluginManageRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginManageDataTable).FindByguid(guid);
             return this.DeleteDataRow(row);
         }
 

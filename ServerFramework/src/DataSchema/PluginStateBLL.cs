@@ -31,7 +31,7 @@ namespace ServerFramework.DataSchema
         public PluginStateEntity GetPluginState(string guid)
         {
             PluginStateEntity ent = null;
-            PluginData.PluginStateRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginStateDataTable).FindByguid(guid) as PluginData.PluginStateRow;
+            PluginData.PluginStateRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginStateDataTable).FindByguid(guid);
             if (!object.Equals(row,null))
                 ent = new PluginStateEntity(guid, row.name);
             return ent;
@@ -51,14 +51,14 @@ namespace ServerFramework.DataSchema
         /// </summary>
         public bool UpdatePluginState(PluginStateEntity ent)
         {
-            PluginData.PluginStateRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginStateDataTable).FindByguid(ent.Guid) as PluginData.PluginStateRow;
+            PluginData.PluginStateRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginStateDataTable).FindByguid(ent.Guid);
             row.name = ent.Name;
             return this.UpdateDataRow(row);
         }
 
         public bool DeletePluginState(string guid)
         {
-            PluginData.PluginStateRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginStateDataTable).FindByguid(guid) as PluginData.PluginStateRow;
+            PluginData.PluginStateRow row = (this.DataSet.Tables[this.TableName] as PluginData.PluginStateDataTable).FindByguid(guid);
             return this.DeleteDataRow(row);
         }
 

@@ -31,7 +31,7 @@ namespace ServerFramework.DataSchema
         public StartupSortEntity GetStartupSort(string guid)
         {
             StartupSortEntity ent = null;
-            PluginData.StartupSortRow row = (this.DataSet.Tables[this.TableName] as PluginData.StartupSortDataTable).FindByguid(guid) as PluginData.StartupSortRow;
+            PluginData.StartupSortRow row = (this.DataSet.Tables[this.TableName] as PluginData.StartupSortDataTable).FindByguid(guid);
             if(!object.Equals(row,null))
             {
                 ent = new StartupSortEntity();
@@ -55,14 +55,14 @@ namespace ServerFramework.DataSchema
         /// </summary>
         public bool UpdateStartupSort(StartupSortEntity ent)
         {
-            PluginData.StartupSortRow row = (this.DataSet.Tables[this.TableName] as PluginData.StartupSortDataTable).FindByguid(ent.Guid) as PluginData.StartupSortRow;
+            PluginData.StartupSortRow row = (this.DataSet.Tables[this.TableName] as PluginData.StartupSortDataTable).FindByguid(ent.Guid);
             row.name = ent.Name;
             return this.UpdateDataRow(row);
         }
 
         public bool DeleteStartupSort(string guid)
         {
-            PluginData.StartupSortRow row = (this.DataSet.Tables[this.TableName] as PluginData.StartupSortDataTable).FindByguid(guid) as PluginData.StartupSortRow;
+            PluginData.StartupSortRow row = (this.DataSet.Tables[this.TableName] as PluginData.StartupSortDataTable).FindByguid(guid);
             return this.DeleteDataRow(row);
         }
 

@@ -128,7 +128,7 @@ namespace SvrImportPlugin.ViewCtrl
                 ds.Tables.Add(excusedstu);
                 //循环将选中的"学生"加入到ds中
                 foreach (GridEXSelectedItem item in
-                ((GridEXSelectedItemCollection)this.gridEX.SelectedItems))
+                this.gridEX.SelectedItems)
                 {
                     // Group rows and other non-record rows in the selection are skipped.
                     if (item.RowType.Equals(RowType.Record))
@@ -150,7 +150,7 @@ namespace SvrImportPlugin.ViewCtrl
              && dlg.DoSuccess)
             {
                 foreach (GridEXSelectedItem item in
-                    ((GridEXSelectedItemCollection)this.gridEX.SelectedItems))
+                    this.gridEX.SelectedItems)
                 {
                     if (item.RowType.Equals(RowType.Record))
                     {

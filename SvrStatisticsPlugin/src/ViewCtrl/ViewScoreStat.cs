@@ -82,7 +82,7 @@ namespace SvrStatisticsPlugin.ViewCtrl
 
         private void QueryData()
         {
-            dtWish = StatsUtility.QueryWish((int)PluginRootFolder.AppContext.Params.EnrollYear, "云南省");
+            dtWish = StatsUtility.QueryWish(PluginRootFolder.AppContext.Params.EnrollYear, "云南省");
         }
 
         private void PreStats()
@@ -119,7 +119,7 @@ namespace SvrStatisticsPlugin.ViewCtrl
 
 
             //按类统计
-            dtKldm = StatsUtility.DistinctKLDM((int)PluginRootFolder.AppContext.Params.EnrollYear, "云南省");
+            dtKldm = StatsUtility.DistinctKLDM(PluginRootFolder.AppContext.Params.EnrollYear, "云南省");
 
             //动态设置列
             int cntColumnSets = gridEX.RootTable.ColumnSets.Count - 1;

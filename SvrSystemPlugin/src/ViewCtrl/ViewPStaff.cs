@@ -47,13 +47,13 @@ namespace SvrSystemPlugin.ViewCtrl
             // sets into one new dataset, so the grid binds to its own copies. Each source table
             // name must match the target table name.
             DropDownDataSet.Tables["GenderType"].Merge(DataSetGender.DataSource.Tables["GenderType"]);
-            ((GridEXDropDown)gridEX.DropDowns["Gender"]).SetDataBinding(DropDownDataSet, "GenderType");
+            gridEX.DropDowns["Gender"].SetDataBinding(DropDownDataSet, "GenderType");
 
             DropDownDataSet.Tables["UserStatus"].Merge(DataSetUserStatus.DataSource.Tables["UserStatus"]);
-            ((GridEXDropDown)gridEX.DropDowns["UserStatus"]).SetDataBinding(DropDownDataSet, "UserStatus");
+            gridEX.DropDowns["UserStatus"].SetDataBinding(DropDownDataSet, "UserStatus");
 
             DropDownDataSet.Tables["StaffType"].Merge(DataSetStaffType.DataSource.Tables["StaffType"]);
-            ((GridEXDropDown)gridEX.DropDowns["StaffType"]).SetDataBinding(DropDownDataSet, "StaffType");
+            gridEX.DropDowns["StaffType"].SetDataBinding(DropDownDataSet, "StaffType");
 
             gridEX.Refresh();
             if (gridEX.RowCount > 0)

@@ -144,12 +144,12 @@ namespace SvrSystemPlugin.ViewCtrl
             // Staff and role lookup lists share one new dataset, each merged into its own typed
             // table, so they hold copies apart from the grid's data source.
             DropDownDataset.Tables["P_Staff"].Merge(ActionPStaff.GetPStaff());
-            ((GridEXDropDown)gridEX.DropDowns["PStaff"]).SetDataBinding(DropDownDataset, "P_Staff");
+            gridEX.DropDowns["PStaff"].SetDataBinding(DropDownDataset, "P_Staff");
 
             // The drop-down keys "PStaff" and "SRole" must exist in the grid's layout, or the
             // lookup binding fails.
             DropDownDataset.Tables["S_Role"].Merge(ActionSRole.GetSRole());
-            ((GridEXDropDown)gridEX.DropDowns["SRole"]).SetDataBinding(DropDownDataset, "S_Role");
+            gridEX.DropDowns["SRole"].SetDataBinding(DropDownDataset, "S_Role");
 
             gridEX.Refresh();
             if (gridEX.RowCount > 0)

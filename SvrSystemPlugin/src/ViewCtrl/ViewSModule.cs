@@ -141,7 +141,7 @@ namespace SvrSystemPlugin.ViewCtrl
             // rows with the grid's data source; Merge copies the rows into its typed S_Module
             // table.
             SModuleDataset.Tables["S_Module"].Merge(ActionSModule.GetSModule());
-            ((GridEXDropDown)gridEX.DropDowns["SModule"]).SetDataBinding(SModuleDataset, "S_Module");
+            gridEX.DropDowns["SModule"].SetDataBinding(SModuleDataset, "S_Module");
 
             gridEX.Refresh();
             // The first row is selected only when there is one, so an empty table leaves the grid
