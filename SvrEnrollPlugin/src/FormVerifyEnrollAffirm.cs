@@ -118,7 +118,7 @@ namespace SvrEnrollPlugin
 			{
 				// The approve button is hidden when IfEnroll is -99 or the enrollment is already
 				// finished. Only rows still open for review can be saved.
-				if(System.Convert.ToInt16(editrow["IfEnroll"]) == -99
+				if(System.Convert.ToInt16(editrow["IfEnroll"]) == System.Convert.ToInt16(AffirmType.Isnot)
 					|| System.Convert.ToBoolean(editrow["EnrollFinish"]) == true)
 					btnOK.Visible = false;
 			}

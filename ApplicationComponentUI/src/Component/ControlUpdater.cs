@@ -71,9 +71,7 @@ namespace ApplicationComponentUI.Component
 
         private void btnUpdate_Click(object sender, EventArgs e)
         {
-            string _updater = System.IO.Path.Combine(Application.StartupPath, "SoftUpdate.exe");//获取启动目标文件地址
-
-            SoftUpdater.installUpdateRestart(_chkInfo[3], _chkInfo[4], _downloadFolder, _processToEnd, _postProcess, _postStartupCmd, _updater);
+            SoftUpdater.installUpdateRestart(_chkInfo[3], _chkInfo[4], _downloadFolder, _processToEnd, _postProcess, _postStartupCmd, System.IO.Path.Combine(Application.StartupPath, "SoftUpdate.exe"));
         }
 
         #endregion

@@ -9,11 +9,10 @@ namespace ServerFramework.Setup
 
         static SettingDefaults()
         {
-            string[,] keyvalues = 
+            values = new string[,]
             {
                 {SystemSetupKey.TopLogCount.ToString(),"100"}
             };
-            values = keyvalues;
         }
     }
 }

@@ -263,9 +263,8 @@ namespace SvrEnrollPlugin.DataView
                 DataTable dt = ds.Tables[0];
                 foreach (DataRow row in dt.Rows)
                 {
-                    string ksh = row["KSH"].ToString();
                     ImpEnroll impEnroll = new ImpEnroll();
-                    impEnroll.KSH = ksh;
+                    impEnroll.KSH = row["KSH"].ToString();
                     impEnroll.Retrieve();
                     if (impEnroll.IsPersistent)
                     {

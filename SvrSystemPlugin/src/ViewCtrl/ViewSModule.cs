@@ -215,8 +215,7 @@ namespace SvrSystemPlugin.ViewCtrl
             //让系统忙起来
             Cursor.Current = Cursors.WaitCursor;
 
-            List<IPlugIn> pluginlist = FindPlugin();
-            foreach (IPlugIn objPlugIn in pluginlist)
+            foreach (IPlugIn objPlugIn in FindPlugin())
             {
                 // Null plugins and plugins without application folders are skipped.
                 if (objPlugIn == null || objPlugIn.ApplicationsFolders == null)

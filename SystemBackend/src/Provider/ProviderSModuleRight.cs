@@ -11,8 +11,7 @@ namespace SystemBackend.Provider
 		{
             // Replaces the base DataSet with a new SystemDataSet; the table literal below matches
             // SModuleRight.__TableName but is not tied to it.
-            SystemDataSet systemDataSet = new SystemDataSet();
-            base.DataSet = systemDataSet;
+            base.DataSet = new SystemDataSet();
 
             base.TableName = "S_ModuleRight";
         }

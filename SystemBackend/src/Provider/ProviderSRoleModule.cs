@@ -11,8 +11,7 @@ namespace SystemBackend.Provider
 		{
             // After the base constructor runs, its DataSet is replaced by a fresh SystemDataSet
             // and TableName is set to S_RoleModule.
-            SystemDataSet systemDataSet = new SystemDataSet();
-            base.DataSet = systemDataSet;
+            base.DataSet = new SystemDataSet();
 
             base.TableName = "S_RoleModule";
         }

@@ -11,8 +11,7 @@ namespace SystemBackend.Provider
 		{
             // The base-built DataSet is replaced with a new SystemDataSet, and TableName is set to
             // V_StaffRight.
-            SystemDataSet systemDataSet = new SystemDataSet();
-            base.DataSet = systemDataSet;
+            base.DataSet = new SystemDataSet();
 
             base.TableName = "V_StaffRight";
         }
