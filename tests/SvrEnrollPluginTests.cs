@@ -9,8 +9,9 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // SvrEnrollPlugin through its folders, views and dialogs as the host drives them, over the schema-built
-    // StudentPlatform and welcome-system databases; S_SysSetup gives year 2026, role and post '01'.
+    // SvrEnrollPlugin through its folders, views and dialogs as the host drives them, over the
+    // schema-built StudentPlatform and welcome-system databases; S_SysSetup gives year 2026, role
+    // and post '01'.
     public class SvrEnrollPluginTests
     {
         private static readonly Host _host = new Host(new SvrEnrollPlugin.SvrEnrollPlugin(), null);

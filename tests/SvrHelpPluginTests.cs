@@ -8,8 +8,8 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // SvrHelpPlugin as the host drives it: the 个人信息 folder loads CtrlStaffInfo for the operator whose
-    // AppContext the plug-in was given; every run uses new staff numbers.
+    // SvrHelpPlugin as the host drives it: the 个人信息 folder loads CtrlStaffInfo for the operator
+    // whose AppContext the plug-in was given; every run uses new staff numbers.
     public class SvrHelpPluginTests
     {
         private static readonly Host _host = new Host(new SvrHelpPlugin.SvrHelpPlugin(), null);

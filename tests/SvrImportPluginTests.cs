@@ -18,8 +18,9 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // SvrImportPlugin through its folders, the import dialog and the major dialog, as the host drives them, against
-    // the schema-built StudentPlatform database; every run uses new exam numbers and a new major.
+    // SvrImportPlugin through its folders, the import dialog and the major dialog, as the host
+    // drives them, against the schema-built StudentPlatform database; every run uses new exam
+    // numbers and a new major.
     public class SvrImportPluginTests
     {
         private static readonly DataComponent.AppContext _context = Login("");

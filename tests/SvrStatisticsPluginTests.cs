@@ -7,7 +7,8 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // SvrStatisticsPlugin 省内分数统计 as the host drives it, over the schema-built StudentPlatform (year 2026 from S_SysSetup).
+    // SvrStatisticsPlugin 省内分数统计 as the host drives it, over the schema-built StudentPlatform (year
+    // 2026 from S_SysSetup).
     public class SvrStatisticsPluginTests
     {
         private static readonly Host _host = new Host(new SvrStatisticsPlugin.SvrStatisticsPlugin(), null);

@@ -12,8 +12,9 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // SvrSystemPlugin through its folders and views as the host drives them (Load, then FolderView), with the
-    // context of sys.config and the schema-built StudentPlatform database; every run uses new keys.
+    // SvrSystemPlugin through its folders and views as the host drives them (Load, then
+    // FolderView), with the context of sys.config and the schema-built StudentPlatform database;
+    // every run uses new keys.
     public class SvrSystemPluginTests
     {
         private static readonly Host _host = new Host(new SvrSystemPlugin.SvrSystemPlugin(), Login(""));

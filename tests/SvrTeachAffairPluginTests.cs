@@ -14,8 +14,9 @@ using static Tests.TestHost;
 
 namespace Tests
 {
-    // SvrTeachAffairPlugin 教务管理 in the main window: the host makes the plug-in and FormMain joins its folders
-    // (folder -> provider -> view) over the StudentPlatform database built from the schema.
+    // SvrTeachAffairPlugin 教务管理 in the main window: the host makes the plug-in and FormMain joins
+    // its folders (folder -> provider -> view) over the StudentPlatform database built from the
+    // schema.
     public class SvrTeachAffairPluginTests : IDisposable
     {
         private readonly FormMain _form;
