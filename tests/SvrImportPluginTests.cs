@@ -65,9 +65,9 @@ namespace Tests
             }
         }
 
-        // Fills in the settings tab of 本年度录取导入 (opened afresh, or as it stands) and presses 开始;
-        // returns the texts of the message boxes.
-        private static List<string> Import(string dataPath, string dataFile, string typeButton, bool updateEnroll, bool reopen = true)
+        // Fills in the settings tab of 本年度录取导入 (opened afresh, or as it stands) and presses 开始,
+        // then waits for the run unless told to leave it going; returns the texts of the message boxes.
+        private static List<string> Import(string dataPath, string dataFile, string typeButton, bool updateEnroll, bool reopen = true, bool wait = true)
         {
             ContentViewControl dialog = reopen ? _host.Open("本年度录取导入") : _host.Root.Find("本年度录取导入").CurrentContentView;
             Field<Janus.Windows.UI.Tab.UITab>(dialog, "UiTab1").SelectedIndex = 0;
@@ -84,7 +84,7 @@ namespace Tests
             {
                 Call(dialog, "btnAction_Click", dialog, EventArgs.Empty);
                 Thread work = ((DlgDTSBase)dialog).WorkThread;
-                while (work != null && work.IsAlive)
+                while (wait && work != null && work.IsAlive)
                 {
                     Application.DoEvents();
                     Thread.Sleep(20);
@@ -194,6 +194,15 @@ namespace Tests
             Assert.Equal(40, Convert.ToInt32(Sql("SELECT IMPCount FROM ImpManage WHERE SourcePath = @p0", file2)));
             Assert.Equal("xm89", Sql("SELECT xm FROM ImpTDD WHERE KSH = @p0", kshs[39]));
             Assert.Equal(40, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ImpEnroll WHERE MajorNo = @p0 AND KSH IN (SELECT KSH FROM ImpStudent) AND KSH BETWEEN @p1 AND @p2", _key, kshs[0], kshs[39])));
+
+            // Left while a run goes on, as the main window leaves a folder: the run stops with the view, and as a
+            // background thread it would not keep the program alive at exit either.
+            DlgDTSBase dialog = (DlgDTSBase)_host.Root.Find("本年度录取导入").CurrentContentView;
+            Import(DbFile("软件工程" + _key, _key + "91", _key + "92"), "", "rbDBFile", false, false, false);
+            Thread work = dialog.WorkThread;
+            Assert.True(work.IsBackground);
+            _host.Root.Find("本年度录取导入").Unload();
+            Assert.False(work.IsAlive);
         }
 
         [Fact]

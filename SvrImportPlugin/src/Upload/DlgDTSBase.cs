@@ -238,6 +238,8 @@ namespace SvrImportPlugin.Upload
 			// DoAction runs off the UI thread and reports back only through the events attached in
 			// DTSObject.
 			_thread = new Thread( new ThreadStart( _dtsObj.DoAction ) );
+			// 后台线程：退出系统时随之停止
+			_thread.IsBackground = true;
 			_thread.Start();
 		}
 		/// <summary>
@@ -346,6 +348,9 @@ namespace SvrImportPlugin.Upload
 		{
 			if( disposing )
 			{
+				// 视图释放时停止仍在执行的操作
+				if( _thread != null && _thread.IsAlive )
+					DoCancel();
 				if(components != null)
 				{
 					components.Dispose();
